@@ -1,0 +1,6 @@
+namespace ChainWeb.Shell.Contracts.Common;
+
+public class ApiErrorBody
+{
+  public string Message { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace ChainWeb.Shell.Contracts.Module;
+
+public class MainMenuManifest : MenuEntryManifestBase
+{
+}

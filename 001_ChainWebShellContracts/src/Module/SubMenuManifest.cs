@@ -1,0 +1,6 @@
+namespace ChainWeb.Shell.Contracts.Module;
+
+public class SubMenuManifest : MenuEntryManifestBase
+{
+  public string MainMenuCode { get; set; }
+}

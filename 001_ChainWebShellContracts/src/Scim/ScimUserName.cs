@@ -1,0 +1,7 @@
+namespace ChainWeb.Shell.Contracts.Scim;
+
+public class ScimUserName
+{
+  public string GivenName { get; set; }
+  public string FamilyName { get; set; }
+}

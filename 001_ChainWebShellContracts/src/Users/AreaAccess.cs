@@ -1,0 +1,6 @@
+namespace ChainWeb.Shell.Contracts.Users;
+
+public class AreaAccess
+{
+  public string AreaNo { get; set; }
+}

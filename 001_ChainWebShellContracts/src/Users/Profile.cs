@@ -1,0 +1,6 @@
+namespace ChainWeb.Shell.Contracts.Users;
+
+public class Profile
+{
+  public string Reference { get; set; }
+}

@@ -1,0 +1,34 @@
+namespace ChainWeb.Shell.Contracts.Users
+{
+    /// <summary>
+    /// UserStatus enumaration type
+    /// </summary>
+    public enum UserStatus
+    {
+        /// <summary>
+        /// Active
+        /// </summary>
+        Active = 0,
+
+        /// <summary>
+        /// Inactive
+        /// </summary>
+        Inactive = 1
+    }
+
+    /// <summary>
+    /// User store access level
+    /// </summary>
+    public enum StoreAccessLevel
+    {
+        /// <summary>
+        /// Access to all stores
+        /// </summary>
+        AllStores = 0,
+
+        /// <summary>
+        /// Access to selected stores only
+        /// </summary>
+        SelectedStores = 1
+    }
+}

@@ -1,0 +1,11 @@
+namespace Mobile.Xamarin.Controls
+{
+    /// <summary>
+    /// Shape of the hole cut out of an overlay.
+    /// </summary>
+    public enum OverlayShape
+    {
+        Circle,
+        Square
+    }
+}

@@ -1,0 +1,12 @@
+#pragma warning disable 1591
+
+namespace Mobile.Xamarin {
+	public partial class Resource {
+		public partial class Style {
+			
+			private Style() {
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,10 @@
+namespace MobileBackend.Contracts.PaymentApi.Klarna
+{
+    /// <summary>
+    /// Klarna result data, holding the QR code to show.
+    /// </summary>
+    public class KlarnaPaymentData : PaymentData
+    {
+        public string QrCode { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+namespace CysaRio.Models.PrisaVio
+{
+    /// <summary>
+    /// Describes one payment or refund outcome; the error fields carry meaning only when Success is
+    /// false.
+    /// </summary>
+    public class PrisaVioTransactionResult
+    {
+        public string RequestId { get; set; }
+
+        public bool Success { get; set; }
+
+        public PrisavioErrortype ErrorType { get; set; }
+
+        public int ErrorCode { get; set; }
+
+        public string ErrorMessage { get; set; }
+
+        public PrisavioTransaction PrisavioTransaction { get; set; }
+
+        public PrisaVioPaymentData PrisaVioPaymentData { get; set; }
+
+    }
+}

@@ -1,0 +1,24 @@
+namespace CysaRio.Models
+{
+    public class StampCardInfo
+    {
+        public int StampsCount { get; set; }
+        public int StampsRequired { get; set; }
+        public string Summary => ToString();
+        /// <summary>
+        /// A card with zero stamps required is never complete; counts above the requirement also
+        /// don't count as complete.
+        /// </summary>
+        public bool AllStampsCollected => StampsRequired > 0 && StampsCount == StampsRequired;
+
+        public override string ToString()
+        {
+            // Zero required shows nothing rather than "0/0"; otherwise e.g. 3 of 10 gives "3/10".
+            if (StampsRequired == 0)
+            {
+                return string.Empty;
+            }
+            return $"{StampsCount}/{StampsRequired}";
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace CysaRio.Models;
+/// <summary>
+/// Member contact fields that can be updated.
+/// </summary>
+public enum UpdateMemberFields
+{
+    Email,
+    PhoneNumber
+}

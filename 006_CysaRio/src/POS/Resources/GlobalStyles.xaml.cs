@@ -1,0 +1,16 @@
+using Mobile.Xamarin.Infrastructure.AppColors;
+using Xamarin.CommunityToolkit.UI.Views;
+using Xamarin.CommunityToolkit.UI.Views.Options;
+using Xamarin.Forms;
+
+namespace POS.Resources
+{
+    public partial class GlobalStyles : ResourceDictionary
+    {
+        public GlobalStyles()
+        {
+            // Theme colours bind OneTime, so later theme changes won't restyle.
+            InitializeComponent();
+        }
+    }
+}

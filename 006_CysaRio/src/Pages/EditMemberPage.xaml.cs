@@ -1,0 +1,19 @@
+using Mobile.Xamarin.Controls.PosPage;
+
+using Xamarin.Forms.Xaml;
+
+namespace CysaRio.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class EditMemberPage : PosContentPage
+    {
+        /// <summary>
+        /// Layout comes from compiled XAML, so markup errors surface at build time.
+        /// </summary>
+        public EditMemberPage()
+        {
+            // Must run first; named XAML elements are null until it returns.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using Mobile.Xamarin.Controls.PosPage;
+using Mobile.Xamarin.ExtraControls;
+using CysaRio.Pages.Payment;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace CysaRio.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class PaymentPage : PosContentPage
+    {
+        public PaymentPage()
+        {
+            InitializeComponent();
+
+#if DEBUG
+            HotReloader.PageHotReload(this);
+#endif
+        }
+    }
+}

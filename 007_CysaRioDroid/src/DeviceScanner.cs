@@ -1,0 +1,11 @@
+using CysaRio.Infrastructure;
+using CysaRio.Infrastructure.DeviceService;
+using Xamarin.Essentials;
+
+namespace CysaRio.Droid
+{
+    public class DeviceScanner : IDeviceScanner
+    {
+        public IScanner Scanner => (Platform.CurrentActivity as MainActivity)?.Scanner;
+    }
+}

@@ -1,0 +1,17 @@
+using CysaRio.Infrastructure;
+using System.Threading.Tasks;
+using CysaRio.Models;
+
+namespace CysaRio.Droid
+{
+    public class DismissableAlertDialogService : IDismissableAlertDialogService
+    {
+        public async Task<IDismissableAlert> Show(string title, string message, string accept, string cancel, bool isCancelable = true)
+        {
+            var dialog = new DismissableAlert(title, message, accept, cancel, isCancelable);
+            await dialog.Show();
+
+            return dialog;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+using Java.Util.Functions;
+using Kotlin.Jvm.Functions;
+
+namespace IO.Prisavio.Client.Config
+{
+
+    /// <summary>
+    /// Managed view of the Java class GetStore; DoNotGenerateAcw means no Java stub is generated,
+    /// since the class already exists on the Java side.
+    /// </summary>
+    [Register ("io/prisavio/client/config/GetStore", DoNotGenerateAcw=true)]
+	public abstract class GetStore : Java.Lang.Object
+	{ 
+		/// <summary>
+		/// Cached field ID for the static "Caller" field, looked up on first read.
+		/// </summary>
+		static IntPtr Caller_jfieldId;
+
+		[Register ("Caller")]
+		public static GetStoreCaller Caller
+		{
+			get
+			{
+				if (Caller_jfieldId == IntPtr.Zero)
+					Caller_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Caller", "Lio/prisavio/client/config/GetStore$Caller;");
+				// The local reference returned here is handed to GetObject, which releases it.
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Caller_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Config.GetStoreCaller> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+        /// <summary>
+        /// Resolved once when the type is initialised; if the Java class is absent, the type
+        /// initialiser throws on first use.
+        /// </summary>
+        static IntPtr class_ref = JNIEnv.FindClass ("io/prisavio/client/config/GetStore");
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.config']/class[@name='GetStore']/method[@name='call' and count(parameter)=3 and parameter[1][@type='io.prisavio.client.config.ConfigManager'] and parameter[2][@type='java.lang.Long'] and parameter[3][@type='java.util.function.BiConsumer']]"
+        [Register ("call", "(Lio/prisavio/client/config/ConfigManager;Ljava/lang/Long;Ljava/util/function/BiConsumer;)Z", "")]
+        public static unsafe bool Call (global::IO.Prisavio.Client.Config.IConfigManager p0, global::Java.Lang.Long p1, global::Java.Util.Functions.IBiConsumer p2)
+        {
+            // Static calls need GetStaticMethodID and CallStaticBooleanMethod; an instance method
+            // ID would not match this static method.
+            if (id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_Long_Ljava_util_function_BiConsumer_ == IntPtr.Zero)
+                id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_Long_Ljava_util_function_BiConsumer_ = JNIEnv.GetStaticMethodID (class_ref, "call", "(Lio/prisavio/client/config/ConfigManager;Ljava/lang/Long;Ljava/util/function/BiConsumer;)Z");
+            // The finally block is empty, and unlike the Caller methods these do not call
+            // GC.KeepAlive on the arguments.
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (p2);
+                bool __result = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_Long_Ljava_util_function_BiConsumer_, __args);
+                return __result;
+            } finally {
+            }
+        }
+        
+        static IntPtr id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_Long_Ljava_util_function_BiConsumer_;
+
+        /// <summary>
+        /// Two-argument overload, without a request identifier.
+        /// </summary>
+        static IntPtr id_call_Lio_prisavio_client_config_ConfigManager_Ljava_util_function_BiConsumer_;
+        // Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.config']/class[@name='GetStore']/method[@name='call' and count(parameter)=2 and parameter[1][@type='io.prisavio.client.config.ConfigManager'] and parameter[2][@type='java.util.function.BiConsumer']]"
+        [Register ("call", "(Lio/prisavio/client/config/ConfigManager;Ljava/util/function/BiConsumer;)Z", "")]
+        public static unsafe bool Call (global::IO.Prisavio.Client.Config.IConfigManager p0, global::Java.Util.Functions.IBiConsumer p1)
+        {
+            if (id_call_Lio_prisavio_client_config_ConfigManager_Ljava_util_function_BiConsumer_ == IntPtr.Zero)
+                id_call_Lio_prisavio_client_config_ConfigManager_Ljava_util_function_BiConsumer_ = JNIEnv.GetStaticMethodID (class_ref, "call", "(Lio/prisavio/client/config/ConfigManager;Ljava/util/function/BiConsumer;)Z");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                bool __result = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_util_function_BiConsumer_, __args);
+                return __result;
+            } finally {
+            }
+        }
+
+        /// <summary>
+        /// An internal constructor keeps code outside this assembly from deriving from GetStore.
+        /// </summary>
+        internal GetStore ()
+        { }
+    }
+}

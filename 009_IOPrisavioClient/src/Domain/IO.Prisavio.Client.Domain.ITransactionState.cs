@@ -1,0 +1,26 @@
+using Android.Runtime;
+
+namespace IO.Prisavio.Client.Domain
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionState']"
+	[global::Android.Runtime.Register ("io/prisavio/client/domain/TransactionState", "", "IO.Prisavio.Client.Domain.ITransactionStateInvoker")]
+	public partial interface ITransactionState : global::System.IDisposable
+	{
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionState']/method[@name='getUnknown' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("getUnknown", "()Z", "GetGetUnknownHandler:IO.Prisavio.Client.Domain.ITransactionStateInvoker, prisavio-client-xamarin")]
+		bool Unknown {
+			// Unknown is a separate flag, so read it before treating Name() as a known state.
+			[global::Android.Runtime.Register ("getUnknown", "()Z", "GetGetUnknownHandler:IO.Prisavio.Client.Domain.ITransactionStateInvoker, prisavio-client-xamarin")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionState']/method[@name='Name' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("Name", "()Ljava/lang/String;", "GetNameHandler:IO.Prisavio.Client.Domain.ITransactionStateInvoker, prisavio-client-xamarin")]
+		string Name ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionState']/method[@name='toString' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("toString", "()Ljava/lang/String;", "GetToStringHandler:IO.Prisavio.Client.Domain.ITransactionStateInvoker, prisavio-client-xamarin")]
+		new string ToString ();
+	}
+}
