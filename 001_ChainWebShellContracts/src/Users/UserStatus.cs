@@ -29,6 +29,11 @@ namespace ChainWeb.Shell.Contracts.Users
         /// <summary>
         /// Access to selected stores only
         /// </summary>
-        SelectedStores = 1
+        SelectedStores = 1,
+
+        /// <summary>
+        /// Access to the whole store network, the same as all stores
+        /// </summary>
+        Network = AllStores
     }
 }

@@ -1,4 +1,3 @@
-using ChainWeb.Shell.Contracts.Errors;
 using TALMEVIO.Http.Client.Rest;
 using MobileBackend.Contracts.MemberApi;
 using System.Collections.Generic;

@@ -6,6 +6,8 @@ namespace MobileBackend.Contracts.Common
     public enum AccessLevel
     {
         AllStores = 0,
-        SelectedStores = 1
+        SelectedStores = 1,
+        Network = AllStores,
+        Store = SelectedStores
     }
 }

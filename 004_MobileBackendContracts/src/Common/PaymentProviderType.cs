@@ -14,6 +14,7 @@ namespace MobileBackend.Contracts.Common
         Velmenix,
         Klarna,
         Terminal,
+        WorldlinePayTerminal = Terminal,
         MobilePay,
         Alipay,
         WeChat,

@@ -5,10 +5,6 @@ namespace MobileBackend.Contracts.PosApi.ReasonCode
 {
     public interface IReasonCodeApi
     {
-        /// <summary>
-        /// Entities.ReasonCode is qualified because inside this namespace the bare name ReasonCode
-        /// means the namespace.
-        /// </summary>
-        Task<IEnumerable<Entities.ReasonCode>> GetReasonCodes(GetReasonCodesRequest request);
+        Task<IEnumerable<ReasonCode>> GetReasonCodes(GetReasonCodesRequest request);
     }
 }

@@ -1,0 +1,8 @@
+using MobileBackend.Contracts.CouponApi;
+
+namespace MobileBackend.Client.CouponApi
+{
+    public interface ICouponApiClient : ICouponService
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using MobileBackend.Contracts.StampCardApi;
+
+namespace MobileBackend.Client.StampCardApi
+{
+    public interface IStampCardApiClient : IStampCardService
+    {
+    }
+}
