@@ -115,9 +115,22 @@ namespace MobileBackend.Client.PosApi
             return await _client.PostAsJsonAsync<Cart>("SetLoyaltyInCart", request);
         }
 
+        /// <summary>
+        /// Takes the member off the cart, with its coupons and any bonus used.
+        /// </summary>
+        public async Task<Cart> RemoveLoyaltyFromCart(CartIdModel request)
+        {
+            return await _client.PostAsJsonAsync<Cart>("RemoveLoyaltyFromCart", request);
+        }
+
         public async Task<Cart> SetCustomerNumberInCart(SetCustomerNumberInCartModel request)
         {
             return await _client.PostAsJsonAsync<Cart>("SetCustomerNumberInCart", request);
+        }
+
+        public async Task<Cart> RemoveCustomerFromCart(CartIdModel request)
+        {
+            return await _client.PostAsJsonAsync<Cart>("RemoveCustomerFromCart", request);
         }
 
         public async Task<Cart> SetCustomerInfoInCart(SetCustomerInfoInCartModel request)
