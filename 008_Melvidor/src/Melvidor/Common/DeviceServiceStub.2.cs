@@ -795,5 +795,12 @@ namespace Melvidor.Common
             return cb_shutdown_ZLjava_lang_String_Z;
         }
 
+        static void n_Shutdown_ZLjava_lang_String_Z (IntPtr jnienv, IntPtr native__this, bool confirm, IntPtr native_reason, bool wait)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Melvidor.Common.DeviceServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string reason = JNIEnv.GetString (native_reason, JniHandleOwnership.DoNotTransfer);
+            __this.Shutdown (confirm, reason, wait);
+        }
+
     }
 }

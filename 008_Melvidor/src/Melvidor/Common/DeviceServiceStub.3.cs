@@ -2,14 +2,12 @@ using Android.Runtime;
 using Java.Interop;
 using Android.Bluetooth;
 using Android.OS;
-using Android.Accounts;
 using Android.Content;
-using Android.Database;
 using Android.Views;
 using Android.Widget;
 using System;
 using System.Net.NetworkInformation;
-using Android.Content.Pm;
+using Android.Content.PM;
 using Api = Android;
 
 #pragma warning disable 1591

@@ -6,7 +6,6 @@ using Java.Interop;
 namespace Melvidor.SDK
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='device.sdk']/class[@name='Control']"
-	[global::Android.Runtime.Register ("device/sdk/Control", DoNotGenerateAcw = true)]
 	public partial class Control : global::Java.Lang.Object
 	{
 

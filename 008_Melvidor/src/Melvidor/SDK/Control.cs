@@ -648,6 +648,13 @@ namespace Melvidor.SDK
             }
         }
 
+        [Obsolete]
+        public virtual unsafe bool Enable11d
+        {
+            [Register("getEnable11d", "()Z", "GetGetEnable11dHandler")]
+            get { return _members.InstanceMethods.InvokeVirtualBooleanMethod("getEnable11d.()Z", this, null); }
+        }
+
         /// <summary>
         /// Connector for the obsolete Enable11d getter; it is marked Obsolete so that referencing
         /// the property here produces no warning.

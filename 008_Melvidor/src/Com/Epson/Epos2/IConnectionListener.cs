@@ -10,7 +10,7 @@ namespace Com.Epson.Epos2 {
 	/// com/epson/epos2/ConnectionListener
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/epson/epos2/ConnectionListener", "", "Com.Epson.Epos2.IConnectionListenerInvoker", ApiSince=3)]
-	public interface IConnectionListener : global::Java.Interop.IJavaObject, global::Java.Interop.IJavaPeerable
+	public interface IConnectionListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
 	{
 
 		/// <summary>

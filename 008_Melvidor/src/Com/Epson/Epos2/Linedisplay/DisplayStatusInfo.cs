@@ -58,7 +58,7 @@ namespace Com.Epson.Epos2.Linedisplay {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.epson.epos2.linedisplay']/class[@name='DisplayStatusInfo']/constructor[@name='DisplayStatusInfo' and count(parameter)=0]"
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "", ApiSince=3)]
-		public DisplayStatusInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DisplayStatusInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means this peer is being bound to an existing Java
 			// object, so no second Java object is created.

@@ -10,7 +10,7 @@ namespace Com.Epson.Epos2.Linedisplay {
 	/// com/epson/epos2/linedisplay/ReceiveListener
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/epson/epos2/linedisplay/ReceiveListener", "", "Com.Epson.Epos2.Linedisplay.IReceiveListenerInvoker, CysaRio.Android.Bindings", ApiSince=3)]
-	public interface IReceiveListener : global::Java.Interop.IJavaObject, global::Java.Interop.IJavaPeerable
+	public interface IReceiveListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
 	{
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace Com.Epson.Epos2.Linedisplay {
 		static Delegate GetOnPtrReceive_Lcom_epson_epos2_linedisplay_LineDisplay_ILjava_lang_String_Handler ()
 		{
 			if (cb_onPtrReceive_Lcom_epson_epos2_linedisplay_LineDisplay_ILjava_lang_String_ == null)
-				cb_onPtrReceive_Lcom_epson_epos2_linedisplay_LineDisplay_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILL_V) n_OnPtrReceive_Lcom_epson_epos2_linedisplay_LineDisplay_ILjava_lang_String_);
+				cb_onPtrReceive_Lcom_epson_epos2_linedisplay_LineDisplay_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIL_V) n_OnPtrReceive_Lcom_epson_epos2_linedisplay_LineDisplay_ILjava_lang_String_);
 			return cb_onPtrReceive_Lcom_epson_epos2_linedisplay_LineDisplay_ILjava_lang_String_;
 		}
 

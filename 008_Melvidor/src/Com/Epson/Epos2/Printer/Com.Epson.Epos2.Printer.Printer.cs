@@ -6,7 +6,6 @@ using Java.Interop;
 
 namespace Com.Epson.Epos2.Printer
 {
-    [Register ("com/epson/epos2/printer/Printer", DoNotGenerateAcw=true)]
     public partial class Printer : Java.Lang.Object
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.epson.epos2.printer']/class[@name='Printer']/method[@name='resetMaintenanceCounter' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='com.epson.epos2.printer.MaintenanceCounterListener']]"

@@ -549,7 +549,7 @@ namespace Com.Epson.Epos2.Printer {
 			/// constructor; FinishCreateInstance then runs the Java constructor on the bound
 			/// handle.
 			/// </summary>
-			public IOnProgressListenerImplementor (object sender) : base (
+			public unsafe IOnProgressListenerImplementor (object sender) : base (
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/epson/epos2/printer/FirmwareHttpsUpdater_OnProgressListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 			{

@@ -10,12 +10,8 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Java.Lang;
-using Java.Nio;
 using Android.Bluetooth;
-using Android.Hardware;
-using Android.Hardware.Usb;
 using Java.IO;
-using Android.Media;
 #endregion
 
 namespace Com.Epson.Epos2.Printer {

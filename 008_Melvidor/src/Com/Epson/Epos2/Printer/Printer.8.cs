@@ -6,7 +6,6 @@ using Java.Interop;
 namespace Com.Epson.Epos2.Printer {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.epson.epos2.printer']/class[@name='Printer']"
-	[global::Android.Runtime.Register ("com/epson/epos2/printer/Printer", DoNotGenerateAcw=true)]
 	public partial class Printer : global::Java.Lang.Object {
 
 		/// <summary>

@@ -620,7 +620,6 @@ namespace Com.Epson.Epos2.Printer
         private static Delegate cb_unregisterAllLogo;
         private static Delegate cb_unregisterLogo_II;
         private static Delegate cb_updateFirmware_Lcom_epson_epos2_printer_FirmwareInfo_Lcom_epson_epos2_printer_FirmwareOption_Lcom_epson_epos2_printer_FirmwareUpdateListener_Landroid_content_Context_;
-        private static Delegate cb_updateFirmware_Lcom_epson_epos2_printer_FirmwareInfo_Lcom_epson_epos2_printer_FirmwareUpdateListener_Landroid_content_Context_;
         private static Delegate cb_updateFirmware_Lcom_epson_epos2_printer_FirmwareInfo_Lcom_epson_epos2_printer_SecureOption_Lcom_epson_epos2_printer_FirmwareUpdateListener_Landroid_content_Context_;
         private static Delegate cb_verifyPassword_ILcom_epson_epos2_printer_SecureOption_;
         private static Delegate cb_verifyPassword_ILjava_lang_String_;
