@@ -31,6 +31,12 @@ namespace Mobile.Xamarin.Behaviors
             }
         }
 
+        protected override void OnAttachedTo(Entry entry)
+        {
+            base.OnAttachedTo(entry);
+            entry.TextChanged += OnEntryTextChanged;
+        }
+
         protected override void OnDetachingFrom(Entry entry)
         {
             // Unhooks before the base clears AssociatedObject.

@@ -136,10 +136,10 @@ namespace Mobile.Xamarin.Controls
 		/// <summary>
 		/// Stores where the menu is placed; takes effect the next time the list is shown.
 		/// </summary>
-		public void SetScreenCoordinates(double X, double Y)
+		public void SetScreenCoordinates(double xScreenCoordinateToSend, double yScreenCoordinateToSend)
 		{
-			ContextMenuModel.X = X;
-			ContextMenuModel.Y = Y;
+			ContextMenuModel.X = xScreenCoordinateToSend;
+			ContextMenuModel.Y = yScreenCoordinateToSend;
 		}
 
 		async Task ShowDropdownList ()

@@ -7,6 +7,7 @@ namespace Mobile.Xamarin.Controls
     {
         Start,
         End,
-        SelectAll
+        SelectAll,
+        FocusOnAppearing
     }
 }

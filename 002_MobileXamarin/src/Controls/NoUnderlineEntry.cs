@@ -39,6 +39,18 @@ namespace Mobile.Xamarin.Controls
             typeof(EntryFocusBehaviorType),
             typeof(NoUnderlineEntry));
         
+        public static readonly BindableProperty ViewCellHighlightColorProperty = BindableProperty.Create(
+            nameof(ViewCellHighlightColor),
+            typeof(Color),
+            typeof(NoUnderlineEntry),
+            Color.Default);
+
+        public Color ViewCellHighlightColor
+        {
+            get => (Color)GetValue(ViewCellHighlightColorProperty);
+            set => SetValue(ViewCellHighlightColorProperty, value);
+        }
+
         public static readonly BindableProperty ForceNumericFirstProperty =
           BindableProperty.Create(
               nameof(ForceNumericFirst),

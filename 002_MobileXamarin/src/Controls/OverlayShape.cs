@@ -6,6 +6,7 @@ namespace Mobile.Xamarin.Controls
     public enum OverlayShape
     {
         Circle,
-        Square
+        Square,
+        Rectangle
     }
 }

@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.CompilerServices;
 
 namespace AndroidStandIn
 {
@@ -107,7 +106,7 @@ namespace AndroidStandIn
         {
             JavaMethod method = Find (call.Self?.ClassName, call) ?? Find (call.ClassName, call);
             if (method == null)
-                throw new MissingMethodException ("No Java method " + Key (call.ClassName, call.MethodName, call.Signature) + (call.Self != null ? " on " + call.Self.ClassName : "") + " is registered with the Android stand-in.");
+                throw new MissingMethodException ("No Java method " + Key (call.ClassName, call.MethodName, call.Signature) + (call.Self != null && call.Self.ClassName != call.ClassName ? " on " + call.Self.ClassName : "") + " is registered with the Android stand-in.");
             return method (call);
         }
 

@@ -82,13 +82,8 @@ namespace AndroidStandIn
             if (!type.IsInterface && !type.IsAbstract)
                 return type;
             string connector = type.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
-            string name = string.IsNullOrEmpty (connector) ? type.FullName + "Invoker" : connector.Split (',') [0].Trim ();
-            if (type.IsGenericType)
-                name = name.Replace ("`" + type.GetGenericArguments ().Length, "") + "`" + type.GetGenericArguments ().Length;
-            var invoker = type.Assembly.GetType (name) ?? Type.GetType (connector ?? "");
-            if (invoker != null && invoker.IsGenericTypeDefinition)
-                invoker = invoker.MakeGenericType (type.GetGenericArguments ());
-            return invoker;
+            return string.IsNullOrEmpty (connector) ? type.Assembly.GetType (type.FullName + "Invoker")
+                : type.Assembly.GetType (connector.Split (',') [0].Trim ()) ?? Type.GetType (connector);
         }
 
         /// <summary>The managed type bound to a Java class by its [Register], among the loaded assemblies.</summary>

@@ -15,11 +15,6 @@ namespace Android.Runtime
             : base (jniPeerTypeName, managedPeerType)
         {
         }
-
-        public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
-            : base (jniPeerTypeName, managedPeerType)
-        {
-        }
     }
 
     [StructLayout (LayoutKind.Explicit, Size = 8)]
@@ -44,12 +39,17 @@ namespace Android.Runtime
     public static unsafe partial class JNIEnv
     {
         static readonly List<(string className, string name, string signature)> ids = new List<(string, string, string)> ();
+        static readonly Dictionary<(string, string, string), IntPtr> idsByMember = new Dictionary<(string, string, string), IntPtr> ();
 
         static IntPtr Id (IntPtr jclass, string name, string signature)
         {
+            var member = ((string) JavaVM.Get (jclass).State, name, signature);
             lock (ids) {
-                ids.Add (((string) JavaVM.Get (jclass).State, name, signature));
-                return (IntPtr) ids.Count;
+                if (!idsByMember.TryGetValue (member, out var id)) {
+                    ids.Add (member);
+                    idsByMember [member] = id = (IntPtr) ids.Count;
+                }
+                return id;
             }
         }
 
@@ -159,7 +159,6 @@ namespace Android.Runtime
         public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (IntPtr.Zero, jmethod, parms);
         public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call (IntPtr.Zero, jmethod, parms);
 
-
         static object GetField (IntPtr jobject, IntPtr jfieldID)
         {
             var (className, name, signature) = Member (jfieldID);
@@ -188,7 +187,7 @@ namespace Android.Runtime
         public static IntPtr NewString (string text) => JavaVM.ToHandle (text);
 
         public static string GetString (IntPtr value, JniHandleOwnership transfer)
-            => JavaVM.Get (value) is JavaObject o ? o.State as string ?? o.ToString () : null;
+            => JavaVM.Get (value) is JavaObject o ? o.State as string ?? JavaLang.ToJavaString (o) : null;
 
         public static IntPtr NewArray<T> (T[] array) => JavaVM.ToHandle (ToJavaElements (array));
 
@@ -209,6 +208,8 @@ namespace Android.Runtime
         /// <summary>A Java array element as a managed value of the element type.</summary>
         internal static object FromJavaElement (object item, Type elementType)
         {
+            if (item == null || elementType != typeof (object) && elementType.IsInstanceOfType (item))
+                return item;
             if (item is JavaObject o) {
                 if (elementType == typeof (string))
                     return JavaLang.ToJavaString (o);
@@ -218,7 +219,7 @@ namespace Android.Runtime
             }
             if (item is string s && typeof (IJavaObject).IsAssignableFrom (elementType))
                 return Peers.GetObject (JavaVM.ToHandle (s), elementType);
-            return item == null || elementType.IsInstanceOfType (item) ? item : Convert.ChangeType (item, elementType);
+            return elementType == typeof (object) ? item : Convert.ChangeType (item, elementType);
         }
 
         static Array JavaArray (IntPtr handle) => (Array) JavaVM.Get (handle)?.State;

@@ -33,12 +33,6 @@ namespace Java.Interop
 
         public IntPtr Handle { get; }
         public JniObjectReferenceType Type { get; }
-        public bool IsValid => Handle != IntPtr.Zero;
-
-        public static void Dispose (ref JniObjectReference reference)
-        {
-            reference = default;
-        }
     }
 
     [StructLayout (LayoutKind.Explicit, Size = 8)]
@@ -72,7 +66,7 @@ namespace Java.Interop
     }
 
     /// <summary>The members of one bound Java class; each call is "name.(signature)" on that class.</summary>
-    public partial class JniPeerMembers
+    public class JniPeerMembers
     {
         public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
         {

@@ -22,7 +22,6 @@ namespace Java.Lang
         public Boolean (bool value) : base (JavaVM.ToHandle (value), JniHandleOwnership.DoNotTransfer) { }
 
         public static Boolean True => new Boolean (true);
-        public static Boolean False => new Boolean (false);
 
         public bool BooleanValue () => (bool) CallJava ("java/lang/Boolean", "booleanValue", "()Z");
     }
@@ -48,13 +47,8 @@ namespace Java.Lang
         public Long (long value) : base (JavaVM.ToHandle (value), JniHandleOwnership.DoNotTransfer) { }
     }
 
-    [Register ("java/lang/CharSequence")]
-    public interface ICharSequence : IJavaObject, Java.Interop.IJavaPeerable
-    {
-    }
-
     [Register ("java/lang/String", DoNotGenerateAcw = true)]
-    public sealed class String : Object, ICharSequence
+    public sealed class String : Object
     {
         public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
         public String (string value) : base (JavaVM.ToHandle (value), JniHandleOwnership.DoNotTransfer) { }

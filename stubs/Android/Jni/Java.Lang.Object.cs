@@ -61,13 +61,14 @@ namespace Java.Lang
         {
         }
 
-        public override string ToString () => (string) CallJava ("java/lang/Object", "toString", "()Ljava/lang/String;");
+        // A peer without its Java object (disposed, or still being made) answers as a plain .NET object.
+        public override string ToString () => handle == IntPtr.Zero ? base.ToString () : (string) CallJava ("java/lang/Object", "toString", "()Ljava/lang/String;");
 
-        public virtual bool Equals (Object obj) => (bool) CallJava ("java/lang/Object", "equals", "(Ljava/lang/Object;)Z", JavaVM.ToValue (obj?.Handle ?? IntPtr.Zero));
+        public virtual bool Equals (Object obj) => handle == IntPtr.Zero ? ReferenceEquals (this, obj) : (bool) CallJava ("java/lang/Object", "equals", "(Ljava/lang/Object;)Z", JavaVM.ToValue (obj?.Handle ?? IntPtr.Zero));
 
         public override bool Equals (object obj) => ReferenceEquals (this, obj) || obj is Object other && Equals (other);
 
-        public override int GetHashCode () => (int) CallJava ("java/lang/Object", "hashCode", "()I");
+        public override int GetHashCode () => handle == IntPtr.Zero ? base.GetHashCode () : (int) CallJava ("java/lang/Object", "hashCode", "()I");
 
         public static implicit operator Object (bool value) => new Boolean (value);
         public static implicit operator Object (int value) => new Integer (value);

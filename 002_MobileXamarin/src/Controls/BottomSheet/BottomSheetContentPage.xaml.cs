@@ -11,17 +11,16 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Windows.Input;
 using System.Threading.Tasks;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
 using Page = Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page;
+using Application = Xamarin.Forms.Application;
 
 namespace Mobile.Xamarin.Controls.BottomSheet
 {
-    [XamlFilePath("Controls\\BottomSheet\\BottomSheetContentPage.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BottomSheetContentPage : ContentPage, IBottomSheetNavigation
     {

@@ -12,6 +12,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using INavigation = Mobile.Xamarin.Interfaces.Navigation.INavigation;
 
 namespace Mobile.Xamarin.Controls.PosPage
 {

@@ -405,6 +405,19 @@ namespace Mobile.Xamarin.Controls.TextField
         }
 
         /// <summary>
+        /// Attaches the input's event handlers that Clear detaches, and colours the border for the
+        /// current state.
+        /// </summary>
+        public void Init()
+        {
+            Input.Focused += Input_Focused;
+            Input.Unfocused += Input_Unfocused;
+            Input.TextChanged += Input_TextChanged;
+            Input.PropertyChanged += BorderColorChange;
+            BorderColorChange(this, new PropertyChangedEventArgs("IsValid"));
+        }
+
+        /// <summary>
         /// Resets the state to valid and detaches the input's event handlers
         /// </summary>
         public void Clear()

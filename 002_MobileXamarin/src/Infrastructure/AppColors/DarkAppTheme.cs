@@ -91,6 +91,8 @@ namespace Mobile.Xamarin.Infrastructure.AppColors
 
         public Color WarningIcon => Color.FromHex("#E58108");
 
+        public Color QuantityInputLabelBorder => Color.FromHex("#B3B3B3");
+
         /// <summary>
         /// The frame border is the same light gray as in the light theme, so it stands out sharply
         /// on dark backgrounds.

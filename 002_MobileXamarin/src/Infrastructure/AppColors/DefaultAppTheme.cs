@@ -92,6 +92,8 @@ namespace Mobile.Xamarin.Infrastructure.AppColors
 
         public Color WarningIcon => Color.FromHex("#E58108");
 
+        public Color QuantityInputLabelBorder => Color.FromHex("#B3B3B3");
+
         public Color FrameBorder => Color.FromHex("#E5E5E5");
 
         public Color LoadingIndicatorColor => Color.FromHex("#3C7351");

@@ -80,6 +80,8 @@ namespace Mobile.Xamarin.Infrastructure.AppColors
 
         public Color WarningIcon { get; }
 
+        public Color QuantityInputLabelBorder { get; }
+
         public Color FrameBorder { get; }
 
         public Color LoadingIndicatorColor { get; }

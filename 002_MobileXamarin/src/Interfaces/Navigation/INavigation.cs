@@ -7,6 +7,6 @@ namespace Mobile.Xamarin.Interfaces.Navigation;
 /// </summary>
 public interface INavigation
 {
-    Task PopModalAsync(bool animate);
-    Task PopAsync(bool animate);
+    Task PopModalAsync(bool animate = true);
+    Task PopAsync(bool animate = true);
 }

@@ -173,10 +173,15 @@ namespace AndroidStandIn
             {
                 creating = null;
             }
+            bool belowHasNoHistory;
+            lock (stack)
+                belowHasNoHistory = stack.Any(s => s.activity == below && s.entry.NoHistory);
             if (created.IsFinishing)
             {
                 Remove(created);
                 created.Destroy();
+                if (belowHasNoHistory)
+                    Finish(below);
                 ResumeTop();
                 return;
             }
@@ -187,7 +192,7 @@ namespace AndroidStandIn
             {
                 below.Stop();
                 stopped.Add(below);
-                if (stack.Any(s => s.activity == below && s.entry.NoHistory))
+                if (belowHasNoHistory)
                     Finish(below);
             }
         }

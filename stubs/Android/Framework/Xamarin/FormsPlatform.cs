@@ -3,7 +3,7 @@
 // and AndroidStandIn.FormsHost, which plays the renderers' part with no drawing: it tracks the pages on
 // screen (sending Appearing/Disappearing), shows alerts, action sheets and prompts as dialogs, creates the
 // renderers registered with ExportRenderer for what is shown, and gives entries focus and scroll views
-// their scroll-finished.
+// their scroll-finished, and closes an open flyout drawer on back.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -264,6 +264,16 @@ namespace AndroidStandIn
                         Focus(element);
                     else if (element.IsFocused)
                         Unfocus();
+                };
+            if (element is FlyoutPage flyout)
+                ((IFlyoutPageController)flyout).BackButtonPressed += (sender, args) =>
+                {
+                    // Back closes the open drawer.
+                    if (flyout.IsPresented)
+                    {
+                        flyout.IsPresented = false;
+                        args.Handled = true;
+                    }
                 };
             if (element is ScrollView scrollView)
                 scrollView.ScrollToRequested += (sender, request) =>
