@@ -73,7 +73,10 @@ namespace MobileBackend.Contracts.ConfigurationApi
             Standard,
             swedbankpay,
             StandardSandbox,
-            swedbankpaySandbox
+            swedbankpaySandbox,
+            Test,
+            Sandbox,
+            SandboxNoLogin
         }
 
         public enum CartOrdering
