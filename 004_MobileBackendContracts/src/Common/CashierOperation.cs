@@ -12,5 +12,12 @@ namespace MobileBackend.Contracts.Common
         MobilePos_Returns,
         MobilePos_SalesBoard,
         MobilePos_BetaFeatures,
+        Cashier_mode,
+        CCV_transaction,
+        Download_operation,
+        Main_page,
+        Parameters_operation,
+        Price_calculation,
+        Scan_mode,
     }
 }

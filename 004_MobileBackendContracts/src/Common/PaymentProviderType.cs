@@ -21,5 +21,11 @@ namespace MobileBackend.Contracts.Common
         Prisavio,
         Credit,
         GiftCard,
+        Giftcard = GiftCard,
+        Nets = Terminal,
+        Cash,
+        CreditCard,
+        Invoice,
+        None,
     }
 }

@@ -11,6 +11,7 @@ namespace MobileBackend.Contracts.Common
         Gram,
         Meter,
         Meter2,
-        Hour
+        Hour,
+        Qty = Piece
     }
 }

@@ -82,7 +82,8 @@ namespace MobileBackend.Contracts.ConfigurationApi
         public enum CartOrdering
         {
             LatestOnBottom,
-            LatestOnTop
+            LatestOnTop,
+            NewestFirst = LatestOnTop
         }
 
         public enum LoyaltyIntegrationProvider
@@ -93,6 +94,8 @@ namespace MobileBackend.Contracts.ConfigurationApi
             None = -1,
             MemberService,
             POSCustomerService,
+            TALMEVIO,
+            Infocaption,
         }
     }
 }

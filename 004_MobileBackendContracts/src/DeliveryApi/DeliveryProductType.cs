@@ -7,5 +7,6 @@ namespace MobileBackend.Contracts.DeliveryApi
     {
         HomeDelivery,
         ReserveInStore,
+        Pac,
     }
 }

@@ -10,6 +10,14 @@ namespace MobileBackend.Contracts.MemberApi
         MemberId = 2,
         Email = 3,
         ExternalMemberId = 4,
-        Unknown = 5
+        Unknown = 5,
+        PersonalId = SocialId,
+        PhoneNumber = Mobile,
+        Barcode = MemberId,
+        CardNumber = MemberId,
+        PrimaryLoyaltyNumber = MemberId,
+        External = ExternalMemberId,
+        ExternalId = ExternalMemberId,
+        BAGIPId = ExternalMemberId
     }
 }

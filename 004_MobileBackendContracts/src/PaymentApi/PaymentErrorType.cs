@@ -15,6 +15,10 @@ namespace MobileBackend.Contracts.PaymentApi
         InvalidPhoneNo = 6,
         InvalidAmount = 7,
         InvalidCard = 8,
-        MissingPhoneNo = 9
+        MissingPhoneNo = 9,
+        InvalidPhoneNumberOrEmail = 10,
+        Cancelled = PaymentCancelled,
+        InvalidPhoneNumber = InvalidPhoneNo,
+        UnknownPhoneNumber = InvalidPayer
     }
 }

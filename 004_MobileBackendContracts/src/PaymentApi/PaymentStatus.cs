@@ -13,6 +13,9 @@ namespace MobileBackend.Contracts.PaymentApi
         Declined = 5,
         Authorized = 6,
         Captured = 7,
-        Confirmed = 8
+        Confirmed = 8,
+        Refunded = 9,
+        Accepted = Authorized,
+        Completed = Captured
     }
 }

@@ -7,5 +7,12 @@ namespace MobileBackend.Contracts.PosApi
         /// </summary>
         Order = 0,
         Sale = 1,
+        Return = 2,
+        KeepCart = 3,
+        Checkout = 4,
+        Pos = Sale,
+        PosCart = Sale,
+        Receipt = Sale,
+        OrderOnline = Order,
     }
 }
