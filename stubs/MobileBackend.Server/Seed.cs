@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): Seed.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): Wire.
 using System;
 using System.IO;
 using System.Text;

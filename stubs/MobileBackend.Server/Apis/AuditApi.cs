@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): AuditApi.
 using System.Collections.Generic;
 using Microsoft.AspNetCore.Builder;
 using MobileBackend.Contracts.PosApi;

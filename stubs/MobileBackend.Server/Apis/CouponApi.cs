@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): CouponApi.
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
 using MobileBackend.Contracts.CouponApi;

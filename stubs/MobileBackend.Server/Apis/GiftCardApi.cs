@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): GiftCardApi.
 using System;
 using System.Collections.Generic;
 using System.Linq;

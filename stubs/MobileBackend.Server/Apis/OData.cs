@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): OData.
 using System;
 using System.Collections;
 using System.Collections.Generic;

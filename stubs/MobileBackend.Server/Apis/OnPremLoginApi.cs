@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): OnPremLoginApi.
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using MobileBackend.Server.SignIn;

@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): PaymentCarts.
 using MobileBackend.Contracts.PosApi;
 
 namespace MobileBackend.Server.PosApi

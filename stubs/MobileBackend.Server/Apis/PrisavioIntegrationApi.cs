@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): PrisavioIntegrationApi.
 using System;
 using System.Linq;
 using System.Text;

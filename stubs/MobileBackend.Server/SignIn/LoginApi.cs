@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): LoginApi.
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 

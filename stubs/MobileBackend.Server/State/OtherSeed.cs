@@ -1,3 +1,4 @@
+// Part of the MobileBackend server stand-in (stubs/MobileBackend.Server, see Program.cs): OtherSeed.
 using System.Collections.Generic;
 using MobileBackend.Contracts.ConfigurationApi;
 using MobileBackend.Contracts.DeliveryApi;
