@@ -21,6 +21,9 @@ using Integrator = IO.Prisavio.Client.Domain.Integrator;
 using MobileBackend.Contracts.ConfigurationApi;
 using System.Threading.Tasks;
 using LoginPrisavioState = IO.Prisavio.Client.Config.LoginPrisavioState;
+using GetPrisavioKey = IO.Prisavio.Client.Config.Action.GetPrisavioKey;
+using LoginPrisavio = IO.Prisavio.Client.Config.Action.LoginPrisavio;
+using ConfigurePrisavio = IO.Prisavio.Client.Config.Action.ConfigurePrisavio;
 using MobileBackend.Contracts.Prisavio;
 
 namespace CysaRio.Droid
@@ -79,7 +82,7 @@ namespace CysaRio.Droid
                 _gmsEnabled = GoogleApiAvailability.Instance.IsGooglePlayServicesAvailable(Android.App.Application.Context) == ConnectionResult.Success;
                 // An existing client is reused when there is one; the factory builds a new one
                 // only otherwise.
-                Client = Prisavio.ClientOrNew(() => new ClientOptions(Android.App.Application.Context, integrator));
+                Client = Prisavio.ClientIfExists() ?? Prisavio.NewClient(new ClientOptions(Android.App.Application.Context, integrator));
                 _tenantId = initializationData.TenantId;
 
                 // This must be known before the readiness check, because it decides whether a
@@ -157,7 +160,7 @@ namespace CysaRio.Droid
                             // terminal is taken as the terminal id, and the id is null when there
                             // are none.
                             _appId = client.ClientManager?.Capabilities?.Descriptor?.AppId;
-                            _terminalId = client.ClientManager?.Capabilities?.Terminal?.AcquirerTerminals?.FirstOrDefault()?.TerminalId;
+                            _terminalId = client.ClientManager?.Capabilities?.TerminalId;
                             // When the device is ready but linked to a store other than the
                             // backend's PrisavioStoreId, it is reconfigured only if autologin is
                             // configured for this store. Otherwise it is reported Ready as it
@@ -175,7 +178,7 @@ namespace CysaRio.Droid
                         else if (readiness is { Authenticated: true })
                         {
                             _appId = client.ClientManager?.Capabilities?.Descriptor?.AppId;
-                            _terminalId = client.ClientManager?.Capabilities?.Terminal?.AcquirerTerminals?.FirstOrDefault()?.TerminalId;
+                            _terminalId = client.ClientManager?.Capabilities?.TerminalId;
                             ConfigurePrisavio();
                         }
                         else
@@ -297,7 +300,7 @@ namespace CysaRio.Droid
 
                 // The backend is asked for credentials only when the client is not yet
                 // authenticated, so an authenticated device never spends a credential request.
-                if (!Client.ClientManager.Authenticated.BooleanValue())
+                if (!Client.ClientManager.Authenticated)
                 {
                     SetConfigurationState(PrisavioConfigurationState.Authenticating);
 
@@ -353,7 +356,7 @@ namespace CysaRio.Droid
                             SetConfigurationState(PrisavioConfigurationState.Error);
                             // The request is aborted so the client is not left waiting for
                             // credentials after this handler has failed.
-                            callback.Abort(request, 111, "Exception while supplying Prisavio credentials", null);
+                            request.Abort(111, "Exception while supplying Prisavio credentials");
                         }
                     };
 
@@ -368,7 +371,7 @@ namespace CysaRio.Droid
                         // The request's capabilities give the ids for the device that has just
                         // logged in.
                         _appId = request?.Capabilities?.Descriptor?.AppId;
-                        _terminalId = request?.Capabilities?.Terminal?.AcquirerTerminals?.FirstOrDefault()?.TerminalId;
+                        _terminalId = request?.Capabilities?.TerminalId;
                     }
                     catch (Exception e)
                     {
@@ -412,7 +415,7 @@ namespace CysaRio.Droid
 
                 // This is reached only when the client was already authenticated. In that case
                 // just the configuration step is run, and only if it is still missing.
-                if (Client.ClientManager.Authenticated.BooleanValue() && !Client.ClientManager.Configured.BooleanValue())
+                if (Client.ClientManager.Authenticated && !Client.ClientManager.Configured)
                 {
                     ConfigurePrisavio();
                 }
@@ -460,14 +463,14 @@ namespace CysaRio.Droid
                 SetConfigurationState(PrisavioConfigurationState.Configuring);
 
                 ConfigurePrisavio preconfigure = new(
-                (request, stores, chunkedStores, callback) =>
+                (request, stores, callback) =>
                 {
                     try
                     {
-                    // The store is always the backend's PrisavioStoreId. The stores offered by the
-                    // client are not inspected.
-                    StoreReference storeReference = ConfigUtil.AcquirerStoreIdReferenceOf(_initializationData.PrisavioStoreId, false);
-                    callback.Invoke(request, storeReference, null);
+                    // The store is always the backend's PrisavioStoreId: the offered store with that
+                    // acquirer store id is chosen, and none (null) when it is not offered.
+                    var store = stores.FirstOrDefault(offered => offered.AcquirerStoreId?.ToString() == _initializationData.PrisavioStoreId);
+                    callback.Invoke(request, (Java.Lang.Object) store);
                     }
                     catch (Exception e)
                     {
@@ -481,7 +484,7 @@ namespace CysaRio.Droid
                         SetConfigurationState(PrisavioConfigurationState.ConfigurationFailure);
                         // The request is aborted so the client is not left waiting for a store
                         // after this handler has failed.
-                        callback.Abort(request, 111, "Exception while matching configured StoreId", null);
+                        request.Abort(111, "Exception while matching configured StoreId");
                     }
                 },
                 (request, store) =>
@@ -604,27 +607,26 @@ namespace CysaRio.Droid
                                         }
                 });
 
-                // BlockingUntilRequest returns once the request is created. The outcome arrives
-                // later through the callback, which always receives the original signed amount, so
-                // payment and refund can be told apart.
+                // With process false the call returns once the request is created; it is processed
+                // below. The outcome arrives later through the callback, which always receives the
+                // original signed amount, so payment and refund can be told apart.
                 var transactionRequest = transactionType == PrisavioTransactionType.Payment ?
                                 PaymentTransaction.Caller.Call(
                                 client.TransactionManager,
                                 new Amount(amountRounded, prisavioTransaction.Currency),
                                 scheme,
                                 cartId,
+                                false,
                                 null,
-                                null,
-                                null,
-                                null,
-                                ActionCallerProcess.BlockingUntilRequest,
                                 new Callback<ITransaction>((transactionResult, failure) =>
                                     TransactionCallback(prisavioTransaction, transactionResult, failure, cartId))) :
                                 RefundTransaction.Caller.Call(
                                 client.TransactionManager,
-                                new RefundParameters(new Amount(amountRounded, prisavioTransaction.Currency), scheme,
-                                    cartId),
-                                ActionCallerProcess.BlockingUntilRequest,
+                                new Amount(amountRounded, prisavioTransaction.Currency),
+                                scheme,
+                                cartId,
+                                false,
+                                null,
                                 new Callback<ITransaction>((transactionResult, failure) =>
                                     TransactionCallback(prisavioTransaction, transactionResult, failure, cartId)));
 
@@ -781,7 +783,7 @@ namespace CysaRio.Droid
                 if (receipt != null)
                 {
                     // Get lines
-                    printLines = receipt.Get('A', new Java.Lang.Integer(receipt.MinWidthInChars));
+                    printLines = receipt.Get('A', Receipt.MinWidthInChars);
                 }
 
                 paymentData = new PrisavioPaymentData
@@ -860,7 +862,7 @@ namespace CysaRio.Droid
                 Success = false,
                 ErrorType = errorType,
                 ErrorCode = failure.Code,
-                DetailedErrorCode = failure.DetailedCode.ToString(),
+                DetailedErrorCode = failure.DetailedCode?.ToString(),
                 ErrorMessage = failure.Message,
                 PrisavioTransactionType = prisavioTransactionType,
                 PrisavioTransaction = new PrisavioTransaction()

@@ -5,7 +5,7 @@ namespace IO.Prisavio.Client
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client']/interface[@name='ConnectionHandler']"
 	[Register ("io/prisavio/client/ConnectionHandler", "", "IO.Prisavio.Client.IConnectionHandlerInvoker")]
-	internal partial interface IConnectionHandler : IJavaObject
+	public partial interface IConnectionHandler : IJavaObject
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client']/interface[@name='ConnectionHandler']/method[@name='onConnected' and count(parameter)=3 and parameter[1][@type='io.prisavio.client.Client'] and parameter[2][@type='io.prisavio.client.Capabilities'] and parameter[3][@type='io.prisavio.client.Failure']]"
 		[Register ("onConnected", "(Lio/prisavio/client/Client;Lio/prisavio/client/Capabilities;Lio/prisavio/client/Failure;)V", "GetOnConnected_Lio_prisavio_client_Client_Lio_prisavio_client_Capabilities_Lio_prisavio_client_Failure_Handler:IO.Prisavio.Client.IConnectionHandlerInvoker, prisavio-client-xamarin")]

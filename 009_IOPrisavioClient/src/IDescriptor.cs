@@ -5,7 +5,7 @@ namespace IO.Prisavio.Client
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client']/interface[@name='Descriptor']"
 	[Register ("io/prisavio/client/Descriptor", "", "IO.Prisavio.Client.IDescriptorInvoker")]
-	internal partial interface IDescriptor : global::IO.Prisavio.Client.IOutput
+	public partial interface IDescriptor : global::IO.Prisavio.Client.IOutput
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client']/interface[@name='Descriptor']/method[@name='getApp' and count(parameter)=0]"
 		[Register ("getApp", "()Ljava/lang/String;", "GetGetAppHandler:IO.Prisavio.Client.IDescriptorInvoker, prisavio-client-xamarin")]

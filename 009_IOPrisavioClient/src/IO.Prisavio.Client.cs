@@ -196,6 +196,7 @@ namespace IO.Prisavio.Client {
 
 	}
 
+#if PRISAVIO_REPEATED_DECLARATIONS // repeated in IChunk.cs, the fuller copy (with its invoker)
 	[global::Android.Runtime.Register ("io/prisavio/client/ChunkedList$Chunk", "", "IO.Prisavio.Client.IChunkedListChunkInvoker")]
 	public partial interface IChunkedListChunk : global::Java.Lang.IComparable {
 
@@ -228,6 +229,7 @@ namespace IO.Prisavio.Client {
 		}
 
 	}
+#endif
 
 	[global::Android.Runtime.Register ("io/prisavio/client/Client", "", "IO.Prisavio.Client.IClientInvoker")]
 	public partial interface IClient : IO.Prisavio.Client.ILogProvider {
@@ -323,6 +325,7 @@ namespace IO.Prisavio.Client {
 
 	}
 
+#if PRISAVIO_REPEATED_DECLARATIONS // repeated in IConnectionHandler.cs, the fuller copy (with its invoker)
 	[global::Android.Runtime.Register ("io/prisavio/client/ConnectionHandler", "", "IO.Prisavio.Client.IConnectionHandlerInvoker")]
 	public partial interface IConnectionHandler : global::Android.Runtime.IJavaObject {
 
@@ -334,7 +337,9 @@ namespace IO.Prisavio.Client {
 		void OnConnected (global::IO.Prisavio.Client.IClient client, global::IO.Prisavio.Client.ICapabilities capabilities, global::IO.Prisavio.Client.IFailure failure);
 
 	}
+#endif
 
+#if PRISAVIO_REPEATED_DECLARATIONS // repeated in IDescriptor.cs, the fuller copy (with its invoker)
 	[global::Android.Runtime.Register ("io/prisavio/client/Descriptor", "", "IO.Prisavio.Client.IDescriptorInvoker")]
 	public partial interface IDescriptor : IO.Prisavio.Client.IOutput {
 
@@ -375,6 +380,7 @@ namespace IO.Prisavio.Client {
 		global::Java.Lang.Object ToOutput (global::IO.Prisavio.Client.IOutputType p0, global::Java.Lang.Integer p1, string p2);
 
 	}
+#endif
 
 	[global::Android.Runtime.Register ("io/prisavio/client/Failure", "", "IO.Prisavio.Client.IFailureInvoker")]
 	public partial interface IFailure : IO.Prisavio.Client.IOutput {

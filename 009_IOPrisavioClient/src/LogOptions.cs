@@ -31,7 +31,7 @@ namespace IO.Prisavio.Client
 		/// Integer-taking constructors. Null, or any priority other than the five listed (Assert,
 		/// for example), gives null.
 		/// </summary>
-		[global::System.Diagnostics.CodeAnalysis.MaybeNull]
+		[return: global::System.Diagnostics.CodeAnalysis.MaybeNull]
 		public static global::Java.Lang.Integer? ToLogLevel ([global::System.Diagnostics.CodeAnalysis.MaybeNull]global::Android.Util.LogPriority? priority)
 			{
 				if (priority == null)

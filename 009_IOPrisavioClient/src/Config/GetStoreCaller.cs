@@ -8,7 +8,7 @@ using Kotlin.Jvm.Functions;
 namespace IO.Prisavio.Client.Config {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.prisavio.client.config']/class[@name='GetStore.Caller']"
 	[global::Android.Runtime.RegisterAttribute ("io/prisavio/client/config/GetStore$Caller", DoNotGenerateAcw=true)]
-	public sealed class GetStoreCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Config.IActionCaller {
+	public sealed class GetStoreCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
 		/// <summary>
 		/// Cached JNI field ID for the static field "a"; zero means not yet looked up, and the
 		/// lookup happens on first read of A.

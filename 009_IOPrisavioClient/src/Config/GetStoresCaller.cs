@@ -8,7 +8,7 @@ using Kotlin.Jvm.Functions;
 namespace IO.Prisavio.Client.Config {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.prisavio.client.config']/class[@name='GetStores.Caller']"
 	[global::Android.Runtime.RegisterAttribute ("io/prisavio/client/config/GetStores$Caller", DoNotGenerateAcw=true)]
-	public sealed class GetStoresCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Config.IActionCaller {
+	public sealed class GetStoresCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
 		/// <summary>
 		/// Cached JNI field ID for the static field "a"; zero means not yet looked up.
 		/// </summary>

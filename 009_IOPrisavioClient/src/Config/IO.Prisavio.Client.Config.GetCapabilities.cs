@@ -270,7 +270,7 @@ namespace IO.Prisavio.Client.Config {
 	/// on Handle.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/prisavio/client/config/GetCapabilities$Caller", DoNotGenerateAcw = true)]
-	public sealed class GetCapabilitiesCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Config.IActionCaller {
+	public sealed class GetCapabilitiesCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
 		static IntPtr a_jfieldId;
 		/// <summary>
 		/// Filled in lazily by the FindClass overload that takes it by ref. The class is resolved

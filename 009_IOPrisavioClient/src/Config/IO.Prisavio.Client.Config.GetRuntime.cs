@@ -111,7 +111,7 @@ namespace IO.Prisavio.Client.Config {
 	/// The nested Java class GetRuntime$Caller, whose call methods are instance methods on Handle.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/prisavio/client/config/GetRuntime$Caller", DoNotGenerateAcw = true)]
-	public sealed class GetRuntimeCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Config.IActionCaller {
+	public sealed class GetRuntimeCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
 		static IntPtr a_jfieldId;
 		/// <summary>
 		/// Cache for the class lookup. It is set through the ref parameter of FindClass on first

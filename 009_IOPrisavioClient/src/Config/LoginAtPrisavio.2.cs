@@ -10,7 +10,7 @@ namespace IO.Prisavio.Client.Config
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.prisavio.client.config']/class[@name='LoginAtPrisavio']"
 	[global::Android.Runtime.Register ("io/prisavio/client/config/LoginAtPrisavio", DoNotGenerateAcw=true)]
-	internal class ILoginAtPrisavioInvoker : global::Java.Lang.Object, global::IO.Prisavio.Client.Config.ILoginAtPrisavio, global::IO.Prisavio.Client.IMustRemainInBackground, global::IO.Prisavio.Client.IProcessingAction, global::IO.Prisavio.Client.IAction, global::IO.Prisavio.Client.IFailureHandler, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::IO.Prisavio.Client.IConfigAction
+	internal class ILoginAtPrisavioInvoker : global::Java.Lang.Object, global::IO.Prisavio.Client.Config.ILoginAtPrisavio, global::IO.Prisavio.Client.IMustRemainInBackground, global::IO.Prisavio.Client.IProcessingAction, global::IO.Prisavio.Client.IAction, global::IO.Prisavio.Client.IFailureHandler, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::IO.Prisavio.Client.Config.IConfigAction
 	{
 		/// <summary>
 		/// Global reference to the peer's runtime Java class, taken in the constructor and released

@@ -9,7 +9,7 @@ namespace IO.Prisavio.Client.Config
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.prisavio.client.config']/class[@name='LoginPrisavio.Caller']"
 	[global::Android.Runtime.Register ("io/prisavio/client/config/LoginPrisavio$Caller", DoNotGenerateAcw=true)]
-	public sealed class LoginPrisavioCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Config.IActionCaller
+	public sealed class LoginPrisavioCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller
 	{
 		/// <summary>
 		/// Field ID for the static field "a", looked up lazily on first read and then reused.

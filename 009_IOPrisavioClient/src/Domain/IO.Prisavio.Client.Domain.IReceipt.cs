@@ -4,7 +4,7 @@ namespace IO.Prisavio.Client.Domain
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='Receipt']"
 	[global::Android.Runtime.Register ("io/prisavio/client/domain/Receipt", "", "IO.Prisavio.Client.Domain.IReceiptInvoker")]
-	public partial interface IReceipt : global::IO.Prisavio.Client.Domain.IOutput, global::System.IDisposable, global::IO.Prisavio.Client.Domain.IPos
+	public partial interface IReceipt : global::IO.Prisavio.Client.IOutput, global::System.IDisposable, global::IO.Prisavio.Client.Domain.IPos
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='Receipt']/method[@name='getLocale' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getLocale", "()Ljava/util/Locale;", "GetGetLocaleHandler:IO.Prisavio.Client.Domain.IReceiptInvoker, prisavio-client-xamarin")]
@@ -79,7 +79,7 @@ namespace IO.Prisavio.Client.Domain
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='Receipt']/method[@name='toOutput' and count(parameter)=3 and parameter[1][@type='io.prisavio.client.OutputType'] and parameter[2][@type='java.lang.Integer'] and parameter[3][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("toOutput", "(Lio/prisavio/client/OutputType;Ljava/lang/Integer;Ljava/lang/String;)Ljava/lang/Object;", "GetToOutput_Lio_prisavio_client_OutputType_Ljava_lang_Integer_Ljava_lang_String_Handler:IO.Prisavio.Client.Domain.IReceiptInvoker, prisavio-client-xamarin")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-		global::Java.Lang.Object? ToOutput (global::IO.Prisavio.Client.Domain.IOutputType? p0, global::Java.Lang.Integer? p1, string? p2);
+		global::Java.Lang.Object? ToOutput (global::IO.Prisavio.Client.IOutputType? p0, global::Java.Lang.Integer? p1, string? p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='Receipt']/method[@name='toString' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("toString", "()Ljava/lang/String;", "GetToStringHandler:IO.Prisavio.Client.Domain.IReceiptInvoker, prisavio-client-xamarin")]

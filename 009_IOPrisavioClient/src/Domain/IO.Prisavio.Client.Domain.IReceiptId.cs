@@ -4,7 +4,7 @@ namespace IO.Prisavio.Client.Domain
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='ReceiptId']"
 	[global::Android.Runtime.Register ("io/prisavio/client/domain/ReceiptId", "", "IO.Prisavio.Client.Domain.IReceiptIdInvoker")]
-	public partial interface IReceiptId : global::System.IDisposable
+	public partial interface IReceiptId : global::Android.Runtime.IJavaObject
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='ReceiptId']/method[@name='getId' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler:IO.Prisavio.Client.Domain.IReceiptIdInvoker, prisavio-client-xamarin")]

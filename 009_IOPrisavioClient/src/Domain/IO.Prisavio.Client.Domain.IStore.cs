@@ -4,7 +4,7 @@ namespace IO.Prisavio.Client.Domain
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='Store']"
 	[global::Android.Runtime.Register ("io/prisavio/client/domain/Store", "", "IO.Prisavio.Client.Domain.IStoreInvoker")]
-	public partial interface IStore : global::IO.Prisavio.Client.Domain.IOutput, global::System.IDisposable, global::Java.Lang.IComparable
+	public partial interface IStore : global::IO.Prisavio.Client.IOutput, global::System.IDisposable, global::Java.Lang.IComparable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='Store']/method[@name='getAcquirerStoreId' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getAcquirerStoreId", "()Ljava/lang/Object;", "GetGetAcquirerStoreIdHandler:IO.Prisavio.Client.Domain.IStoreInvoker, prisavio-client-xamarin")]
@@ -100,7 +100,7 @@ namespace IO.Prisavio.Client.Domain
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='Store']/method[@name='toOutput' and count(parameter)=3 and parameter[1][@type='io.prisavio.client.OutputType'] and parameter[2][@type='java.lang.Integer'] and parameter[3][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("toOutput", "(Lio/prisavio/client/OutputType;Ljava/lang/Integer;Ljava/lang/String;)Ljava/lang/Object;", "GetToOutput_Lio_prisavio_client_OutputType_Ljava_lang_Integer_Ljava_lang_String_Handler:IO.Prisavio.Client.Domain.IStoreInvoker, prisavio-client-xamarin")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-		global::Java.Lang.Object? ToOutput (global::IO.Prisavio.Client.Domain.IOutputType? p0, global::Java.Lang.Integer? p1, string? p2);
+		global::Java.Lang.Object? ToOutput (global::IO.Prisavio.Client.IOutputType? p0, global::Java.Lang.Integer? p1, string? p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='Store']/method[@name='toString' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("toString", "()Ljava/lang/String;", "GetToStringHandler:IO.Prisavio.Client.Domain.IStoreInvoker, prisavio-client-xamarin")]

@@ -4,7 +4,7 @@ namespace IO.Prisavio.Client.Domain
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionCvm']"
 	[global::Android.Runtime.Register ("io/prisavio/client/domain/TransactionCvm", "", "IO.Prisavio.Client.Domain.ITransactionCvmInvoker")]
-	public partial interface ITransactionCvm : global::System.IDisposable
+	public partial interface ITransactionCvm : global::Android.Runtime.IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionCvm']/method[@name='getUnknown' and count(parameter)=0]"

@@ -4,7 +4,7 @@ namespace IO.Prisavio.Client.Domain
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionState']"
 	[global::Android.Runtime.Register ("io/prisavio/client/domain/TransactionState", "", "IO.Prisavio.Client.Domain.ITransactionStateInvoker")]
-	public partial interface ITransactionState : global::System.IDisposable
+	public partial interface ITransactionState : global::Android.Runtime.IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionState']/method[@name='getUnknown' and count(parameter)=0]"

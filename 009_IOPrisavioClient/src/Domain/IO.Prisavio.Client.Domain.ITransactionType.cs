@@ -4,7 +4,7 @@ namespace IO.Prisavio.Client.Domain
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionType']"
 	[global::Android.Runtime.Register ("io/prisavio/client/domain/TransactionType", "", "IO.Prisavio.Client.Domain.ITransactionTypeInvoker")]
-	public partial interface ITransactionType : global::System.IDisposable
+	public partial interface ITransactionType : global::Android.Runtime.IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.domain']/interface[@name='TransactionType']/method[@name='getUnknown' and count(parameter)=0]"

@@ -533,7 +533,7 @@ namespace IO.Prisavio.Client.Domain {
 			global::IO.Prisavio.Client.Domain.IReceipt __this = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Domain.IReceipt> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// PosData is reached through IPos, and the result is marshalled as a new local
 			// reference for Java.
-			return JNIEnv.ToLocalJniHandle (((global::IO.Prisavio.Client.IPos) __this).PosData);
+			return JNIEnv.ToLocalJniHandle (((global::IO.Prisavio.Client.Domain.IPos) __this).PosData);
 		}
 
 		IntPtr id_getPosData;

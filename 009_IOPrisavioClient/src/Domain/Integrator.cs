@@ -10,7 +10,7 @@ namespace IO.Prisavio.Client.Domain
     /// This is a binding for the Integrator XAMARIN environment, which is only supported in Xamarin environments.
     /// </summary>
     [Register("io/prisavio/client/domain/Integrator", DoNotGenerateAcw = true)]
-    public sealed class Integrator : Java.Lang.Object
+    public sealed partial class Integrator : Java.Lang.Object
     {
         /// <summary>
         /// Field and method IDs are looked up lazily on first use and cached for the life of the

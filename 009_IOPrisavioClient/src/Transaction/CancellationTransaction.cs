@@ -200,7 +200,7 @@ namespace IO.Prisavio.Client.Transaction
 	/// mirror the static overloads on CancellationTransaction.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/prisavio/client/transaction/CancellationTransaction$Caller", DoNotGenerateAcw=true)]
-	public sealed class CancellationTransactionCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Transaction.IActionCaller {
+	public sealed class CancellationTransactionCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
 
 		/// <summary>
 		/// Used by the binding runtime to wrap an existing Java reference; transfer tells it

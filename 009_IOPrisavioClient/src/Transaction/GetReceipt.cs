@@ -105,7 +105,7 @@ namespace IO.Prisavio.Client.Transaction {
 	}
 
 	[global::Android.Runtime.Register ("io/prisavio/client/transaction/GetReceipt$Caller", DoNotGenerateAcw=true)]
-	public sealed class GetReceiptCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Transaction.IActionCaller {
+	public sealed class GetReceiptCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
 		static IntPtr a_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.prisavio.client.transaction']/interface[@name='GetReceipt']/class[@name='Caller']/field[@name='a']"

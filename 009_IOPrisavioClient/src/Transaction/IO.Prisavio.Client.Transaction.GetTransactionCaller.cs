@@ -11,7 +11,7 @@ namespace IO.Prisavio.Client.Transaction {
     /// means no Java wrapper is built, so instances only ever come from the Java side.
     /// </summary>
     [global::Android.Runtime.Register ("io/prisavio/client/transaction/GetTransaction$Caller", DoNotGenerateAcw=true)]
-    public sealed class GetTransactionCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Transaction.IActionCaller {
+    public sealed class GetTransactionCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
         static IntPtr a_jfieldId;
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace IO.Prisavio.Client.Transaction
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.transaction']/interface[@name='TransactionManager']/method[@name='options' and count(parameter)=1 and parameter[1][@type='io.prisavio.client.Request']]"
 		[global::Android.Runtime.Register ("options", "(Lio/prisavio/client/Request;)Lio/prisavio/client/transaction/TransactionRequestOptions;", "GetOptions_Lio_prisavio_client_Request_Handler:IO.Prisavio.Client.Transaction.ITransactionManagerInvoker, prisavio-client-xamarin")]
-		global::IO.Prisavio.Client.IRequestOptions Options (global::IO.Prisavio.Client.IRequest? request);
+		new global::IO.Prisavio.Client.Transaction.ITransactionRequestOptions Options (global::IO.Prisavio.Client.IRequest? request);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.transaction']/interface[@name='TransactionManager']/method[@name='process' and count(parameter)=1 and parameter[1][@type='io.prisavio.client.Request']]"
 		[global::Android.Runtime.Register ("process", "(Lio/prisavio/client/Request;)Z", "GetProcess_Lio_prisavio_client_Request_Handler:IO.Prisavio.Client.Transaction.ITransactionManagerInvoker, prisavio-client-xamarin")]

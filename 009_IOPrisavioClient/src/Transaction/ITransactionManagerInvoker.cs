@@ -144,7 +144,7 @@ namespace IO.Prisavio.Client.Transaction {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.transaction']/interface[@name='TransactionManager']/method[@name='options' and count(parameter)=1 and parameter[1][@type='io.prisavio.client.Request']]"
-		public unsafe global::IO.Prisavio.Client.Transaction.IRequestOptions Options (global::IO.Prisavio.Client.IRequest request)
+		public unsafe global::IO.Prisavio.Client.Transaction.ITransactionRequestOptions Options (global::IO.Prisavio.Client.IRequest request)
 		{
 			// The descriptor must match the Java method exactly, down to the return type. If it
 			// does not, the lookup fails on the first call and not at construction.
@@ -156,9 +156,11 @@ namespace IO.Prisavio.Client.Transaction {
 			__args [0] = new JValue (request);
 			// TransferLocalRef lets the wrapper take over the local reference returned by
 			// CallObjectMethod, so it is not deleted separately.
-			global::IO.Prisavio.Client.Transaction.IRequestOptions __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Transaction.IRequestOptions> (JNIEnv.CallObjectMethod  (Handle, id_options_Lio_prisavio_client_Request_, __args), JniHandleOwnership.TransferLocalRef);
+			global::IO.Prisavio.Client.Transaction.ITransactionRequestOptions __ret = global::Java.Lang.Object.GetObject<global::IO.Prisavio.Client.Transaction.ITransactionRequestOptions> (JNIEnv.CallObjectMethod  (Handle, id_options_Lio_prisavio_client_Request_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
+
+		global::IO.Prisavio.Client.IRequestOptions global::IO.Prisavio.Client.IManager.Options (global::IO.Prisavio.Client.IRequest request) => Options (request);
 
 		static Delegate GetProcess_Lio_prisavio_client_Request_Handler ()
 		{

@@ -6,7 +6,7 @@ using IO.Prisavio.Client.Domain;
 namespace IO.Prisavio.Client.Transaction {
     // Metadata.xml XPath interface reference: path="/api/package[@name='io.prisavio.client.transaction']/interface[@name='TransactionRequestOptions']"
     [Register ("io/prisavio/client/transaction/TransactionRequestOptions", "", "IO.Prisavio.Client.Transaction.ITransactionRequestOptionsInvoker")]
-    public partial interface ITransactionRequestOptions : global::IO.Prisavio.Client.Transaction.IRequestOptions, global::IO.Prisavio.Client.IOutput, global::IO.Prisavio.Client.Domain.IPos {
+    public partial interface ITransactionRequestOptions : global::IO.Prisavio.Client.IRequestOptions, global::IO.Prisavio.Client.IOutput, global::IO.Prisavio.Client.Domain.IPos {
 
         /// <summary>
         /// Read-only on the Java side: only a getter is registered, so the C# property has no
@@ -83,6 +83,13 @@ namespace IO.Prisavio.Client.Transaction {
             get;
             // Metadata.xml XPath method reference: path="/api/package[@name='io.prisavio.client.transaction']/interface[@name='TransactionRequestOptions']/method[@name='setReceipt' and count(parameter)=1 and parameter[1][@type='io.prisavio.client.Tier']]"
             [global::Android.Runtime.Register ("setReceipt", "(Lio/prisavio/client/Tier;)V", "GetSetReceipt_Lio_prisavio_client_Tier_Handler:IO.Prisavio.Client.Transaction.ITransactionRequestOptionsInvoker, prisavio-client-xamarin")]
+            set;
+        }
+
+        global::Java.Lang.Long SwitchBackTimeout {
+            [global::Android.Runtime.Register ("getSwitchBackTimeout", "()Ljava/lang/Long;", "GetGetSwitchBackTimeoutHandler:IO.Prisavio.Client.Transaction.ITransactionRequestOptionsInvoker, prisavio-client-xamarin")]
+            get;
+            [global::Android.Runtime.Register ("setSwitchBackTimeout", "(Ljava/lang/Long;)V", "GetSetSwitchBackTimeout_Ljava_lang_Long_Handler:IO.Prisavio.Client.Transaction.ITransactionRequestOptionsInvoker, prisavio-client-xamarin")]
             set;
         }
     }

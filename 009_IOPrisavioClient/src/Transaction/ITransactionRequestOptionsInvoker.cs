@@ -415,6 +415,23 @@ namespace IO.Prisavio.Client.Transaction {
 			}
 		}
 
+		IntPtr id_getSwitchBackTimeout;
+		IntPtr id_setSwitchBackTimeout_Ljava_lang_Long_;
+		public unsafe global::Java.Lang.Long SwitchBackTimeout {
+			get {
+				if (id_getSwitchBackTimeout == IntPtr.Zero)
+					id_getSwitchBackTimeout = JNIEnv.GetMethodID (class_ref, "getSwitchBackTimeout", "()Ljava/lang/Long;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getSwitchBackTimeout), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (id_setSwitchBackTimeout_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setSwitchBackTimeout_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setSwitchBackTimeout", "(Ljava/lang/Long;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSwitchBackTimeout_Ljava_lang_Long_, __args);
+			}
+		}
+
 		static Delegate cb_getActivityToResume;
 		#pragma warning disable 0169
 		static Delegate GetGetActivityToResumeHandler ()

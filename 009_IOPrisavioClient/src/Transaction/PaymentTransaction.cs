@@ -2,8 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Math;
-using Java.Time;
 using Java.Util.Functions;
 using IO.Prisavio.Client.Domain;
 

@@ -175,7 +175,7 @@ namespace IO.Prisavio.Client.Transaction {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.prisavio.client.transaction']/class[@name='RefundTransaction.Caller']"
 	[Register ("io/prisavio/client/transaction/RefundTransaction$Caller", DoNotGenerateAcw=true)]
-	public sealed class RefundTransactionCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.Transaction.IActionCaller {
+	public sealed class RefundTransactionCaller : global::Java.Lang.Object, global::IO.Prisavio.Client.IActionCaller {
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.prisavio.client.transaction']/class[@name='RefundTransaction.Caller']/field[@name='a']"
 		[Register ("a")]
 		public static global::IO.Prisavio.Client.Transaction.RefundTransactionCaller A {

@@ -11,6 +11,12 @@ namespace CysaRio.Models.PrisaVio
         ConfigurationInProgress, // cs: workflow in progress
         ConfigurationFailed,
         Ready, // up
-        Quarantined // ds: terminal is off (??)
+        Quarantined, // ds: terminal is off (??)
+        NotReady,
+        NotConfigured,
+        Error,
+        Authenticating = LoginInProgress,
+        Configuring = ConfigurationInProgress,
+        ConfigurationFailure = ConfigurationFailed
     }
 }

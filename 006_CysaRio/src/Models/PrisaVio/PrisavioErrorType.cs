@@ -6,6 +6,8 @@ namespace CysaRio.Models.PrisaVio
     public enum PrisavioErrorType
     {
         Cancelled,
-        UnknownError
+        UnknownError,
+        Fatal,
+        NotFatal
     }
 }

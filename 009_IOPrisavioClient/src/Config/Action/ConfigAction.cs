@@ -7,7 +7,7 @@ namespace IO.Prisavio.Client.Config.Action {
     /// Defines a <see cref="T:IO.Prisavio.Client.Config.Action.ConfigAction`2" /> between the action type <typeparamref name="A" /> and the result type <typeparamref name="T" />.
     /// </summary>
     /// <typeparam name="T">The result type.</typeparam>
-    public class ConfigAction<A, T> : IO.Prisavio.Client.Config.Action.ActionDelegate, IConfigAction where A : class where T : class, global::Android.Runtime.IJavaObject {
+    public class ConfigAction<A, T> : IO.Prisavio.Client.ActionDelegate, IConfigAction where A : class where T : class, global::Android.Runtime.IJavaObject {
         /// <summary>
         /// Constructs a default instance.
         /// </summary>

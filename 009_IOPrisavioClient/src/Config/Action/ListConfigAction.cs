@@ -38,7 +38,7 @@ namespace IO.Prisavio.Client.Config.Action
         /// <summary>
         /// Should not be used by subclasses - only registered for consistency.
         /// </summary>
-        protected ListConfigAction() : base(Java.Lang.Class.FromType(typeof(A)))
+        protected ListConfigAction() : base(Java.Lang.Class.FromType(typeof(A)), null)
         {
         }
 
@@ -47,7 +47,7 @@ namespace IO.Prisavio.Client.Config.Action
         /// </summary>
         /// <param name="onSuccess">The success callback.</param>
         /// <param name="onFailure">The failure callback.</param>
-        protected ListConfigAction([NotNull] Action<IRequest, IList<T>> onSuccess, [AllowNull][MaybeNull] Action<IManager, IRequest, IFailure> onFailure = null) : base(Java.Lang.Class.FromType(typeof(A)))
+        protected ListConfigAction([NotNull] Action<IRequest, IList<T>> onSuccess, [AllowNull][MaybeNull] Action<IManager, IRequest, IFailure> onFailure = null) : base(Java.Lang.Class.FromType(typeof(A)), null)
         {
             // A null success callback is rejected here, so an instance built this way always has a
             // handler for results.
@@ -60,7 +60,7 @@ namespace IO.Prisavio.Client.Config.Action
         /// </summary>
         /// <param name="onSuccess">The success callback.</param>
         /// <param name="onFailure">The failure callback.</param>
-        protected ListConfigAction([NotNull] Action<ListConfigAction<A, T>, IRequest, IList<T>, IChunkedListChunk> onSuccess, [AllowNull][MaybeNull] Action<IManager, IRequest, IFailure> onFailure = null) : base(Java.Lang.Class.FromType(typeof(A)))
+        protected ListConfigAction([NotNull] Action<ListConfigAction<A, T>, IRequest, IList<T>, IChunkedListChunk> onSuccess, [AllowNull][MaybeNull] Action<IManager, IRequest, IFailure> onFailure = null) : base(Java.Lang.Class.FromType(typeof(A)), null)
         {
             // Same rule as the list constructor: exactly one of onSuccess and onSuccessChunk is
             // non-null after this constructor runs.

@@ -1,3 +1,4 @@
+using Android.Runtime;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using IO.Prisavio.Client.Domain;

@@ -140,7 +140,6 @@ namespace Android.Content
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryLauncher = "android.intent.category.LAUNCHER";
         public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
-        public const string ExtraDockState = "android.intent.extra.DOCK_STATE";
 
         readonly Dictionary<string, object> extras = new Dictionary<string, object>();
 

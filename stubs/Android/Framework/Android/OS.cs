@@ -1,5 +1,5 @@
 // Stand-in for Android's android.os: Bundle (a key/value map), Build (the device: its maker comes from the
-// ANDROID_MANUFACTURER setting, default "Melvidor"; its Android version from ANDROID_SDK_INT, default 33),
+// ANDROID_MANUFACTURER setting, default "PointMobile", whose scanner the Melvidor SDK drives; its Android version from ANDROID_SDK_INT, default 33),
 // and the binder/parcel types that the device SDK bindings name.
 using System;
 using System.Collections.Generic;
@@ -75,9 +75,7 @@ namespace Android.OS
 
     public static class Build
     {
-        public static string Manufacturer { get; } = Environment.GetEnvironmentVariable("ANDROID_MANUFACTURER") ?? "Melvidor";
-
-        public static string Model => Manufacturer + " handheld";
+        public static string Manufacturer { get; } = Environment.GetEnvironmentVariable("ANDROID_MANUFACTURER") ?? "PointMobile";
 
         public static class VERSION
         {

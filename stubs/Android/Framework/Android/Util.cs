@@ -1,4 +1,4 @@
-// Stand-in for Android's android.util (Base64, DisplayMetrics, Log levels), android.content.res.Resources
+// Stand-in for Android's android.util (Base64, Pair, DisplayMetrics, Log levels), android.content.res.Resources
 // (the display: 1080x1920 pixels at density 3), android.Manifest's permission names and android.R's ids.
 using System;
 using Android.Runtime;
@@ -28,12 +28,25 @@ namespace Android.Util
         }
     }
 
+    [Register("android/util/Pair", DoNotGenerateAcw = true)]
+    public class Pair : Java.Lang.Object
+    {
+        protected Pair(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public Java.Lang.Object First => Field("first");
+
+        public Java.Lang.Object Second => Field("second");
+
+        private Java.Lang.Object Field(string name) =>
+            GetObject<Java.Lang.Object>(AndroidStandIn.JavaVM.ToHandle(AndroidStandIn.JavaVM.GetField("android/util/Pair", AndroidStandIn.JavaVM.Get(Handle), name, "Ljava/lang/Object;")), JniHandleOwnership.DoNotTransfer);
+    }
+
     [Register("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
     public class DisplayMetrics : Java.Lang.Object
     {
         public float Density { get; set; }
-        public int WidthPixels { get; set; }
-        public int HeightPixels { get; set; }
     }
 
     public enum LogPriority
@@ -64,7 +77,7 @@ namespace Android.Content.Res
 
         public static Resources System { get; } = new Resources();
 
-        public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics { Density = 3, WidthPixels = DisplayWidth, HeightPixels = DisplayHeight };
+        public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics { Density = 3 };
     }
 }
 

@@ -235,13 +235,9 @@ namespace Android.Text
         Null = 0,
         ClassText = 1,
         ClassNumber = 2,
-        ClassPhone = 3,
-        TextVariationEmailAddress = 0x20,
-        TextVariationPassword = 0x80,
         TextVariationVisiblePassword = 0x90,
         NumberFlagSigned = 0x1000,
         NumberFlagDecimal = 0x2000,
-        TextFlagCapSentences = 0x4000,
     }
 }
 

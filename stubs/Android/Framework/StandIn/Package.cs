@@ -5,9 +5,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
+using Android.Runtime;
 
 namespace AndroidStandIn
 {
@@ -51,7 +53,7 @@ namespace AndroidStandIn
             get
             {
                 lock (stack)
-                    return stack.Count == 0 ? null : stack[stack.Count - 1].activity;
+                    return stack.Select(s => s.activity).LastOrDefault(a => !a.IsFinishing);
             }
         }
 
@@ -61,7 +63,7 @@ namespace AndroidStandIn
             get
             {
                 lock (stack)
-                    return stack.Select(s => s.activity).LastOrDefault(a => !(a is Browser));
+                    return stack.Select(s => s.activity).LastOrDefault(a => !(a is Browser) && !a.IsFinishing);
             }
         }
 
@@ -72,8 +74,7 @@ namespace AndroidStandIn
             {
                 if (Application == null)
                 {
-                    Application = (Application)(ApplicationType == null ? new Application() : Activator.CreateInstance(ApplicationType, true)
-                        ?? throw new InvalidOperationException("No application class " + ApplicationType));
+                    Application = ApplicationType == null ? new Application() : (Application)Create(ApplicationType);
                     Application.OnCreate();
                 }
                 var intent = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher);
@@ -154,7 +155,7 @@ namespace AndroidStandIn
                 }
             }
 
-            var created = (Activity)Activator.CreateInstance(entry.Type, true);
+            var created = (Activity)Create(entry.Type);
             created.Intent = intent;
             var below = Top;
             if (below != null && below == resumed)
@@ -215,10 +216,8 @@ namespace AndroidStandIn
                 activity.Pause();
                 resumed = null;
             }
-            bool wasTop = activity == Top;
             Remove(activity);
-            if (wasTop)
-                ResumeTop();
+            ResumeTop();
             if (stopped.Remove(activity) == false)
                 activity.Stop();
             activity.Destroy();
@@ -226,10 +225,19 @@ namespace AndroidStandIn
                 Closed?.Invoke();
         }
 
+        /// <summary>A component as Android makes it: with its default constructor, else as the peer of a new Java object.</summary>
+        static object Create(Type type)
+        {
+            if (type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) != null)
+                return Activator.CreateInstance(type, true);
+            var java = JavaVM.NewObject(Peers.ClassNameOf(type));
+            return Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { java.Handle, JniHandleOwnership.DoNotTransfer }, null);
+        }
+
         static void ResumeTop()
         {
             var top = Top;
-            if (top == null || top == resumed)
+            if (top == null || top == resumed || top == creating)
                 return;
             if (stopped.Remove(top))
             {

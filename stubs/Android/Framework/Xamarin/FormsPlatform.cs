@@ -2,8 +2,8 @@
 // FormsAppCompatActivity that hosts the Application with the Android lifecycle (start, sleep, resume, back),
 // and AndroidStandIn.FormsHost, which plays the renderers' part with no drawing: it tracks the pages on
 // screen (sending Appearing/Disappearing), shows alerts, action sheets and prompts as dialogs, creates the
-// renderers registered with ExportRenderer for what is shown, and gives entries focus and scroll views
-// their scroll-finished, and closes an open flyout drawer on back.
+// renderers registered with ExportRenderer for what is shown, gives entries focus, finishes scroll views'
+// scrolls, and closes an open flyout drawer on back.
 using System;
 using System.Collections.Generic;
 using System.Linq;

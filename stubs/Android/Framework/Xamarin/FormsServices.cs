@@ -65,7 +65,7 @@ namespace Xamarin.Forms.Platform.Android
                     if (!reference.Name.StartsWith("System") && !reference.Name.StartsWith("Microsoft") && reference.Name != "netstandard" && reference.Name != "mscorlib")
                     {
                         try { Add(Assembly.Load(reference)); }
-                        catch (FileNotFoundException) { }
+                        catch (IOException) { }
                     }
             }
             Add(entry);
