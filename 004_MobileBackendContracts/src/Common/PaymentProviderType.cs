@@ -21,11 +21,11 @@ namespace MobileBackend.Contracts.Common
         Prisavio,
         Credit,
         GiftCard,
-        Giftcard = GiftCard,
-        Nets = Terminal,
         Cash,
         CreditCard,
         Invoice,
         None,
+        Giftcard = GiftCard,
+        Nets = Terminal,
     }
 }
