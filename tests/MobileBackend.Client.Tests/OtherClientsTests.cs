@@ -84,7 +84,7 @@ namespace MobileBackend.Client.Tests
         {
             var configuration = await new ConfigurationApiClient(_http).GetConfiguration(2);
 
-            Assert.Equal("Terminal,MobilePay,Vipps,GiftCard", configuration.MobilePosConfig.Options.Single(o => o.Key == MobilePosConfigKeys.EnabledPaymentProviders).Value);
+            Assert.Equal("Prisavio,MobilePay,Vipps,GiftCard", configuration.MobilePosConfig.Options.Single(o => o.Key == MobilePosConfigKeys.EnabledPaymentProviders).Value);
             Assert.Equal("expanded", configuration.MobilePosConfig.Options.Single(o => o.Key == MobilePosConfigKeys.DefaultItemView).Value);
             Assert.Contains(configuration.MemberServiceConfig.MemberIdentifiers, i => i.IdentifierType == MemberServiceIdentifierType.Mobile);
             Assert.Equal("image", (await new ConfigurationApiClient(_http).GetConfigurationKey(3, MobilePosConfigKeys.DefaultItemView)).Value);
