@@ -3,6 +3,8 @@ using Xamarin.Android.Net;
 using CysaRio.Infrastructure;
 using System.Net.Http;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CysaRio.Droid.AndroidHttpClientHandlerFactory))]
+
 namespace CysaRio.Droid
 {
     /// <summary>

@@ -7,6 +7,8 @@ using Java.Net;
 using CysaRio.Infrastructure;
 using Xamarin.Android.Net;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CysaRio.Droid.AndroidHttpMessageHandlerFactory))]
+
 namespace CysaRio.Droid
 {
     public class AndroidHttpMessageHandlerFactory : IHttpMessageHandlerFactory

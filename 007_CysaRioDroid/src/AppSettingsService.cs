@@ -4,6 +4,8 @@ using CysaRio.Infrastructure;
 using Application = Android.App.Application;
 using Uri = Android.Net.Uri;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CysaRio.Droid.AppSettingsService))]
+
 namespace CysaRio.Droid
 {
     public class AppSettingsService : IAppSettingsService

@@ -11,6 +11,8 @@ using Xamarin.Essentials;
 using Activity = Android.App.Activity;
 using Uri = Android.Net.Uri;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CysaRio.Droid.ChromeCustomTabsBrowser))]
+
 namespace CysaRio.Droid
 {
     public class ChromeCustomTabsBrowser : IBrowser, IBrowserExtra

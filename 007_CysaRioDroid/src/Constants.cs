@@ -7,6 +7,7 @@ namespace CysaRio.Droid
         public static string dwdata = "com.symbol.datawedge.data_string";
         public static string dwSetConfigCommand = "SET_CONFIG";
         public static string dwction = "com.symbol.datawedge.api.ACTION";
+        public static string dwactionMobilePosA = scannerActionName;
         public static string dwScannerInputPlugin = "com.symbol.datawedge.api.SCANNER_INPUT_PLUGIN";
         public static string dwSuspendScanner = "DISABLE_PLUGIN";
         public static string dwResumeScanner = "ENABLE_PLUGIN";

@@ -1,5 +1,7 @@
 using CysaRio.Infrastructure;
 using Android.Webkit;
+[assembly: Xamarin.Forms.Dependency(typeof(CysaRio.Droid.CookieManager))]
+
 namespace CysaRio.Droid
 {
     public class CookieManager : ICookieManager

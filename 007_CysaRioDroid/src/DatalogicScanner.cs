@@ -86,10 +86,10 @@ namespace CysaRio.Droid
             MainActivity.Context.RegisterReceiver(_scanResultReceiver, _filter, ReceiverFlags.Exported);
         }
 
-        // This is called from the Android main activity when it receives the OnDestroy event
+        // This is called from the Android main activity when it receives the OnDestroy event;
+        // OnPause, which always comes first, has already unregistered the receiver.
         public void OnDestroy()
         {
-            MainActivity.Context.UnregisterReceiver(_scanResultReceiver);
         }
 
         // This is called from the Android main activity when it receives the OnPause event

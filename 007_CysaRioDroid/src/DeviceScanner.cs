@@ -2,6 +2,8 @@ using CysaRio.Infrastructure;
 using CysaRio.Infrastructure.DeviceService;
 using Xamarin.Essentials;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CysaRio.Droid.DeviceScanner))]
+
 namespace CysaRio.Droid
 {
     public class DeviceScanner : IDeviceScanner

@@ -3,6 +3,8 @@ using CysaRio.Infrastructure.DeviceService;
 using Android.Provider;
 using Application = Android.App.Application;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CysaRio.Droid.PersistentDeviceIdProvider))]
+
 namespace CysaRio.Droid
 {
     /// <summary>

@@ -1,17 +1,18 @@
 namespace CysaRio.Behaviors {
-	using System.Collections.Generic;
 	using System.Windows.Input;
 	using Mobile.Xamarin.Controls.TextField;
 	using Models.Member;
+	using Plugin.FluentValidationRules;
 	using Xamarin.Forms;
 
 	/// <summary>
-	/// Reports each edit of a member form field to Command as a one-entry map keyed by the field's
-	/// property name, so one command can validate any field.
+	/// Attached to a text field of a form: the field's text is the form field's value, each edit is
+	/// reported to Command with the form field, so one command can validate any field, and the
+	/// field's first error and validity are shown on the text field.
 	/// </summary>
-	public class MemberFormTextFieldBehavior : Behavior<TextField> {
+	public static class MemberFormTextFieldBehavior {
 		public static readonly BindableProperty CommandProperty =
-			BindableProperty.Create(
+			BindableProperty.CreateAttached(
 				propertyName: "Command",
 				returnType: typeof(ICommand),
 				declaringType: typeof(MemberFormTextFieldBehavior),
@@ -19,70 +20,60 @@ namespace CysaRio.Behaviors {
 			);
 
 		public static readonly BindableProperty MemberFormFieldProperty =
-			BindableProperty.Create(
-				propertyName: nameof(MemberFormField),
-				returnType: typeof(MemberFormTextFieldInfo),
+			BindableProperty.CreateAttached(
+				propertyName: "MemberFormField",
+				returnType: typeof(IValidity),
 				declaringType: typeof(MemberFormTextFieldBehavior),
-				defaultValue: default(MemberFormTextFieldInfo),
+				defaultValue: default(IValidity),
 				propertyChanged: OnMemberFormFieldPropertyChanged
 			);
 
-		public static readonly BindableProperty TextPropertyProperty =
-			BindableProperty.Create(
-				propertyName: nameof(TextProperty),
-				returnType: typeof(string),
-				declaringType: typeof(MemberFormTextFieldBehavior),
-				defaultValue: default(string),
-				propertyChanged: OnTextPropertyPropertyChanged
-			);
+		public static ICommand GetCommand(BindableObject view) => (ICommand) view.GetValue(CommandProperty);
 
-		public ICommand Command {
-			get { return (ICommand) GetValue(CommandProperty); }
-			set { SetValue(CommandProperty, value); }
-		}
+		public static void SetCommand(BindableObject view, ICommand value) => view.SetValue(CommandProperty, value);
 
-		public MemberFormTextFieldInfo MemberFormField {
-			get { return (MemberFormTextFieldInfo) GetValue(MemberFormFieldProperty); }
-			set { SetValue(MemberFormFieldProperty, value); }
-		}
+		public static IValidity GetMemberFormField(BindableObject view) => (IValidity) view.GetValue(MemberFormFieldProperty);
 
-		public string TextProperty {
-			get { return (string) GetValue(TextPropertyProperty); }
-			set { SetValue(TextPropertyProperty, value); }
-		}
-
-		protected override void OnAttachedTo(TextField textField) {
-			// Reads the bound object's property named by MemberFormField.ClassPropertyName by
-			// reflection; MemberFormField must be set before attaching. A missing property or null
-			// value yields an empty key.
-			TextProperty = textField.BindingContext.GetType()
-				.GetProperty(MemberFormField.ClassPropertyName)
-				?.GetValue(textField.BindingContext)
-				?.ToString() ?? string.Empty;
-
-			// Replaces any TextChangeCommand already set on the field, so only this behavior
-			// receives its edits.
-			textField.TextChangeCommand = new Command<string>(TextChanged);
-		}
+		public static void SetMemberFormField(BindableObject view, IValidity value) => view.SetValue(MemberFormFieldProperty, value);
 
 		private static void OnMemberFormFieldPropertyChanged(
 			BindableObject bindable,
 			object oldValue,
 			object newValue
-		) { }
+		) {
+			if (!(bindable is TextField textField)) {
+				return;
+			}
 
-		private static void OnTextPropertyPropertyChanged(
-			BindableObject bindable,
-			object oldValue,
-			object newValue
-		) { }
+			textField.PropertyChanged -= TextFieldPropertyChanged;
+			if (!(newValue is IValidity field)) {
+				return;
+			}
 
-		/// <summary>
-		/// With TextProperty "Email" and text "a@b", Command receives {"Email": "a@b"}; nothing
-		/// runs while Command is null.
-		/// </summary>
-		private void TextChanged(string text) => Command?.Execute(
-			new Dictionary<string, string> { [TextProperty] = text }
-		);
+			// Only a text value is the field's text; other values (a date, a store number) are
+			// bound by the page itself.
+			if (field is Validatable<string>) {
+				textField.SetBinding(TextField.TextProperty, new Binding(nameof(IValidity.Value), BindingMode.TwoWay, source: field));
+			}
+			textField.SetBinding(TextField.ErrorTextProperty, new Binding(nameof(IValidity.FirstError), source: field));
+			textField.SetBinding(TextField.IsValidProperty, new Binding(nameof(IValidity.IsValid), source: field));
+			if (field is IMemberFormField) {
+				textField.SetBinding(TextField.InputBackgroundColorProperty, new Binding(nameof(IMemberFormField.BackgroundColor), source: field));
+			}
+			textField.PropertyChanged += TextFieldPropertyChanged;
+		}
+
+		private static void TextFieldPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) {
+			if (e.PropertyName != nameof(TextField.Text)) {
+				return;
+			}
+
+			var textField = (TextField) sender;
+			var field = GetMemberFormField(textField);
+			if (field is Validatable<int> number) {
+				number.Value = int.TryParse(textField.Text, out var value) ? value : 0;
+			}
+			GetCommand(textField)?.Execute(field);
+		}
 	}
 }

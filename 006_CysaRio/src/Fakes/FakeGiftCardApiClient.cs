@@ -29,6 +29,12 @@ namespace CysaRio.Fakes
             }});
         }
 
+        public Task<RegiveGiftCardResult> RegiveGiftCard(string giftCardNumber, RegiveGiftCard request) => Task.FromResult(new RegiveGiftCardResult());
+
+        public Task<RegiveGiftCardResult> AddToMember(string giftCardNumber, AddToMemberRequest request) => Task.FromResult(new RegiveGiftCardResult());
+
+        public Task<BalanceResult> MakeBalanceRequest(string giftCardNumber, BalanceRequest request) => Task.FromResult(new BalanceResult());
+
         public Task<RedeemResult> RedeemGiftCard(string giftCardNumber, RedeemRequest request)
         {
             // Redemption never changes a balance, so a later lookup shows the same amount.

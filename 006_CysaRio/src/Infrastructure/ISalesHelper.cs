@@ -5,6 +5,7 @@ using MobileBackend.Contracts.MemberApi;
 using MobileBackend.Contracts.PosApi;
 using CysaRio.Models.Member;
 using CysaRio.Models.PosApi;
+using Item = CysaRio.Models.PosApi.Item;
 using CysaRio.PageModels;
 using System;
 using System.Collections.Generic;

@@ -15,5 +15,6 @@ namespace CysaRio.Models
         public DateTime? ValidFrom { get; set; }
         public bool IsAddedToCart { get; set; }
         public bool IsSelectable { get; set; }
+        public bool IsBonus { get; set; }
     }
 }

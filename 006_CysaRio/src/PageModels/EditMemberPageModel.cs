@@ -328,7 +328,7 @@ namespace CysaRio.PageModels
 					// cart, so the local receipt never shows a member the sale does not have.
 					if (wasAdded)
 					{
-						_appState.Receipt.UpdateMember(new MemberExtended(memberForm));
+						_appState.Receipt.UpdateMember(new MemberExtended(newMember));
 					}
 
 					// Bonuses are fetched even when adding to the cart failed; the page closes

@@ -192,7 +192,7 @@ namespace CysaRio.PageModels
                 CancellationTokenSource.IsCancellationRequested || 
                 _paymentTcs.Task.IsCompleted)
                 return;
-            using (_loadingIndicatorService.CreateLoadingIndicator(show: false))
+            using (_loadingIndicatorService.CreateLoadingIndicator(false))
             {
                 CancellationTokenSource.TryCancel();
                 await _paymentTcs.Task;

@@ -90,7 +90,8 @@ namespace CysaRio.PageModels
                 await CoreMethods.PushPageModel<SwishPaymentPageModel>((pageModel) =>
                 {
                     pageModel.QrCode = qrCode;
-                    pageModel.SwishTcs = swishTcs;
+                    pageModel.SwishPaymentTcs = swishTcs;
+                    pageModel.SelectedCartType = SelectedCartType;
                 });
 
                 // Block until Swish payment has been paid (or timed out or cancelled)
@@ -136,7 +137,8 @@ namespace CysaRio.PageModels
                     await CoreMethods.PushPageModel<MobilePayPaymentPageModel>((pageModel) =>
                     {
                         pageModel.QrCode = qrCode;
-                        pageModel.MobilePayTcs = mobilePayTcs;
+                        pageModel.MobilePayPaymentTcs = mobilePayTcs;
+                        pageModel.SelectedCartType = SelectedCartType;
                     });
 
                     // Block until MobilePay payment has been paid (or timed out or cancelled)
@@ -182,7 +184,8 @@ namespace CysaRio.PageModels
                 await CoreMethods.PushPageModel<KlarnaPaymentPageModel>((pageModel) =>
                 {
                     pageModel.QrCode = qrCode;
-                    pageModel.KlarnaTcs = klarnaTcs;
+                    pageModel.KlarnaPaymentTcs = klarnaTcs;
+                    pageModel.SelectedCartType = SelectedCartType;
                 });
 
                 // Block until Klarna payment has been paid (or timed out or cancelled)

@@ -7,7 +7,6 @@ using Mobile.Xamarin.Validations;
 using CysaRio.Infrastructure;
 using CysaRio.Infrastructure.AppService;
 using CysaRio.Infrastructure.AppState;
-using CysaRio.Infrastructure.Configuration;
 using CysaRio.Infrastructure.Enums;
 using CysaRio.Models.Authentication;
 using CysaRio.Models.PosApi;

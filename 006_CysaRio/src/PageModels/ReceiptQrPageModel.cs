@@ -12,7 +12,6 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
-using IDeviceInfo = Mobile.Xamarin.Interfaces.IDeviceInfo;
 using IDeviceService = Mobile.Xamarin.Interfaces.IDeviceService;
 using PosPageModel = CysaRio.PageModels.PosPageModel;
 

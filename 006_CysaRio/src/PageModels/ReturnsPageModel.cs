@@ -21,6 +21,7 @@ using MobileBackend.Contracts.PosApi;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using Item = CysaRio.Models.PosApi.Item;
 
 namespace CysaRio.PageModels
 {

@@ -53,6 +53,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using ZXing.Mobile;
 using AppDataService = CysaRio.Infrastructure.AppService.IAppService;
+using Item = CysaRio.Models.PosApi.Item;
 
 namespace CysaRio.PageModels
 {
@@ -336,7 +337,7 @@ namespace CysaRio.PageModels
 
         #endregion
         public SalesPageModel(
-            AppDataService mainPageService,
+            Infrastructure.AppService.IAppService mainPageService,
             IDeviceService deviceService,
             IScannerService scannerService,
             INotificationService notificationService,
@@ -973,7 +974,7 @@ namespace CysaRio.PageModels
             }
 
             // Display Sales Board when necessary
-            if (this._appState.Configuration.GetStartingPage() == StartingPage.Salesboard && !_salesBoardPushed)
+            if (this._appState.Configuration.GetStartingPage() == Models.Enums.StartPage.SalesBoard && !_salesBoardPushed)
             {
                 _salesBoardPushed = true;
                 // The sales page is popped before the sales board is pushed. The rest of this

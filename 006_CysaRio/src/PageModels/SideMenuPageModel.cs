@@ -1,4 +1,3 @@
-using FreshIOC;
 using FreshMvvm;
 using MobileBackend.Contracts.StoreApi;
 using CysaRio.Infrastructure;

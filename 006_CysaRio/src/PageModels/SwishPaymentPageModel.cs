@@ -1,5 +1,4 @@
 using AsyncAwaitBestPractices;
-using FreshIOC;
 using FreshMvvm;
 using MobileBackend.Contracts.CustomerApi;
 using MobileBackend.Contracts.PaymentApi;
@@ -9,7 +8,6 @@ using CysaRio.Infrastructure.AppService;
 using CysaRio.Infrastructure.AppState;
 using CysaRio.Infrastructure.DeviceService;
 using CysaRio.Infrastructure.NotificationService;
-using CysaRio.Infrastructure.Receipt;
 using CysaRio.Models.Authentication;
 using CysaRio.Resources;
 using CysaRio.Services.PaymentService;

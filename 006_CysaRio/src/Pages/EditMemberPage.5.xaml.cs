@@ -7,11 +7,6 @@ namespace CysaRio.Pages
 {
     public partial class EditMemberPage : PosContentPage
     {
-        public EditMemberPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds one caption/value/separator cell in code; parentValues supplies the enclosing
         /// elements or dictionaries searched for resources, in order.

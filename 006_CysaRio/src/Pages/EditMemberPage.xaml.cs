@@ -1,5 +1,6 @@
 using Mobile.Xamarin.Controls.PosPage;
 
+using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace CysaRio.Pages
@@ -14,6 +15,7 @@ namespace CysaRio.Pages
         {
             // Must run first; named XAML elements are null until it returns.
             InitializeComponent();
+            BindableLayout.SetItemTemplate(MemberDetails, new DataTemplate(new LabelValueTemplate { parentValues = new object[] { this } }.LoadDataTemplate));
         }
     }
 }

@@ -19,6 +19,8 @@ namespace CysaRio.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LoginPage : ContentPage
     {
+        private LoginPage Main;
+
         /// <summary>
         /// Builds the login page in code. Application resources must already contain
         /// InvertedBoolConverter and IsNullOrEmptyConverter, or the lookups throw before any
@@ -183,7 +185,7 @@ namespace CysaRio.Pages
             Grid.SetRow(usersLayout, 4);
             usersLayout.SetBinding(BindableLayout.ItemsSourceProperty, new Binding(nameof(LoginPageModel.Users)));
             usersLayout.SetBinding(IsVisibleProperty, new Binding(nameof(LoginPageModel.ShowLoggedUsers)));
-            BindableLayout.SetItemTemplate(usersLayout, new DataTemplate(CreateUserTemplate));
+            BindableLayout.SetItemTemplate(usersLayout, LoggedUserTemplate);
 
             var loginMethodGrid = new Grid
             {
@@ -236,7 +238,7 @@ namespace CysaRio.Pages
             cashierNoField.SetValue(TextField.FocusNextProperty, true);
             cashierNoField.SetValue(TextField.KeepFocusOnEntryProperty, true);
             cashierNoField.SetValue(TextField.InputBackgroundColorProperty, Color.White);
-            cashierNoField.SetBinding(TextField.IsValidProperty, new Binding(nameof(LoginPageModel.CashierNoErrorText), converter: isNullOrEmptyConverter));
+            cashierNoField.SetBinding(TextField.IsValidProperty, new Binding(nameof(LoginPageModel.CashierNoErrorText), BindingMode.OneWay, isNullOrEmptyConverter));
             cashierNoField.SetValue(TextField.KeyboardProperty, Keyboard.Numeric);
             cashierNoField.SetValue(TextField.PlaceholderProperty, AppResources.CashierNumber);
             cashierNoField.SetBinding(TextField.TextProperty, new Binding(nameof(LoginPageModel.CashierNo), BindingMode.TwoWay));
@@ -250,7 +252,7 @@ namespace CysaRio.Pages
             pinField.SetBinding(TextField.ErrorTextProperty, new Binding(nameof(LoginPageModel.PinErrorText)));
             pinField.SetValue(TextField.InputBackgroundColorProperty, Color.White);
             pinField.SetValue(TextField.IsPasswordProperty, true);
-            pinField.SetBinding(TextField.IsValidProperty, new Binding(nameof(LoginPageModel.PinErrorText), converter: isNullOrEmptyConverter));
+            pinField.SetBinding(TextField.IsValidProperty, new Binding(nameof(LoginPageModel.PinErrorText), BindingMode.OneWay, isNullOrEmptyConverter));
             pinField.SetValue(TextField.PlaceholderProperty, "Pin");
             pinField.SetBinding(TextField.ReturnCommandProperty, new Binding(nameof(LoginPageModel.LoginWithCashier)));
             pinField.SetBinding(TextField.TextProperty, new Binding(nameof(LoginPageModel.Pin), BindingMode.TwoWay));
@@ -262,7 +264,7 @@ namespace CysaRio.Pages
             Grid.SetColumnSpan(errorsLayout, 4);
             errorsLayout.SetBinding(BindableLayout.ItemsSourceProperty, new Binding(nameof(LoginPageModel.Errors)));
             errorsLayout.SetBinding(IsVisibleProperty, new Binding("Errors.Count", converter: isGreaterThanZero));
-            BindableLayout.SetItemTemplate(errorsLayout, new DataTemplate(CreateErrorTemplate));
+            BindableLayout.SetItemTemplate(errorsLayout, CreateInputErrorTemplate());
 
             var switchStoreIcon = new FontImageSource
             {

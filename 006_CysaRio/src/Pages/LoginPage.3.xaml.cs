@@ -4,14 +4,8 @@ using Xamarin.Forms.Xaml;
 
 namespace CysaRio.Pages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class LoginPage : ContentPage
 	{
-		public LoginPage()
-		{
-			InitializeComponent();
-		}
-
 		/// <summary>
 		/// The getter builds a new template on every read.
 		/// </summary>

@@ -17,7 +17,6 @@ using Mobile.Xamarin.Configurations;
 
 namespace CysaRio.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LoginPage : ContentPage
     {
         /// <summary>

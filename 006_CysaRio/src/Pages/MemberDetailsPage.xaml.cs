@@ -6,7 +6,6 @@ using CysaRio.Controls.Pagination;
 using CysaRio.Extensions;
 using CysaRio.Interceptors;
 using CysaRio.Localization;
-using CysaRio.Model;
 using CysaRio.Popups;
 using CysaRio.Services;
 using CysaRio.Stores;
@@ -34,6 +33,7 @@ namespace CysaRio.Pages
             // Compiled XAML means markup errors surface at build time rather than when this page
             // is first created.
             InitializeComponent();
+            BindableLayout.SetItemTemplate(OverviewView, LabelValueRowTemplate);
         }
     }
 }

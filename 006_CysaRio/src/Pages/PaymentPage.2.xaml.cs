@@ -19,7 +19,6 @@ using Xamarin.CommunityToolkit.Converters;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ReceiptType = Mobile.Xamarin.Models.ReceiptType;
 
 namespace CysaRio.Pages
 {

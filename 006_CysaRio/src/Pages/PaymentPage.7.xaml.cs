@@ -8,7 +8,7 @@ namespace CysaRio.Pages
     {
         #region Methods
         // Build the button template object, either an image button or a text button
-        internal object LoadDataTemplate()
+        internal object LoadActionButtonTemplate()
         {
             // The returned layout carries no binding context of its own; it inherits each
             // ButtonModel when used as an item template.

@@ -8,11 +8,6 @@ namespace CysaRio.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PaymentPage : PosContentPage
     {
-        public PaymentPage()
-        {
-            InitializeComponent();
-        }
-
         protected override bool OnBackButtonPressed()
         {
             // Any other binding context makes back do nothing.

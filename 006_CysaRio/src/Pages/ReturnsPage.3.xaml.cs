@@ -12,7 +12,7 @@ namespace CysaRio.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ReturnsPage : PosContentPage
     {
-        private DataTemplate CreateReturnItemTemplate()
+        private DataTemplate CreateImageItemTemplate()
         {
             return new DataTemplate(() =>
             {

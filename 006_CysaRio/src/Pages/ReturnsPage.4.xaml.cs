@@ -7,10 +7,9 @@ using Xamarin.Forms.Xaml;
 
 namespace CysaRio.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ReturnsPage : PosContentPage
     {
-        private DataTemplate CreateReturnItemTemplate()
+        private DataTemplate CreateCompressedItemTemplate()
         {
             return new DataTemplate(() =>
             {

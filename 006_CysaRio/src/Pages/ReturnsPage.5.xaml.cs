@@ -11,17 +11,12 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace CysaRio.Pages {
-  [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class ReturnsPage : PosContentPage {
-    public ReturnsPage() {
-      InitializeComponent();
-    }
-
     /// <summary>
     /// Builds one row per purchase item: item view and check box on top, a 1-unit separator
     /// spanning both columns below.
     /// </summary>
-    private DataTemplate CreateReturnItemTemplate() {
+    private DataTemplate CreateExpandedItemTemplate() {
       return new DataTemplate(() => {
         var grid = new Grid {
           RowDefinitions = {

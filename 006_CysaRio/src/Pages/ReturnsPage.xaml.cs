@@ -1,5 +1,6 @@
 using CysaRio.PageModels;
 using Mobile.Xamarin.Controls.PosPage;
+using Xamarin.Forms;
 
 namespace CysaRio.Pages
 {
@@ -8,6 +9,12 @@ namespace CysaRio.Pages
 		public ReturnsPage()
 		{
 			this.InitializeComponent();
+
+			// The rows (one template per view type) and the group headers are built in code.
+			Resources["ImageItemTemplate"] = CreateImageItemTemplate();
+			Resources["CompressedItemTemplate"] = CreateCompressedItemTemplate();
+			Resources["ExpandedItemTemplate"] = CreateExpandedItemTemplate();
+			Resources["ItemGroupHeaderTemplate"] = new DataTemplate(CreateItemGroupHeader);
 		}
 
 		protected override bool OnBackButtonPressed()

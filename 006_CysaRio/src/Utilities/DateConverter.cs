@@ -1,5 +1,4 @@
 using Humanizer;
-using Humanizer.Localisation;
 using System;
 
 namespace CysaRio.Utilities

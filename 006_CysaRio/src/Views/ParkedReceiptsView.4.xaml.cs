@@ -8,11 +8,8 @@ using Xamarin.Forms.Xaml;
 
 namespace CysaRio.Views
 {
-    [XamlCompilation (XamlCompilationOptions.Compile)]
     public partial class ParkedReceiptsView : ContentView
     {
-        public ParkedReceiptsView() { InitializeComponent (); }
-
         /// <summary>
         /// Builds one held-receipt line: a three-column grid (quantity, text, total) followed by a
         /// 1-unit separator, stacked vertically. Bindings resolve against the item set as

@@ -13,6 +13,30 @@ namespace CysaRio.Views
         public ParkedReceiptsView()
         {
             InitializeComponent();
+
+            // The card of a parked sale is built in code (ah); its names and resources are looked
+            // up from the list outwards.
+            var cardTemplateLoader = new ah { root = this };
+            var cardTemplate = new DataTemplate(cardTemplateLoader.LoadDataTemplate);
+            cardTemplateLoader.parentValues = new object[] { cardTemplate, SuspendedCartsView, this };
+            SuspendedCartsView.ItemTemplate = cardTemplate;
+        }
+
+        private sealed partial class ah
+        {
+            internal object[] parentValues;
+            internal ParkedReceiptsView root;
+        }
+
+        /// <summary>
+        /// One line of the receipt of an expanded card.
+        /// </summary>
+        private sealed class ai
+        {
+            internal object[] parentValues;
+            internal ParkedReceiptsView root;
+
+            internal object LoadDataTemplate() => CreateReceiptItemView();
         }
     }
 }

@@ -5,7 +5,6 @@ using CysaRio.ViewModels.PrintTemplate.PrintTemplateModals;
 using CysaRio.Services;
 using CysaRio.Models.Settings;
 using Humanizer;
-using Humanizer.Localisation;
 using CysaRio.ViewModels.Return;
 using CysaRio.Models.PosApi;
 using CysaRio.Models.PurchaseHistory;

@@ -1,19 +1,12 @@
 using Xamarin.Forms;
-using CysaRio.ViewModels;
 using CysaRio.Models.PosApi;
 using CysaRio.Resources;
 using Mobile.Xamarin.Infrastructure.AppColors;
-using Xamarin.CommunityToolkit.UI.Views;
 
 namespace CysaRio.Views
 {
     public partial class PurchaseHistoryView : ContentView
     {
-        public PurchaseHistoryView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the visual tree for one receipt card; the factory runs once per item, so every
         /// control below is created per card and bound to that item's context (a receipt wrapper

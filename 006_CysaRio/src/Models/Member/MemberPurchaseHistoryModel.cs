@@ -146,7 +146,7 @@ namespace CysaRio.Models.Member
         // The toast is shown only when the print helper reports success.
         if (await salesHelper.PrintReceipt(coreMethods(), receipt.Receipt.CartId))
         {
-          var notification = new ToastNotification {Type = ToastType.Info, Message = AppResources.ReceiptSentToPrint};
+          var notification = new ToastNotification {Type = ToastType.Information, Message = AppResources.ReceiptSentToPrint};
           appState.Notifications.Add(notification);
         }
         obj.SetResult(true);

@@ -280,7 +280,7 @@ namespace CysaRio.Models.Members
             // Requires a found member; a null _member throws here.
             if (await _posApiService.AddMemberToCart(_member.MemberId.ToString(CultureInfo.InvariantCulture)))
             {
-                await _salesHelper.UpdateAppStateMember(_member);
+                await _salesHelper.UpdateAppStateMember(_member, false);
                 SetRetrievedFields(_member);
             }
 

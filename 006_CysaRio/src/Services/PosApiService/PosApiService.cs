@@ -27,6 +27,7 @@ namespace CysaRio.Services.PosApiService
     using Logging.Models;
 
     using MobileBackend.Contracts.PosApi;
+    using Item = CysaRio.Models.PosApi.Item;
     using MobileBackend.Contracts.SaleoptionApi.Order;
 
     using Models.Member;

@@ -7,6 +7,7 @@ using MobileBackend.Contracts.PosApi;
 using CysaRio.Models;
 using CysaRio.Models.Member;
 using CysaRio.Models.PosApi;
+using Item = CysaRio.Models.PosApi.Item;
 
 namespace CysaRio.Infrastructure.AppState.StateModels
 {
@@ -34,7 +35,7 @@ namespace CysaRio.Infrastructure.AppState.StateModels
         /// The success flag tells a completed sale apart from an abandoned one; the returned value
         /// is the receipt as it was before the reset.
         /// </summary>
-        Receipt ResetReceipt(bool success);
+        Receipt ResetReceipt(bool success = false);
         void SetBonus(BonusResponse bonusResponse);
         void SetCartType(CartType cartType);
         void SetDigitalReceiptOptions(Cart cart, string email);

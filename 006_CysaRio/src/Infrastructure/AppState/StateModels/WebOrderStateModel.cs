@@ -8,6 +8,10 @@ namespace CysaRio.Infrastructure.AppState.StateModels
     /// </summary>
     public class WebOrderStateModel : ReceiptStateModel, IWebOrderStateModel
     {
+        public WebOrderStateModel() : base(CartType.Order)
+        {
+        }
+
         /// <inheritdoc/>
         public string DeliveryMethod { get; set; }
 

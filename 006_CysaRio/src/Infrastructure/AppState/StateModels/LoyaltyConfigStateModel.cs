@@ -1,0 +1,13 @@
+using MobileBackend.Contracts.MemberApi;
+
+namespace CysaRio.Infrastructure.AppState.StateModels
+{
+    public class LoyaltyConfigStateModel : BaseStateModel<MemberConfig>, ILoyaltyConfigStateModel
+    {
+        public MemberConfig SetLoyaltyConfig(MemberConfig set)
+        {
+            Set(set);
+            return set;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using CysaRio.Models.Print;
+
+namespace CysaRio.Infrastructure
+{
+    /// <summary>
+    /// The Epson printers that discovery found, shared by the printer pages and the print service.
+    /// </summary>
+    public static class EpsonPrinterSettings
+    {
+        public static List<EpsonPrinter> AvailableEpsonPrinters { get; } = new List<EpsonPrinter>();
+    }
+}

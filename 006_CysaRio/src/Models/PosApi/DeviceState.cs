@@ -1,0 +1,7 @@
+namespace CysaRio.Models.PosApi
+{
+    public class DeviceState
+    {
+        public bool HasScanner { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace CysaRio.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class LoginStoresPage : ContentPage
+    {
+        public LoginStoresPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
