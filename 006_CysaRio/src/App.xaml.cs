@@ -50,6 +50,7 @@ using CysaRio.Services.DispatchService;
 using CysaRio.Services.GiftCardService;
 using CysaRio.Services.InactivityService;
 using CysaRio.Services.PaymentService;
+using CysaRio.Services.PrintService;
 using CysaRio.Services.MemberService;
 using CysaRio.Services.PluService;
 using CysaRio.Services.ReceiptService;
@@ -197,6 +198,7 @@ namespace CysaRio
             container.Register<IDispatchService, DispatchService>().AsSingleton();
             container.Register<IGiftCardService, GiftCardService>().AsSingleton();
             container.Register<IPaymentService, PaymentService>().AsSingleton();
+            container.Register<IPrintService, PrintService>().AsSingleton();
             RegisterPosApiService(container);
         }
     }

@@ -12,6 +12,7 @@ using Xamarin.CommunityToolkit.Initializer;
 using Xamarin.Forms;
 
 [assembly: Dependency(typeof(KeyboardService))]
+[assembly: Dependency(typeof(CysaRio.Droid.PrisavioService))]
 
 namespace CysaRio.Droid
 {
@@ -42,12 +43,14 @@ namespace CysaRio.Droid
             Forms.Init(this, savedInstanceState);
             new XCTInitCaller().CallInit();
 
-            // The page models and services take these through their constructors.
+            // Constructors take these from FreshIOC; the keyboard and card terminal services are the
+            // instances that DependencyService gives too.
             FreshIOC.Container.Register<IEpsonService, EpsonService>();
             FreshIOC.Container.Register<IEpsonDiscoveryService, EpsonDiscoveryService>();
             var keyboardService = (KeyboardService)DependencyService.Get<IKeyboardService>();
             FreshIOC.Container.Register<IKeyboardService>(keyboardService);
             Window.DecorView.ViewTreeObserver.GlobalLayout += keyboardService.OnGlobalLayout;
+            FreshIOC.Container.Register(DependencyService.Get<IPrisavioService>());
 
             LoadApplication(new App());
 

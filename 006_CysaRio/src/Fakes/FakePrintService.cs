@@ -7,7 +7,7 @@ namespace CysaRio.Fakes
 {
     public class FakePrintService : IPrintService
     {
-        public List<Models.Print.EpsonPrinter> GetAvailablePrinters() => new List<Models.Print.EpsonPrinter>();
+        public List<EpsonPrinter> GetAvailablePrinters() => new List<EpsonPrinter>();
 
         public Task<bool> Print(string printableReceipt, string IpAddress) => Task.FromResult(true);
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using CysaRio.Models.Print;
+using CysaRio.Models;
 
 namespace CysaRio.Infrastructure
 {

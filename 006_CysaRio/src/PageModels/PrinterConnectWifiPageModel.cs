@@ -6,7 +6,7 @@ using CysaRio.Infrastructure.AppService;
 using CysaRio.Infrastructure.AppState;
 using CysaRio.Infrastructure.DeviceService;
 using CysaRio.Infrastructure.NotificationService;
-using CysaRio.Models.Print;
+using CysaRio.Models;
 using CysaRio.Resources;
 using CysaRio.Services.PrintService;
 using System;
@@ -16,6 +16,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Mobile.Xamarin.Infrastructure.AppColors;
+using Mobile.Xamarin.Interfaces;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Mobile.Xamarin.FreshMvvm.CoreMethods.BottomSheets;
 using Xamarin.Forms;
@@ -76,7 +77,7 @@ namespace CysaRio.PageModels
         private int _count;
         private string _heading;
         private bool _noPairedPrintersFlag;
-        private SelectedPrinter _selectedObject = new SelectedPrinter();
+        private EpsonPrinter _selectedObject = new EpsonPrinter();
 
         public ObservableRangeCollection<EpsonPrinter> AvailablePrinterList
         {
@@ -84,7 +85,7 @@ namespace CysaRio.PageModels
             set => SetProperty(ref _availablePrinters, value);
         }
         
-        public ObservableCollection<SelectedPrinter> SelectedPrinterList { get; set; }
+        public ObservableCollection<EpsonPrinter> SelectedPrinterList { get; set; }
 
         private bool _isLoading;
 
@@ -94,19 +95,21 @@ namespace CysaRio.PageModels
             set => SetProperty(ref _isLoading, value);
         }
 
-        public PrinterConnectWifiPageModel(IAppService appService, IScannerDeviceService deviceService, INotificationService notificationService, IAppState appState, IPrintService printService, IApplicationProperties applicationProperties, IEpsonDiscoveryService epsonDiscoveryService) : base(appService, deviceService, notificationService, appState)
+        public PrinterConnectWifiPageModel(IAppService appService, IDeviceService deviceService, IScannerService scannerService, INotificationService notificationService, IAppState appState, IPrintService printService, IApplicationProperties applicationProperties, IEpsonDiscoveryService epsonDiscoveryService) : base(appService, deviceService, scannerService, notificationService, appState)
         {
             _printService = printService;
             _applicationProperties = applicationProperties;
             _epsonDiscoveryService = epsonDiscoveryService;
 
-            // Read as EpsonPrinter and mapped to SelectedPrinter, so IsSelected always starts
-            // false; null when nothing has been saved yet.
+            // Read and copied with IsSelected false, so IsSelected always starts false; null when
+            // nothing has been saved yet.
             var settings = _applicationProperties.GetPropertyFromJson<ObservableCollection<EpsonPrinter>>(ApplicationPropertyKeys.SelectedPrinters);
-            SelectedPrinterList = settings?.Select(p => new SelectedPrinter()
+            SelectedPrinterList = settings?.Select(p => new EpsonPrinter()
             {
                 Name = p.Name,
-                IpAddress = p.IpAddress,
+                Model = p.Model,
+                Address = p.Address,
+                IsBluetooth = p.IsBluetooth,
                 IsSelected = false
             })
                 .ToObservableRangeCollection();
@@ -114,7 +117,7 @@ namespace CysaRio.PageModels
             // empty list is substituted before any command uses it.
             if (SelectedPrinterList is null)
             {
-                SelectedPrinterList = new ObservableCollection<SelectedPrinter>();
+                SelectedPrinterList = new ObservableCollection<EpsonPrinter>();
             }
 
             CheckSelectedPrintersAvailable();
@@ -122,10 +125,10 @@ namespace CysaRio.PageModels
             // when run, by which time the constructor has filled it.
             ShowActionSheetCommand = new FreshAwaitCommand(async (param, task) =>
             {
-                _selectedObject = param as SelectedPrinter;
+                _selectedObject = param as EpsonPrinter;
                 if (_selectedObject != null)
                 {
-                    _paramObject.IpAddress = _selectedObject.IpAddress;
+                    _paramObject.Address = _selectedObject.Address;
                     _paramObject.Name = _selectedObject.Name;
 
                     // Matched by Name, so with duplicate names only the first entry is
@@ -183,7 +186,7 @@ namespace CysaRio.PageModels
 
                         // A fresh copy goes back to the available list so the printer can be
                         // selected again without a rediscovery.
-                        AvailablePrinterList.Add(new EpsonPrinter { Name = deselectObject.Name, IpAddress = deselectObject.IpAddress });
+                        AvailablePrinterList.Add(new EpsonPrinter { Name = deselectObject.Name, Model = deselectObject.Model, Address = deselectObject.Address, IsBluetooth = deselectObject.IsBluetooth });
                         await ((IBottomSheetCoreMethods)CoreMethods).PopBottomSheetPageModel(true);
 
                         task.SetResult(true);
@@ -197,9 +200,9 @@ namespace CysaRio.PageModels
                 if (_paramObject != null)
                 {
                     // Added unselected; IsSelected only marks the row whose action sheet is open.
-                    SelectedPrinterList.Add(new SelectedPrinter()
+                    SelectedPrinterList.Add(new EpsonPrinter()
                     {
-                        IpAddress = _paramObject.IpAddress, Name = _paramObject.Name, IsSelected = false
+                        Address = _paramObject.Address, Name = _paramObject.Name, Model = _paramObject.Model, IsBluetooth = _paramObject.IsBluetooth, IsSelected = false
                     });
                     CheckSelectedPrintersAvailable();
 
@@ -228,8 +231,8 @@ namespace CysaRio.PageModels
             {
                 // Filters by IP address across both lists so a refresh only adds printers not
                 // already shown or selected.
-                string[] printersInList = SelectedPrinterList.Select(x => x.IpAddress).Union(AvailablePrinterList.Select(x => x.IpAddress)).ToArray();
-                List<EpsonPrinter> discoveredPrinters = _printService.GetAvailablePrinters().Where(x => !printersInList.Contains(x.IpAddress)).ToList();
+                string[] printersInList = SelectedPrinterList.Select(x => x.Address).Union(AvailablePrinterList.Select(x => x.Address)).ToArray();
+                List<EpsonPrinter> discoveredPrinters = GetAvailablePrinters().Where(x => !printersInList.Contains(x.Address)).ToList();
                 if (discoveredPrinters.Any())
                 {
                     AvailablePrinterList.AddRange(discoveredPrinters);
@@ -268,7 +271,7 @@ namespace CysaRio.PageModels
 
             // Excludes saved printers by IP address; the list is rebuilt on each appearance,
             // replacing earlier refresh results.
-            IEnumerable<EpsonPrinter> selectedPrintersAvailable = _printService.GetAvailablePrinters().Where(x => selectedPrinters.All(y => y.IpAddress != x.IpAddress));
+            IEnumerable<EpsonPrinter> selectedPrintersAvailable = GetAvailablePrinters().Where(x => selectedPrinters.All(y => y.Address != x.Address));
             AvailablePrinterList = selectedPrintersAvailable.ToObservableRangeCollection();
         }
 
@@ -292,6 +295,11 @@ namespace CysaRio.PageModels
                 });
             });
         }
+
+        /// <summary>
+        /// The printers that can be added: those discovery has found.
+        /// </summary>
+        protected virtual List<EpsonPrinter> GetAvailablePrinters() => _printService.GetAvailablePrinters();
 
         /// <summary>
         /// Updates the count and heading; the flag is only ever raised here, never cleared.

@@ -8,6 +8,7 @@ namespace Mobile.Xamarin.Controls.PosPage
         Root,
         Modal,
         Next,
-        Basic
+        Basic,
+        Default = Next
     }
 }

@@ -10,7 +10,7 @@ namespace CysaRio.Services.PrintService
     /// </summary>
     public interface IPrintService
     {
-        List<Models.Print.EpsonPrinter> GetAvailablePrinters();
+        List<EpsonPrinter> GetAvailablePrinters();
         Task<bool> Print(string printableReceipt, string ipAddress);
         Task<bool> Print(string receiptXML, EpsonPrinter epsonPrinter);
     }

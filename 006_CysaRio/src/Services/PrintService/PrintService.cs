@@ -25,7 +25,7 @@ namespace CysaRio.Services.PrintService
             _loggerService = loggerService;
         }
 
-        public List<Models.Print.EpsonPrinter> GetAvailablePrinters() => EpsonPrinterSettings.AvailableEpsonPrinters;
+        public List<EpsonPrinter> GetAvailablePrinters() => EpsonPrinterSettings.AvailableEpsonPrinters;
 
         public async Task<bool> Print(string printableReceipt, string ipAddress)
         {

@@ -17,7 +17,7 @@ using CysaRio.PageModels;
 using CysaRio.Resources;
 using Xamarin.Forms;
 
-namespace CysaRio.Views.PaymentMethod.Payment;
+namespace CysaRio.Views;
 
 public class PrinterPopupPageModel : PosPageModel
 {

@@ -1,0 +1,13 @@
+using Xamarin.Forms.Xaml;
+
+namespace CysaRio.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ReceiptPrinterPage
+    {
+        public ReceiptPrinterPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
