@@ -199,6 +199,7 @@ namespace CysaRio
             container.Register<IGiftCardService, GiftCardService>().AsSingleton();
             container.Register<IPaymentService, PaymentService>().AsSingleton();
             container.Register<IPrintService, PrintService>().AsSingleton();
+            container.Register<ISalesHelper, SalesHelper>().AsSingleton();
             RegisterPosApiService(container);
         }
     }

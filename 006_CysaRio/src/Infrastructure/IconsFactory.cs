@@ -23,6 +23,7 @@ namespace CysaRio.Infrastructure
         public const string Flash = "\U000F0241";
         public const string FlashOff = "\U000F0243";
         public const string ImageOutline = "\U000F0976";
+        public const string InformationOutline = "\U000F02FD";
         public const string Magnify = "\U000F0349";
         public const string Minus = "\U000F0374";
         public const string SquareEditOutline = "\U000F090C";

@@ -78,6 +78,8 @@ namespace CysaRio.PageModels
             PerformNotificationToUser(newNotifications);
         }
 
+        protected void PerformNotificationToUser(INotification item) => PerformNotificationToUser(new[] { item });
+
         protected void PerformNotificationToUser(IEnumerable<INotification> items)
         {
             // The whole step runs on the main thread, so the popup and the scanner pause happen

@@ -57,7 +57,7 @@ using Item = CysaRio.Models.PosApi.Item;
 
 namespace CysaRio.PageModels
 {
-    public class SalesPageModel : PosPageModel, IPageWithSelectedItem, IPageWithMember
+    public partial class SalesPageModel : PosPageModel, IPageWithSelectedItem, IPageWithMember
     {
         private readonly ILoadingIndicatorService _loadingIndicatorService;
         private readonly IPosApiService _posApiService;
@@ -853,6 +853,12 @@ namespace CysaRio.PageModels
             base.ViewIsAppearing(sender, e);
 
             SetViewTypeSelector();
+
+            if (!this._bottomSheetInited)
+            {
+                InitActionSheetItems();
+                this._bottomSheetInited = true;
+            }
 
             SubscribeItemScanned();
 

@@ -5,7 +5,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace CysaRio.Pages {
-    [XamlFilePath("Pages\\BottomSheetInputPage.xaml")]
     public partial class BottomSheetInputPage : BottomSheetContentView {
 
         private DataTemplate CreateButtonTemplate() {

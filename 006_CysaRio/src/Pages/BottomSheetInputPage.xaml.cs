@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace CysaRio.Pages
 {
-    [XamlFilePath("Pages\\BottomSheetInputPage.xaml")]
     public partial class BottomSheetInputPage : BottomSheetContentView
     {
         public BottomSheetInputPage()

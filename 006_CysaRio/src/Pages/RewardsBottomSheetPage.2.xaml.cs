@@ -24,6 +24,7 @@ namespace CysaRio.Pages
 		{
 			// Builds the XAML tree, so it must run before any named element is used.
 			InitializeComponent ();
+			BindableLayout.SetItemTemplate(RewardsList, new DataTemplate(new RewardItemTemplate { parentValues = new object[] { RewardsList, this }, root = this }.LoadDataTemplate));
 		}
 	}
 }

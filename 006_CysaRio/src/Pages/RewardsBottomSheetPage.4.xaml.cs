@@ -252,9 +252,8 @@ namespace CysaRio.Pages
 
             /// <summary>
             /// Looks a key up in parent element resources first, nearest first in the order of
-            /// parentValues, then in the application resources. Providers whose resources were
-            /// never created are skipped, so no resource dictionary gets created just by looking up
-            /// a key. Returns null when the key is found nowhere.
+            /// parentValues, then in the application resources. Returns null when the key is found
+            /// nowhere.
             /// </summary>
             private object FindResource(string key)
             {
@@ -262,14 +261,14 @@ namespace CysaRio.Pages
                 {
                     foreach (object parent in parentValues)
                     {
-                        if (parent is IResourcesProvider provider && provider.IsResourcesCreated && provider.Resources.TryGetValue(key, out object value))
+                        if (parent is VisualElement provider && provider.Resources.TryGetValue(key, out object value))
                         {
                             return value;
                         }
                     }
                 }
 
-                if (Application.Current is IResourcesProvider application && application.IsResourcesCreated && application.Resources.TryGetValue(key, out object applicationValue))
+                if (Application.Current is Application application && application.Resources.TryGetValue(key, out object applicationValue))
                 {
                     return applicationValue;
                 }

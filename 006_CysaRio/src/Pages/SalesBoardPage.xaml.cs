@@ -316,7 +316,7 @@ namespace CysaRio.Pages
             pluCategoryList.SetBinding(ItemsView.ItemsSourceProperty, new Binding("Categories"));
             pluCategoryList.SetBinding(SelectableItemsView.SelectionChangedCommandProperty, new Binding("ScrollToItemCommand"));
             var categoryTemplate = new DataTemplate();
-            var categoryTemplateLoader = new iy
+            var categoryTemplateLoader = new CategoryItemTemplate
             {
                 parentValues = new object[] { categoryTemplate, pluCategoryList, contentGrid, absoluteLayout, swipeContainer, this },
                 root = this
@@ -343,7 +343,7 @@ namespace CysaRio.Pages
             pluList.ItemsLayout = pluItemsLayout;
 
             var groupHeaderTemplate = new DataTemplate();
-            var groupHeaderTemplateLoader = new iz
+            var groupHeaderTemplateLoader = new GroupHeaderTemplate
             {
                 parentValues = new object[] { groupHeaderTemplate, pluList, contentGrid, absoluteLayout, swipeContainer, this },
                 root = this
@@ -352,7 +352,7 @@ namespace CysaRio.Pages
             pluList.GroupHeaderTemplate = groupHeaderTemplate;
 
             var pluItemTemplate = new DataTemplate();
-            var pluItemTemplateLoader = new ja
+            var pluItemTemplateLoader = new SalesBoardItemTemplate
             {
                 parentValues = new object[] { pluItemTemplate, pluList, contentGrid, absoluteLayout, swipeContainer, this },
                 root = this
@@ -494,7 +494,7 @@ namespace CysaRio.Pages
             };
             footerButtons.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("FooterButtons"));
             var footerButtonTemplate = new DataTemplate();
-            var footerButtonTemplateLoader = new jb
+            var footerButtonTemplateLoader = new FooterButtonTemplate
             {
                 parentValues = new object[] { footerButtonTemplate, footerButtons, footerLayout, bottomMenu, this },
                 root = this

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace CysaRio.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     [DesignTimeVisible(false)]
     public partial class SalesPage : PosContentPage
     {

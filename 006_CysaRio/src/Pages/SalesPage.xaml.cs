@@ -21,7 +21,18 @@ namespace CysaRio.Pages
     public partial class SalesPage : PosContentPage
     {
         public SalesPage()
-        { }
+        {
+            // The item templates of the three view types and the group header are made in code;
+            // the XAML picks them by key.
+            Resources = new ResourceDictionary
+            {
+                { "ImageItemTemplate", CreateSalesItemTemplate() },
+                { "CompressedItemTemplate", new DataTemplate(LoadDataTemplate) },
+                { "ExpandedItemTemplate", CreateItemTemplate() },
+                { "GroupHeaderTemplate", CreateGroupHeaderTemplate() }
+            };
+            InitializeComponent();
+        }
 
         private DataTemplate CreateSalesItemTemplate()
         {

@@ -127,9 +127,9 @@ namespace CysaRio.Pages
 
 			collectionView.ItemsLayout = new LinearItemsLayout(ItemsLayoutOrientation.Vertical)
 			{
-				ItemSpacing = (double)Application.Current.Resources["CollectionViewItemSpacing"]
+				ItemSpacing = (OnPlatform<double>)Application.Current.Resources["CollectionViewItemSpacing"]
 			};
-			collectionView.ItemTemplate = new DataTemplate(() => new ProductItemView());
+			collectionView.ItemTemplate = new DataTemplate(LoadDataTemplate);
 			grid.Children.Add(collectionView);
 
 			var flowListView = new FlowListView();
@@ -145,12 +145,7 @@ namespace CysaRio.Pages
 			flowListView.SetValue(ListView.HasUnevenRowsProperty, true);
 			flowListView.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsFlexLayoutVisible"));
 			flowListView.SetValue(FlowListView.FlowLoadingTemplateProperty, new DataTemplate(() => new LoadingIndicator()));
-			flowListView.SetValue(FlowListView.FlowColumnTemplateProperty, new DataTemplate(() =>
-			{
-				var productItemView = new ProductItemView();
-				productItemView.SetValue(Layout.PaddingProperty, new Thickness(0, 0, 0, 8));
-				return productItemView;
-			}));
+			flowListView.SetValue(FlowListView.FlowColumnTemplateProperty, CreateVariantTemplate());
 			grid.Children.Add(flowListView);
 
 			var loadingIndicator = new LoadingIndicator();

@@ -18,8 +18,6 @@ namespace CysaRio.Pages
         public SearchPage()
         {
             InitializeComponent();
-
-            BindingContext = new SearchPageModel();
         }
 
         /// <summary>

@@ -16,6 +16,7 @@ namespace CysaRio.Resources
             this.Add("InvertedBoolConverter", new Xamarin.CommunityToolkit.Converters.InvertedBoolConverter());
             this.Add("IsNullOrEmptyConverter", new Xamarin.CommunityToolkit.Converters.IsNullOrEmptyConverter());
             this.Add("IsNotNullOrEmptyConverter", new Xamarin.CommunityToolkit.Converters.IsNotNullOrEmptyConverter());
+            this.Add("BoolToColorConverter", new CysaRio.Converters.BoolToColorConverter());
         }
     }
 }

@@ -9,6 +9,8 @@ namespace Mobile.Xamarin.Controls.PosPage
         Modal,
         Next,
         Basic,
+        Menu,
+        Custom,
         Default = Next
     }
 }

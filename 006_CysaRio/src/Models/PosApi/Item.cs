@@ -41,6 +41,7 @@ namespace CysaRio.Models.PosApi
         /// The line this one belongs to (e.g. a discount line under its item); itself otherwise.
         /// </summary>
         public Item LinkItem { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
         public Item Self => this;
 
         public string Note { get => _note; set => SetProperty(ref _note, value); }

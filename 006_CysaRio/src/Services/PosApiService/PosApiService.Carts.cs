@@ -135,7 +135,8 @@ namespace CysaRio.Services.PosApiService
             if (!items.Any())
                 return result;
 
-            using var _ = _loadingIndicatorService.CreateLoadingIndicator();
+            PosApiError ageError = null;
+            var loadingIndicator = _loadingIndicatorService.CreateLoadingIndicator();
             try
             {
                 _scannerService.SuspendScanner();
@@ -154,6 +155,10 @@ namespace CysaRio.Services.PosApiService
                 result.Success = true;
                 result.Cart = cart;
             }
+            catch (Exception e) when (PosApiErrorOf(e)?.ErrorType == ErrorType.AgeRequirementNotMet)
+            {
+                ageError = PosApiErrorOf(e);
+            }
             catch (Exception e)
             {
                 await HandleException(e, PosApiNotificationType.AddItemsToCartFailed, null, nameof(AddItemsToCart), cartType, GetActiveCartIds(new[] { cartType }));
@@ -161,7 +166,10 @@ namespace CysaRio.Services.PosApiService
             finally
             {
                 _scannerService.ResumeScanner();
+                loadingIndicator.Dispose();
             }
+            if (ageError != null)
+                await AskForAgeVerification(items, ageError);
             return result;
         }
 

@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using FreshMvvm;
+using Mobile.Xamarin.Controls.BottomSheet;
+using Mobile.Xamarin.FreshMvvm.CoreMethods;
+using Mobile.Xamarin.FreshMvvm.CoreMethods.BottomSheets;
+using MobileBackend.Client.PosApi;
+using MobileBackend.Contracts.Common;
+using MobileBackend.Contracts.ConfigurationApi;
+using MobileBackend.Contracts.MemberApi;
+using MobileBackend.Contracts.PosApi;
+using CysaRio.Infrastructure.ApplicationProperties;
+using CysaRio.Infrastructure.AppState;
+using CysaRio.Models;
+using CysaRio.Models.Member;
+using CysaRio.PageModels;
+using CysaRio.Resources;
+using CysaRio.Services.ConfigurationService;
+using CysaRio.Services.PaymentService;
+using CysaRio.Services.PosApiService;
+using CysaRio.Services.PrintService;
+using Item = CysaRio.Models.PosApi.Item;
+
+namespace CysaRio.Infrastructure
+{
+    /// <summary>
+    /// The steps of a sale that the sales page, the sales board and the member pages share.
+    /// </summary>
+    public class SalesHelper : ISalesHelper
+    {
+        private readonly IAppState _appState;
+        private readonly IApplicationProperties _applicationProperties;
+        private readonly IPosApiService _posApiService;
+        private readonly IPaymentService _paymentService;
+        private readonly IPrintService _printService;
+        private readonly IPosApiClient _posApiClient;
+
+        public SalesHelper(IAppState appState, IApplicationProperties applicationProperties, IPosApiService posApiService, IPaymentService paymentService, IPrintService printService, IPosApiClient posApiClient)
+        {
+            _appState = appState;
+            _applicationProperties = applicationProperties;
+            _posApiService = posApiService;
+            _paymentService = paymentService;
+            _printService = printService;
+            _posApiClient = posApiClient;
+        }
+
+        public async Task AddItemToCart(ICustomPageModelCoreMethods coreMethods, string ean)
+        {
+            var itemsAdded = await _posApiService.AddItemToCart(new Item { Ean = ean }, CartType.PosCart);
+            await AskForWeightOfItems(coreMethods, _appState, _posApiService, _applicationProperties, itemsAdded);
+        }
+
+        public void BottomSheetHiddenEffect(ICustomPageModelCoreMethods coreMethods, Item selectedItem, Action action)
+        {
+            if (selectedItem != null)
+            {
+                action?.Invoke();
+            }
+        }
+
+        /// <summary>
+        /// Keeps the paid (or checked-out) carts as the finished receipt and starts empty ones.
+        /// </summary>
+        public async Task FinalizeReceipt()
+        {
+            bool IsDone(Models.PosApi.Receipt receipt) => receipt?.IsPaid == true || receipt?.ReadyForCheckout == true;
+
+            var finishedReceipt = new FinishedReceiptModel
+            {
+                Receipt = IsDone(_appState.Receipt.Get()) ? _appState.Receipt.ResetReceipt(true) : null,
+                Weborder = IsDone(_appState.WebOrder.Get()) ? _appState.WebOrder.ResetReceipt(true) : null
+            };
+
+            if (finishedReceipt.Receipt != null)
+            {
+                await _applicationProperties.RemoveUnfinishedCartIds(CartType.PosCart);
+            }
+
+            if (finishedReceipt.Weborder != null)
+            {
+                await _applicationProperties.RemoveUnfinishedCartIds(CartType.Order);
+            }
+
+            await _paymentService.ResetUnfinishedPaymentInformation();
+            await _applicationProperties.SetPropertyAsJson(ApplicationPropertyKeys.FinishedReceipt, finishedReceipt);
+        }
+
+        /// <summary>
+        /// A started web order is finished with the customer's delivery details; a sale goes to payment.
+        /// </summary>
+        public async Task FinishSale(ICustomPageModelCoreMethods coreMethods)
+        {
+            if (_appState.WebOrder.ReceiptStarted && _appState.WebOrder.Get()?.IsPaid != true)
+            {
+                await coreMethods.PushPageModel<FinishOrderPageModel>();
+            }
+            else if (_appState.Receipt.ReceiptStarted)
+            {
+                await coreMethods.PushPageModel<PaymentPageModel>();
+            }
+        }
+
+        /// <summary>
+        /// A Vipps QR code holds the member's loyalty number after the "vipps:" scheme.
+        /// </summary>
+        public async Task<bool> ParseVippsQrAndAddMember(string qrCode)
+        {
+            const string vippsScheme = "vipps:";
+            if (qrCode?.StartsWith(vippsScheme, StringComparison.OrdinalIgnoreCase) != true)
+            {
+                return false;
+            }
+
+            await _posApiService.AddMemberToCart(null, qrCode.Substring(vippsScheme.Length));
+            return true;
+        }
+
+        public async Task AddMember(IPageWithMember page, MemberExtended member, int rewardsCount, int giftCardBalance, ICustomPageModelCoreMethods coreMethods, string searchMemberText)
+        {
+            if (member == null)
+            {
+                await coreMethods.PushPageModel<SearchMemberPageModel>(searchMemberText);
+            }
+            else if (member.IsCustomer)
+            {
+                await coreMethods.PushPageModel<CustomerDetailsPageModel>();
+            }
+            else
+            {
+                await coreMethods.PushPageModel<MemberDetailsPageModel>();
+            }
+        }
+
+        public (List<BottomSheetButtonModel> actionSheetItems, List<BottomSheetButtonModel> bottomSheetItems) InitSalesViewActionSheetItems(IPageWithSelectedItem pageModelView, ICustomPageModelCoreMethods CoreMethods)
+        {
+            BottomSheetButtonModel Action(string text, Func<Task> action) => new BottomSheetButtonModel
+            {
+                Text = text,
+                Command = new FreshAwaitCommand(async task =>
+                {
+                    var running = action();
+                    await CoreMethods.PopBottomSheetPageModel();
+                    await running;
+                    task.SetResult(true);
+                })
+            };
+
+            var preSale = new List<BottomSheetButtonModel>
+            {
+                Action(AppResources.ParkedSales, () => CoreMethods.PushPageModel<ParkedReceiptsPageModel>()),
+            };
+
+            var sale = new List<BottomSheetButtonModel>();
+            sale.Add(Action(AppResources.ParkCart, () => _posApiService.SuspendCart()));
+            sale.Add(Action(AppResources.CancelCart, () => _posApiService.CancelCart(resetStoreForCustomerOrder: true)));
+
+            return (preSale, sale);
+        }
+
+        public (List<BottomSheetButtonModel> actionSheetItems, List<BottomSheetButtonModel> bottomSheetItems) InitSalesBoardActionSheetItems(IPageWithSelectedItem pageModelView, ICustomPageModelCoreMethods CoreMethods)
+            => InitSalesViewActionSheetItems(pageModelView, CoreMethods);
+
+        /// <summary>
+        /// Prints the cart's receipt on the first selected printer.
+        /// </summary>
+        public async Task<bool> PrintReceipt(ICustomPageModelCoreMethods coreMethods, CartIdentificator cartId)
+        {
+            var printer = _applicationProperties.GetPropertyFromJson<EpsonPrinter>(ApplicationPropertyKeys.ConnectedPrinter);
+            if (printer == null || cartId == null)
+            {
+                await coreMethods.DisplayAlert(AppResources.GenericErrorTitle, AppResources.PleaseSelectAPrinter, AppResources.Ok);
+                return false;
+            }
+
+            var receipt = await _posApiClient.GetPrintableReceipt(new CartIdModel { CartId = cartId.ID, CartIdentificator = cartId });
+            return await _printService.Print(receipt, printer.Address);
+        }
+
+        public List<MobilePosConfigValues.DigitalReceiptOptions> SendDigitalReceiptOptions()
+        {
+            return (ConfigurationHelpers.GetValueByKey<string>(_appState.Configuration.Options, MobilePosConfigKeys.DigitalReceiptOptions) ?? string.Empty)
+                .Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)
+                .Select(option => Enum.TryParse<MobilePosConfigValues.DigitalReceiptOptions>(option, out var value) ? value : (MobilePosConfigValues.DigitalReceiptOptions?)null)
+                .Where(option => option.HasValue)
+                .Select(option => option.Value)
+                .ToList();
+        }
+
+        public async Task UpdateAppStateMember(Member member, bool isReciept, bool dispatchAddMember = false)
+        {
+            var memberExtended = new MemberExtended(member);
+            if (isReciept)
+            {
+                _appState.Receipt.UpdateMember(memberExtended);
+            }
+            else
+            {
+                _appState.WebOrder.UpdateMember(memberExtended);
+            }
+
+            if (dispatchAddMember)
+            {
+                await _posApiService.AddMemberToCart(member.MemberId.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Items sold by weight come in with no quantity: the cashier enters the weight of each.
+        /// </summary>
+        public static async Task AskForWeightOfItems(ICustomPageModelCoreMethods coreMethods, IAppState appState, IPosApiService posApiService, IApplicationProperties applicationProperties, AddItemsResult itemsAdded)
+        {
+            if (itemsAdded?.Success != true)
+            {
+                return;
+            }
+
+            var weightItems = appState.Receipt.Get().Items.Where(i => i.Quantity == 0 && i.UnitOfMeasure is UnitOfMeasure.Kilogram or UnitOfMeasure.Gram).ToList();
+            foreach (var item in weightItems)
+            {
+                await coreMethods.PushBottomSheetPageModel<BottomSheetInputPageModel>(CashierActionBottomSheetInputFactory.CreateBottomSheetData(CashierItemAction.SetNewItemQuantity, item, posApiService, applicationProperties, false));
+            }
+        }
+    }
+}
