@@ -105,6 +105,32 @@ namespace CysaRio.Tests
         }
 
         [Fact]
+        public void ScanningTwoItemsAndAnUnknownOneGivesTwoLinesTheTotalAndAnError()
+        {
+            if (CashierLogin("1001", "1234").Contains("== Store =="))
+                PickStore();
+            try
+            {
+                Step("scan 7310000000011");
+                var screen = WaitFor(Step("scan 7310000000042"), s => s.Contains("648.00"));
+
+                Assert.Contains("[item] T-shirt basic | 149.00 | 1", screen);
+                Assert.Contains("[item] Jeans slim | 499.00 | 1", screen);
+                Assert.Contains("648.00", screen);
+
+                screen = WaitFor(Step("scan 0000000000000"), s => s.Contains("== Error =="));
+                Assert.Contains("Add items to cart failed", screen);
+                Step("tap " + Line("[button] OK"));
+            }
+            finally
+            {
+                Step("tap " + Line("[button] Options"));
+                Step("tap " + Line("[tap] Cancel cart"));
+                LogOut();
+            }
+        }
+
+        [Fact]
         public void LogOutReturnsToTheLoginPage()
         {
             var screen = CashierLogin("1001", "1234");
