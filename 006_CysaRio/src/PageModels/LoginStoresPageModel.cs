@@ -205,9 +205,10 @@ namespace CysaRio.PageModels
             {
                 var userAccess = args.State;
                 _userAccess = userAccess;
-                // Only active stores are kept. If AccessibleStores is null, _stores becomes null
-                // and the visible list and flags keep their previous values.
-                _stores = _userAccess.AccessibleStores?.Where(x => x.IsActive).ToList();
+                // Only active stores are kept. If the access (reset at log out) or AccessibleStores
+                // is null, _stores becomes null and the visible list and flags keep their previous
+                // values.
+                _stores = _userAccess?.AccessibleStores?.Where(x => x.IsActive).ToList();
                 if (_stores != null)
                 {
                     HasAnyStores = _stores.Any();
