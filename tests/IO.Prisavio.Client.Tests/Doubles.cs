@@ -7,30 +7,6 @@ using Microsoft.Extensions.Logging;
 using MobileBackend.Client.PrisavioIntegrationApi;
 using MobileBackend.Contracts.Prisavio;
 
-namespace CysaRio.Infrastructure.Telemetry
-{
-    // Test double for the app's event ids (006), with the ones PrisavioService logs.
-    public static class LoggerEventIds
-    {
-        public static readonly EventId PrisavioLoginFailed = new EventId(1, nameof(PrisavioLoginFailed));
-        public static readonly EventId PrisavioConfigurationFailed = new EventId(2, nameof(PrisavioConfigurationFailed));
-        public static readonly EventId PrisavioTransactionStarted = new EventId(3, nameof(PrisavioTransactionStarted));
-        public static readonly EventId PrisavioTransactionSuccessful = new EventId(4, nameof(PrisavioTransactionSuccessful));
-        public static readonly EventId PrisavioTransactionFailed = new EventId(5, nameof(PrisavioTransactionFailed));
-        public static readonly EventId NoRequestIdForPrisavioTransaction = new EventId(6, nameof(NoRequestIdForPrisavioTransaction));
-        public static readonly EventId PrisavioGetTransactionFailed = new EventId(7, nameof(PrisavioGetTransactionFailed));
-    }
-}
-
-namespace CysaRio.Infrastructure
-{
-    // Test double for the app's payment method mapper (006).
-    public static class PaymentMethodMapper
-    {
-        public static string CardAidToCardIssuerIdentifierMapper(string aid) => aid;
-    }
-}
-
 namespace IO.Prisavio.Client.Tests
 {
     /// <summary>Records what the service logs.</summary>
