@@ -29,6 +29,8 @@ namespace CysaRio.Infrastructure
             }
 
             appState.Reset();
+            // The login stack may still hold the store choice pushed on top of the login page.
+            await FreshIOC.Container.Resolve<IFreshNavigationService>(NavigationStacks.LoginStack).PopToRoot(false);
             coreMethods.SwitchOutRootNavigation(NavigationStacks.LoginStack);
         }
     }
