@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using CysaRio.Extensions;
 using CysaRio.Infrastructure.AppService;
 using CysaRio.Infrastructure.AppState;
 using CysaRio.Infrastructure.DeviceService;

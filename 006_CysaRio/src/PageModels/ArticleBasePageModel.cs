@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Humanizer;
-using CysaRio.Extensions;
 using CysaRio.Infrastructure.AppService;
 using CysaRio.Infrastructure.AppState;
 using CysaRio.Infrastructure.DeviceService;

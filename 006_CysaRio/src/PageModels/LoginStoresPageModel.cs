@@ -16,7 +16,6 @@ using CysaRio.Infrastructure.AppState;
 using CysaRio.Infrastructure.AppService;
 using CysaRio.Infrastructure.DeviceService;
 using CysaRio.Infrastructure.NotificationService;
-using CysaRio.Infrastructure.Validation;
 using CysaRio.Models.Authentication;
 using CysaRio.Resources;
 using CysaRio.Services.AuthenticationService;

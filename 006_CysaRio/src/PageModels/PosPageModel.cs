@@ -8,10 +8,7 @@ using System.Linq;
 using CysaRio.Infrastructure.AppState;
 using CysaRio.Infrastructure.AppState.Notifications;
 using System.Collections.Generic;
-using Mobile.Xamarin.Infrastructure.Settings;
-using CysaRio.Helpers;
 using Mobile.Xamarin.Interfaces;
-using CysaRio.Infrastructure.AppState.AppStates;
 using CysaRio.Infrastructure.DeviceService;
 
 namespace CysaRio.PageModels

@@ -21,9 +21,7 @@ using CysaRio.Resources;
 
 using System;
 using Xamarin.Essentials;
-using CysaRio.Controls.BottomSheetViews;
 using System.Threading.Tasks;
-using CysaRio.Controls.PageTabs;
 using Xamarin.Forms;
 using Microsoft.Extensions.Logging;
 using System.Windows.Input;

@@ -1,6 +1,5 @@
 using AsyncAwaitBestPractices;
 using FreshMvvm;
-using MobileBackend.Contracts.CustomerApi;
 using MobileBackend.Contracts.PaymentApi;
 using MobileBackend.Contracts.PosApi;
 using CysaRio.Infrastructure;

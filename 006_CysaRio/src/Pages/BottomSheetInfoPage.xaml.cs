@@ -1,11 +1,8 @@
 using FluentValidation;
 using FluentValidation.Internal;
 using Mobile.Xamarin.Controls.BottomSheet;
-using CysaRio.Handlers;
 using CysaRio.PageModels;
-using CysaRio.PageModels.Customers;
 using CysaRio.Views;
-using CysaRio.Views.Toast;
 using Xamarin.Forms;
 #pragma warning disable IDE0003 // Remove qualification
 namespace CysaRio.Pages;

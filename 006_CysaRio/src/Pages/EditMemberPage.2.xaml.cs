@@ -1,6 +1,5 @@
 using Mobile.Xamarin.FreshMvvm;
 using CysaRio.PageModels;
-using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms.Xaml;
 
 namespace CysaRio.Pages

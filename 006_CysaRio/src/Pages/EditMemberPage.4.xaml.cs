@@ -1,7 +1,5 @@
 using Mobile.Xamarin.Controls.PosPage;
-using CysaRio.Features.Member.ViewModels;
 using CysaRio.Models.Member;
-using CysaRio.ViewModels.Member;
 using Xamarin.Forms;
 
 namespace CysaRio.Pages

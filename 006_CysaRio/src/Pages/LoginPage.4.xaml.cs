@@ -1,19 +1,14 @@
 using Mobile.Xamarin.Infrastructure.AppColors;
 using CysaRio.PageModels;
-using CysaRio.PageModels.Base;
 using CysaRio.Services;
-using CysaRio.Services.Sales;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using FFImageLoading.Forms;
 using CysaRio.Models;
 using Xamarin.Essentials;
 using FluentValidation;
-using CysaRio.Models.Validation;
 using Microsoft.AppCenter.Analytics;
 using Mobile.Xamarin.Controls.TextField;
-using Mobile.Xamarin.Helpers;
-using Mobile.Xamarin.Configurations;
 
 namespace CysaRio.Pages
 {

@@ -1,6 +1,4 @@
 using Mobile.Xamarin.Controls.PosPage;
-using Mobile.Xamarin.ExtraControls;
-using CysaRio.Pages.Payment;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,7 +1,5 @@
 using Mobile.Xamarin.Controls.PosPage;
 using Mobile.Xamarin.Infrastructure.AppColors;
-using CysaRio.Dialogs;
-using CysaRio.Infrastructure.Navigation;
 using CysaRio.Models;
 using CysaRio.Models.PosApi;
 using CysaRio.PageModels;

@@ -1,16 +1,10 @@
 using Xamarin.Forms.Xaml;
 using Mobile.Xamarin;
 using Mobile.Xamarin.Controls.PosPage;
-using Mobile.Xamarin.Extensions;
-using Mobile.Xamarin.Infrastructure.BottomNavigation;
 using Mobile.Xamarin.Models;
-using Mobile.Xamarin.Services.Components;
-using Mobile.Xamarin.Services.Configuration;
-using Mobile.Xamarin.Services.Navigation;
 using CysaRio.PageModels;
 using CysaRio.Models;
 using CysaRio.Models.PosApi;
-using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 

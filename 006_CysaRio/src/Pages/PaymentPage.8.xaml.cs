@@ -1,19 +1,11 @@
 using System;
-using CysaRio.Constants;
-using Mobile.Xamarin.ViewModels;
 using Mobile.Xamarin.Models;
 using CysaRio.ViewModels;
 using CysaRio.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Mobile.Xamarin.Pages;
-using Mobile.Xamarin.Enums;
-using Mobile.Xamarin.Definitions;
 using Xamarin.Essentials;
 using CysaRio.Services;
-using Mobile.Xamarin.Ui.Extensions;
-using Mobile.Xamarin.Utils;
-using CysaRio.Accessibility;
 using Mobile.Xamarin.Controls.PosPage;
 
 namespace CysaRio.Pages

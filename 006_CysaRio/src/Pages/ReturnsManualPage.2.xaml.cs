@@ -5,7 +5,6 @@ using CysaRio.PageModels;
 using Xamarin.CommunityToolkit;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Mobile.Xamarin.Helpers;
 using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace CysaRio.Pages

@@ -1,7 +1,3 @@
-using Mobile.Xamarin.Assemblers;
-using Mobile.Xamarin.Helpers;
-using CysaRio.Config;
-using CysaRio.Extensions;
 using CysaRio.Models;
 using CysaRio.Models.PosApi;
 using CysaRio.Services;

@@ -1,6 +1,5 @@
 using Mobile.Xamarin.Controls.PosPage;
 using CysaRio.Models;
-using CysaRio.Models.Domain;
 using CysaRio.PageModels;
 using CysaRio.ViewCells;
 using Xamarin.Forms;

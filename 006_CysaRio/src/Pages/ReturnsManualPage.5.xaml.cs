@@ -1,6 +1,4 @@
 using Mobile.Xamarin.Controls.PosPage;
-using Mobile.Xamarin.Infrastructure.Helpers;
-using CysaRio.Infrastructure.PageFactory;
 using CysaRio.PageModels;
 using System.Reactive.Linq;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using Mobile.Xamarin.FreshMvvm;
-using Mobile.Xamarin.Services;
 using CysaRio.PageModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

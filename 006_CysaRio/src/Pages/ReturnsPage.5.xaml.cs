@@ -1,10 +1,7 @@
 using FreshMvvm;
 using Mobile.Xamarin.Controls;
 using Mobile.Xamarin.Controls.PosPage;
-using CysaRio.Infrastructure.Navigation;
-using CysaRio.Infrastructure.Pages;
 using CysaRio.PageModels;
-using CysaRio.Pages.Popups;
 using CysaRio.Resources;
 using CysaRio.ViewCells;
 using Xamarin.Forms;

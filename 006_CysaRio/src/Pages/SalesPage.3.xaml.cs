@@ -3,11 +3,8 @@ using Rg.Plugins.Popup.Services;
 using CysaRio.Models;
 using CysaRio.PageModels;
 using CysaRio.Resources;
-using CysaRio.Popups;
 using Mobile.Xamarin.Controls.PosPage;
 using CysaRio.Converters;
-using CysaRio.Models.Modules;
-using CysaRio.Models.Modules.Extensions;
 using Xamarin.Essentials;
 
 namespace CysaRio.Pages

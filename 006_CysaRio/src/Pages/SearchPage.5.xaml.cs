@@ -1,19 +1,10 @@
 using System;
 
-using Mobile.Xamarin.Controls.QrScanner;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using CysaRio.Constants;
-using CysaRio.Controls;
-using CysaRio.Converters.Settings;
-using CysaRio.Helpers;
-using CysaRio.Helpers.Attributes;
-using CysaRio.Messages;
 using CysaRio.Models;
 using CysaRio.Models.PosApi;
-using CysaRio.Notifications;
-using CysaRio.Resources.Translations;
 using CysaRio.ViewModels;
 
 

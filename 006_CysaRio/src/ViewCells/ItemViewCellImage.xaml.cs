@@ -1,4 +1,3 @@
-using CysaRio.UserControls;
 using Xamarin.Forms;
 
 namespace CysaRio.ViewCells

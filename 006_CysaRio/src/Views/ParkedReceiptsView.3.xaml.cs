@@ -3,7 +3,6 @@ namespace CysaRio.Views
 	using Xamarin.Forms;
 	using Xamarin.Forms.Xaml;
 	using CysaRio.ViewModels;
-	using CysaRio.Repositories;
 	using CysaRio.Services;
 	using CysaRio.Models.PosApi;
 

@@ -2,7 +2,6 @@ using Mobile.Xamarin.Infrastructure.AppColors;
 using CysaRio.Converters;
 using CysaRio.Models.PosApi;
 using CysaRio.ViewModels;
-using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

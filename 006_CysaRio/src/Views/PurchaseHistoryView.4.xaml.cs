@@ -1,11 +1,8 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using CysaRio.ViewModels.PrintTemplate.PrintTemplateModals;
 using CysaRio.Services;
-using CysaRio.Models.Settings;
 using Humanizer;
-using CysaRio.ViewModels.Return;
 using CysaRio.Models.PosApi;
 using CysaRio.Models.PurchaseHistory;
 using CysaRio.ViewModels;

@@ -2,7 +2,6 @@ using System;
 using Mobile.Xamarin;
 using Mobile.Xamarin.Infrastructure.AppColors;
 using CysaRio.Infrastructure;
-using CysaRio.Infrastructure.Messaging;
 using CysaRio.Models.Member;
 using CysaRio.Models.PosApi;
 using CysaRio.Models.PurchaseHistory;

@@ -1,5 +1,4 @@
 using FluentValidation;
-using CysaRio.Data;
 using CysaRio.Infrastructure;
 using CysaRio.Infrastructure.AppState;
 using Mobile.Xamarin.Controls.PosPage.Toast;

@@ -1,6 +1,5 @@
 using Mobile.Xamarin.Infrastructure.AppColors;
 using Xamarin.CommunityToolkit.UI.Views;
-using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 
 namespace POS.Resources

@@ -4,14 +4,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using AsyncAwaitBestPractices;
 using MobileBackend.Contracts.ConfigurationApi;
-using MobileBackend.Contracts.ShoppingList;
-using CysaRio.Assets.Resources;
 using CysaRio.Infrastructure.AppState.Notifications;
 using CysaRio.Models.PosApi;
 using CysaRio.Services.ConfigurationService;
-using CysaRio.Services.Device;
-using CysaRio.Services.NavigationService;
-using CysaRio.Services.PopupService;
 using Sentry;
 using Task = System.Threading.Tasks.Task;
 
@@ -24,18 +19,13 @@ namespace CysaRio.Services.PosApiService
 
     using TALMEVIO.Http.Client.Rest;
 
-    using Logging.Models;
 
     using MobileBackend.Contracts.PosApi;
     using Item = CysaRio.Models.PosApi.Item;
-    using MobileBackend.Contracts.SaleoptionApi.Order;
 
     using Models.Member;
 
-    using MobileBackend.Contracts.ItemApi;
      
-    using CysaRio.Services.ReceiptLookup;
-    using CysaRio.ViewModels.Order.Pickup;
 
     public partial class PosApiService : IPosApiService
     {

@@ -1,7 +1,6 @@
 namespace CysaRio.Infrastructure.AppState.StateModels
 {
     using MobileBackend.Contracts.PosApi;
-    using CysaRio.Infrastructure.AppState.StateModels.Interfaces;
 
     /// <summary>
     /// Class representing the state model of place web order

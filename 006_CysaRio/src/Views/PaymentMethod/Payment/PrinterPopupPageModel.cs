@@ -6,7 +6,6 @@ using System.Windows.Input;
 using Mobile.Xamarin.Controls.ContextMenu;
 using Mobile.Xamarin.Infrastructure.AppColors;
 using Mobile.Xamarin.Interfaces;
-using MobileBackend.Client.Models;
 using CysaRio.Infrastructure.ApplicationProperties;
 using CysaRio.Infrastructure.AppService;
 using CysaRio.Infrastructure.AppState;
