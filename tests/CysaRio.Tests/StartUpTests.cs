@@ -131,6 +131,27 @@ namespace CysaRio.Tests
         }
 
         [Fact]
+        public void ThePlusButtonOfALineRaisesItsQuantityAndTheTotal()
+        {
+            if (CashierLogin("1001", "1234").Contains("== Store =="))
+                PickStore();
+            try
+            {
+                WaitFor(Step("scan 7310000000011"), s => s.Contains("[item] T-shirt basic | 149.00 | 1"));
+
+                var screen = WaitFor(Step("tap " + Line("[button] icon \U000F0415")), s => s.Contains("| 298.00 | 2"));
+
+                Assert.Contains("[item] T-shirt basic | 298.00 | 2", screen);
+            }
+            finally
+            {
+                Step("tap " + Line("[button] Options"));
+                Step("tap " + Line("[tap] Cancel cart"));
+                LogOut();
+            }
+        }
+
+        [Fact]
         public void LogOutReturnsToTheLoginPage()
         {
             var screen = CashierLogin("1001", "1234");
