@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.Launcher;
+using AndroidStandIn;
+using Microsoft.AspNetCore.Builder;
+using MobileBackend.Server;
+using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
+
+namespace CysaRio.Tests
+{
+    /// <summary>
+    /// The backend stand-in on the address the app's settings name, and the app started through
+    /// 007's manifest and MainActivity as the launcher does; one of each for all tests.
+    /// </summary>
+    public sealed class AppFixture : IDisposable
+    {
+        public WebApplication Server { get; }
+
+        public Screen Screen { get; }
+
+        public AppFixture()
+        {
+            Host.DataDirectory = Path.Combine(Path.GetTempPath(), "CysaRio.Tests", Guid.NewGuid().ToString("N"));
+            Server = ServerHost.Start("http://127.0.0.1:5080");
+            Screen = Launcher.Start(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"));
+        }
+
+        public void Dispose()
+        {
+            Server.StopAsync().GetAwaiter().GetResult();
+        }
+    }
+
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<AppFixture>
+    {
+    }
+
+    /// <summary>
+    /// The tests share one app, so they run in the order they are written: the first cashier
+    /// login on a new device chooses its store, later ones go straight to the sale.
+    /// </summary>
+    public class DeclarationOrderer : ITestCaseOrderer
+    {
+        public IEnumerable<TTestCase> OrderTestCases<TTestCase>(IEnumerable<TTestCase> testCases) where TTestCase : ITestCase
+            => testCases.OrderBy(t => ((ReflectionMethodInfo)t.TestMethod.Method).MethodInfo.MetadataToken);
+    }
+
+    /// <summary>The steps the app's tests take on the launcher's screen.</summary>
+    public abstract class AppSteps
+    {
+        protected readonly Screen _screen;
+
+        protected AppSteps(AppFixture app)
+        {
+            _screen = app.Screen;
+        }
+
+        /// <summary>Cashier 1001 logs in and, on a new device, picks the first store.</summary>
+        protected string LoginToSale()
+        {
+            if (CashierLogin("1001", "1234").Contains("== Store =="))
+                PickStore();
+
+            return _screen.Render();
+        }
+
+        /// <summary>Cancels the open cart from the options sheet and logs out.</summary>
+        protected void CancelCartAndLogOut()
+        {
+            Step("tap " + Line("[button] Options"));
+            Step("tap " + Line("[tap] Cancel cart"));
+            LogOut();
+        }
+
+        protected string PickStore() => WaitFor(Step("tap " + Line("[item] 1 ")), s => s.Contains("[menu]"));
+
+        protected string LogOut()
+        {
+            Step("tap " + Line("[menu]"));
+
+            return WaitFor(AnswerYes(Step("tap " + Line("[button] Log out"))), s => s.Contains("Point of sale"));
+        }
+
+        /// <summary>Opens the cashier form (from the first login page if needed), fills it in and logs in.</summary>
+        protected string CashierLogin(string cashierNo, string pin)
+        {
+            var screen = _screen.Render();
+            if (screen.Contains("[button] Log in as cashier"))
+                Step("tap " + Line("[button] Log in as cashier"));
+
+            Step("type " + Line("[entry] Cashier number") + " " + cashierNo);
+            Step("type " + Line("[entry] Pin") + " " + pin);
+
+            return WaitFor(Step("tap " + Line("[button] Login")), s => !s.Contains("(busy)") && !s.Contains("[loading]") && !s.Contains("(disabled)"));
+        }
+
+        /// <summary>The confirmation of a log out, when one is asked.</summary>
+        protected string AnswerYes(string screen)
+        {
+            var yes = screen.Split('\n').FirstOrDefault(l => l.Contains("[button] Yes"));
+
+            return yes == null ? screen : Step("tap " + yes.Split('.')[0]);
+        }
+
+        protected string Step(string step) => _screen.Step(step);
+
+        /// <summary>The number of the first line on the screen that holds the text.</summary>
+        protected string Line(string text)
+        {
+            var line = _screen.Render().Split('\n').FirstOrDefault(l => l.Contains(text));
+            Assert.True(line != null, "No line with \"" + text + "\" on the screen:\n" + _screen.Render());
+
+            return line.Split('.')[0].Trim();
+        }
+
+        protected string WaitFor(string screen, Func<string, bool> done)
+        {
+            for (int i = 0; i < 50 && !done(screen); i++)
+                screen = Step("wait 100");
+
+            return screen;
+        }
+    }
+}
