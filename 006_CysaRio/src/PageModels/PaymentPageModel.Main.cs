@@ -370,13 +370,21 @@ namespace CysaRio.PageModels
 
             SelectedCartType = receipt.CartType;
             _tcs = new TaskCompletionSource<bool>();
+            // The terminal's request id is kept as the unfinished payment until the outcome
+            // arrives (ProcessPrisavioSuccessfulPayment removes it).
+            var cartType = SelectedCartType;
+            EventHandler<string> onUnfinishedPayment = (sender, requestId) =>
+                _applicationProperties.SetPropertyAsJson(ApplicationPropertyKeys.UnfinishedPaymentInformation,
+                    new UnfinishedPaymentInformation { CartType = cartType, UnfinishedPaymentId = requestId }).SafeFireAndForget();
             EventHandler<PrisavioTransactionResult> onTransaction = null;
             onTransaction = (sender, result) =>
             {
                 _prisavioService.OnPrisavioTransaction -= onTransaction;
+                _prisavioService.PrisaVioSetUnfinishedPaymentInformation -= onUnfinishedPayment;
                 Device.BeginInvokeOnMainThread(() => ProcessPrisavioSuccessfulPayment(result));
             };
             _prisavioService.OnPrisavioTransaction += onTransaction;
+            _prisavioService.PrisaVioSetUnfinishedPaymentInformation += onUnfinishedPayment;
             _prisavioService.StartTransaction(new PrisavioTransaction
             {
                 Amount = ToPay(receipt),

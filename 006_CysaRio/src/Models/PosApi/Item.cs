@@ -39,7 +39,9 @@ namespace CysaRio.Models.PosApi
         public bool IsReturn { get; set; }
         /// <summary>
         /// The line this one belongs to (e.g. a discount line under its item); itself otherwise.
+        /// Not kept with a stored receipt (it refers back to the line).
         /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
         public Item LinkItem { get; set; }
         [Newtonsoft.Json.JsonIgnore]
         public Item Self => this;

@@ -4,7 +4,9 @@ using System.Threading.Tasks;
 using MobileBackend.Client.GiftCardApi;
 using MobileBackend.Client.PosApi;
 using MobileBackend.Contracts.ConfigurationApi;
+using MobileBackend.Contracts.Common;
 using MobileBackend.Contracts.GiftCardApi;
+using MobileBackend.Contracts.PaymentApi;
 using MobileBackend.Contracts.PosApi;
 using CysaRio.Infrastructure.AppState;
 using CysaRio.Models.Member;
@@ -80,7 +82,16 @@ namespace CysaRio.Services.GiftCardService
                 GiftCardNumber = giftcardNumber,
                 Pin = pinCode
             });
-            stateModel.UpdateItems(cart);
+            // The card's payment is kept on the receipt, as the other payments are, so what is left
+            // to pay counts it.
+            stateModel.AddPayment(cart, new Payment
+            {
+                PaymentId = giftcardNumber,
+                CartId = cartId?.ID,
+                Amount = new MonetaryAmount { Amount = amount, CurrencyCode = cart.Currency ?? default },
+                PaymentProvider = PaymentProviderType.GiftCard
+            });
+            stateModel.SetPayment(null);
         }
     }
 }

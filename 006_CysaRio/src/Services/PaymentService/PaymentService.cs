@@ -85,6 +85,17 @@ namespace CysaRio.Services.PaymentService
                     return new PaymentResponse { Success = false, ErrorType = PaymentErrorType.Cancelled };
                 }
 
+                // The customer needs a moment to answer (scan the QR code, confirm on the phone),
+                // and the cashier may cancel meanwhile, so each poll waits first.
+                try
+                {
+                    await Task.Delay(PollInterval, cancellationToken);
+                }
+                catch (OperationCanceledException)
+                {
+                    return new PaymentResponse { Payment = payment, Success = false, ErrorType = PaymentErrorType.Cancelled };
+                }
+
                 var response = await _paymentApiClient.GetPayment(payment.PaymentId);
                 if (response?.Success != true)
                 {
@@ -98,14 +109,6 @@ namespace CysaRio.Services.PaymentService
                     case PaymentStatus.Pending:
                     case PaymentStatus.RequiresInput:
                         stateModel.SetPayment(response.Payment);
-                        try
-                        {
-                            await Task.Delay(PollInterval, cancellationToken);
-                        }
-                        catch (OperationCanceledException)
-                        {
-                            return new PaymentResponse { Payment = response.Payment, Success = false, ErrorType = PaymentErrorType.Cancelled };
-                        }
                         break;
                     case PaymentStatus.Completed:
                     case PaymentStatus.Accepted:

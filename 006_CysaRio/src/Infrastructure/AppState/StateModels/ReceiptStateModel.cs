@@ -115,7 +115,7 @@ namespace CysaRio.Infrastructure.AppState.StateModels
         public bool IsAnyGiftcardAvailable() => State?.GiftCards?.Any(g => g.Active) == true;
 
         /// <summary>
-        /// Copies id, type, lines, totals, loyalty, coupons and note of the server cart.
+        /// Copies id, type, lines, totals, loyalty, coupons, note and paid state of the server cart.
         /// </summary>
         private void CopyCart(Receipt receipt, Cart cart)
         {
@@ -132,7 +132,7 @@ namespace CysaRio.Infrastructure.AppState.StateModels
             receipt.CartLoyalty = cart.Loyalty;
             receipt.AvailableCoupons = cart.Coupons?.ToList() ?? new List<MobileBackend.Contracts.Common.CouponDto>();
             receipt.Note = cart.Note ?? receipt.Note;
-            receipt.ReadyForCheckout = receipt.Items.Any();
+            receipt.IsPaid = cart.CartState == CartState.Finished;
         }
     }
 }

@@ -1,0 +1,187 @@
+using Xunit;
+
+namespace CysaRio.Tests
+{
+    [Collection("app")]
+    [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
+    public class PaymentTests : AppSteps
+    {
+        private const string TShirt = "7310000000011";
+        private const string Jeans = "7310000000042";
+
+        public PaymentTests(AppFixture app) : base(app)
+        {
+        }
+
+        [Fact]
+        public void ACardPaymentApprovedAtTheTerminalPaysTheCart()
+        {
+            GoToPayment(TShirt);
+            try
+            {
+                Assert.Contains("[button] Prisavio (disabled)", PayByCard());
+
+                var screen = WaitFor(Step("terminal approve"), s => s.Contains("[button] QR code"));
+
+                Assert.Contains("== Sale ==", screen);
+                Assert.Contains("149.00", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
+        public void ADeclinedCardShowsItsErrorAndTheCartStaysOpen()
+        {
+            GoToPayment(TShirt);
+            try
+            {
+                PayByCard();
+
+                var screen = WaitFor(Step("terminal decline"), s => s.Contains("== Payment failed =="));
+                Assert.Contains("Declined at the terminal", screen);
+
+                screen = Step("tap " + Line("[button] OK"));
+                Assert.Contains("== Finish payment ==", screen);
+                Assert.Matches(@"To pay\n\d+\. 149\.00", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
+        public void ASwishPaymentCompletesAfterPolling()
+        {
+            GoToPayment(TShirt);
+            try
+            {
+                var screen = Step("tap " + Line("[button] Swish"));
+                Assert.Contains("== Swish payment ==", screen);
+
+                Assert.Contains("[button] QR code", WaitFor(screen, s => s.Contains("[button] QR code")));
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
+        public void AKlarnaPaymentCompletesAfterPolling()
+        {
+            GoToPayment(TShirt);
+            try
+            {
+                var screen = Step("tap " + Line("[button] Klarna"));
+                Assert.Contains("== Klarna payment 149.00 ==", screen);
+
+                Assert.Contains("[button] QR code", WaitFor(screen, s => s.Contains("[button] QR code")));
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
+        public void ACancelledPaymentLeavesTheCartUnpaid()
+        {
+            GoToPayment(TShirt);
+            try
+            {
+                Step("tap " + Line("[button] Swish"));
+                var screen = WaitFor(Step("tap " + Line("[button] Cancel payment")), s => s.Contains("== Finish payment =="));
+
+                // Past the next poll: a payment still waiting would be paid by then.
+                screen = Step("wait 2500");
+                Assert.Contains("== Finish payment ==", screen);
+                Assert.Matches(@"To pay\n\d+\. 149\.00", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
+        public void AGiftCardPaysPartAndTheRestIsLeftToPay()
+        {
+            GoToPayment(Jeans);
+            try
+            {
+                Step("tap " + Line("[button] Giftcard"));
+                Step("type " + Line("[entry]") + " 000322321230");
+                Step("tap " + Line("[button] OK"));
+                Step("type " + Line("[entry]") + " 1111");
+                var screen = Step("tap " + Line("[button] OK"));
+
+                Assert.Matches(@"Giftcard\n\d+\. 250\.50", screen);
+                Assert.Matches(@"To pay\n\d+\. 248\.50", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
+        public void APaidCartShowsItsReceiptQrCodeAndANewEmptyCartFollows()
+        {
+            GoToPayment(TShirt);
+            try
+            {
+                WaitFor(Step("tap " + Line("[button] Swish")), s => s.Contains("[button] QR code"));
+
+                var screen = Step("tap " + Line("[button] QR code"));
+                Assert.Contains("== [modal] QR code ==", screen);
+                Assert.Contains("Scan the QR code to get the digital receipt", screen);
+
+                Step("tap " + Line("[image button]"));
+                screen = Step("tap " + Line("[button] Close"));
+                Assert.Contains("Scan item", screen);
+                Assert.DoesNotContain("[item]", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        private void GoToPayment(string ean)
+        {
+            LoginToSale();
+            WaitFor(Step("scan " + ean), s => s.Contains("[button] Go to payment"));
+            WaitFor(Step("tap " + Line("[button] Go to payment")), s => s.Contains("== Finish payment =="));
+        }
+
+        /// <summary>Starts a card payment; the first one in the app waits for the terminal to be set up.</summary>
+        private string PayByCard()
+        {
+            var screen = Step("tap " + Line("[button] Prisavio"));
+            if (screen.Contains("Initializing the card terminal"))
+                screen = Step("tap " + Line("[button] OK"));
+
+            return screen;
+        }
+
+        /// <summary>From the payment page, an alert or the finished receipt: back to the sale, the cart cancelled, logged out.</summary>
+        private void LeaveSale()
+        {
+            var screen = _screen.Render();
+            if (screen.Contains("[button] OK"))
+                screen = Step("tap " + Line("[button] OK"));
+            if (screen.Contains("== Finish payment =="))
+                screen = Step("tap " + Line("[image button]"));
+            if (screen.Contains("[button] QR code"))
+                screen = Step("tap " + Line("[button] Close"));
+            if (screen.Contains("[button] Go to payment"))
+                CancelCartAndLogOut();
+            else
+                LogOut();
+        }
+    }
+}
