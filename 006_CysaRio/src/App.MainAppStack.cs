@@ -40,6 +40,7 @@ namespace CysaRio
             menuPageModel.SetPageIcons(new Dictionary<string, IconModel>
             {
                 { AppResources.Sale, Entry(AppResources.Sale, IconsFactory.Cart, () => Task.CompletedTask) },
+                { AppResources.Peripherals, Entry(AppResources.Peripherals, IconsFactory.Printer, () => menuPageModel.CoreMethods.PushPageModel<PeripheralsPageModel>()) },
                 { AppResources.AboutTheApp, Entry(AppResources.AboutTheApp, IconsFactory.AccountBox, () => menuPageModel.CoreMethods.PushPageModel<AboutTheAppPageModel>()) },
             });
         }

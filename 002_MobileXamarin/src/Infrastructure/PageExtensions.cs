@@ -21,14 +21,15 @@ public static class PageExtensions
         if (page is NavigationPage navPage)
             page = navPage.CurrentPage;
 
-        // Pushed and modal pages sit above the unwrapped page; a modal navigation page wins
-        // because it is checked last.
+        // Pushed and modal pages sit above the unwrapped page; a modal page (or a modal navigation
+        // page's current page) wins because it is checked last.
         var navStack = root.Navigation.NavigationStack.LastOrDefault();
 
         var modalStack = root.Navigation.ModalStack.LastOrDefault();
 
         if (navStack is NavigationPage npage) page = npage.CurrentPage;
         if (modalStack is NavigationPage mpage) page = (modalStack = mpage.CurrentPage);
+        else if (modalStack != null) page = modalStack;
 
         T handler;
         // Recursion stops once unwrapping reaches root itself, which prevents endless self-calls

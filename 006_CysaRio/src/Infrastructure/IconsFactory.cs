@@ -26,6 +26,7 @@ namespace CysaRio.Infrastructure
         public const string InformationOutline = "\U000F02FD";
         public const string Magnify = "\U000F0349";
         public const string Minus = "\U000F0374";
+        public const string Printer = "\U000F042A";
         public const string SquareEditOutline = "\U000F090C";
         public const string ViewAgenda = "\U000F0570";
         public const string ViewHeadline = "\U000F0571";

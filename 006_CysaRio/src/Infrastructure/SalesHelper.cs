@@ -13,6 +13,7 @@ using MobileBackend.Contracts.MemberApi;
 using MobileBackend.Contracts.PosApi;
 using CysaRio.Infrastructure.ApplicationProperties;
 using CysaRio.Infrastructure.AppState;
+using CysaRio.Infrastructure.AppState.Notifications;
 using CysaRio.Models;
 using CysaRio.Models.Member;
 using CysaRio.PageModels;
@@ -21,6 +22,9 @@ using CysaRio.Services.ConfigurationService;
 using CysaRio.Services.PaymentService;
 using CysaRio.Services.PosApiService;
 using CysaRio.Services.PrintService;
+using CysaRio.Views;
+using Rg.Plugins.Popup.Pages;
+using Rg.Plugins.Popup.Services;
 using Item = CysaRio.Models.PosApi.Item;
 
 namespace CysaRio.Infrastructure
@@ -164,19 +168,53 @@ namespace CysaRio.Infrastructure
             => InitSalesViewActionSheetItems(pageModelView, CoreMethods);
 
         /// <summary>
-        /// Prints the cart's receipt on the first selected printer.
+        /// Opens the print popup, where the cashier chooses one of the selected printers: Print
+        /// prints the cart's receipt on it, Cancel closes the popup. True when the receipt was
+        /// printed; a failed print is reported as PrintReceiptFailed.
         /// </summary>
         public async Task<bool> PrintReceipt(ICustomPageModelCoreMethods coreMethods, CartIdentificator cartId)
         {
-            var printer = _applicationProperties.GetPropertyFromJson<EpsonPrinter>(ApplicationPropertyKeys.ConnectedPrinter);
-            if (printer == null || cartId == null)
+            if (cartId == null)
             {
-                await coreMethods.DisplayAlert(AppResources.GenericErrorTitle, AppResources.PleaseSelectAPrinter, AppResources.Ok);
                 return false;
             }
 
-            var receipt = await _posApiClient.GetPrintableReceipt(new CartIdModel { CartId = cartId.ID, CartIdentificator = cartId });
-            return await _printService.Print(receipt, printer.Address);
+            var printed = new TaskCompletionSource<bool>();
+            PopupPage popup = null;
+            popup = (PopupPage)FreshPageModelResolver.ResolvePageModel<PrinterPopupPageModel>(new Func<bool, Task>(async cancel =>
+            {
+                var pageModel = (PrinterPopupPageModel)popup.BindingContext;
+                var printer = pageModel.SelectedPrinters?.FirstOrDefault(p => p.Address == pageModel.SelectedPrinter?.Id);
+                // With no printer chosen, Print leaves the popup open; it asks for a printer.
+                if (!cancel && printer == null)
+                {
+                    return;
+                }
+
+                await PopupNavigation.Instance.PopAsync();
+                printed.TrySetResult(!cancel && await Print(cartId, printer));
+            }));
+            await PopupNavigation.Instance.PushAsync(popup);
+
+            return await printed.Task;
+        }
+
+        private async Task<bool> Print(CartIdentificator cartId, EpsonPrinter printer)
+        {
+            try
+            {
+                var receipt = await _posApiClient.GetPrintableReceipt(new CartIdModel { CartId = cartId.ID, CartIdentificator = cartId });
+                if (await _printService.Print(receipt, printer))
+                {
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+            _appState.Notifications.Add(new PosApiNotification(_appState) { Type = PosApiNotificationType.PrintReceiptFailed });
+            return false;
         }
 
         public List<MobilePosConfigValues.DigitalReceiptOptions> SendDigitalReceiptOptions()

@@ -1,5 +1,6 @@
 // Stand-in for FreshMvvm's navigation containers: a NavigationPage (or a flyout page around one)
-// registered in FreshIOC as IFreshNavigationService under its name.
+// registered in FreshIOC as IFreshNavigationService under its name. A page pushed modally is shown in a
+// NavigationPage of its own, unless it is a navigation container already.
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
@@ -33,12 +34,15 @@ namespace FreshMvvm
         public string NavigationServiceName { get; }
 
         public Task PushPage(Page page, FreshBasePageModel model, bool modal = false, bool animate = true)
-            => modal ? Navigation.PushModalAsync(page, animate) : Navigation.PushAsync(page, animate);
+            => modal ? Navigation.PushModalAsync(ModalContainer(page), animate) : Navigation.PushAsync(page, animate);
 
         public Task PopPage(bool modal = false, bool animate = true)
             => modal ? Navigation.PopModalAsync(animate) : Navigation.PopAsync(animate);
 
         public Task PopToRoot(bool animate = true) => Navigation.PopToRootAsync(animate);
+
+        internal static Page ModalContainer(Page page)
+            => page is NavigationPage || page is FlyoutPage || page is TabbedPage ? page : new NavigationPage(page);
     }
 
     /// <summary>
@@ -67,7 +71,7 @@ namespace FreshMvvm
         public NavigationPage DetailContainer { get; }
 
         public Task PushPage(Page page, FreshBasePageModel model, bool modal = false, bool animate = true)
-            => modal ? DetailContainer.Navigation.PushModalAsync(page, animate) : DetailContainer.PushAsync(page, animate);
+            => modal ? DetailContainer.Navigation.PushModalAsync(FreshNavigationContainer.ModalContainer(page), animate) : DetailContainer.PushAsync(page, animate);
 
         public Task PopPage(bool modal = false, bool animate = true)
             => modal ? DetailContainer.Navigation.PopModalAsync(animate) : DetailContainer.PopAsync(animate);

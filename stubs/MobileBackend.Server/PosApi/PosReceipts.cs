@@ -8,11 +8,13 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using MobileBackend.Contracts.ConfigurationApi;
 using MobileBackend.Contracts.PosApi;
+using MobileBackend.Contracts.ReceiptApi;
 
 namespace MobileBackend.Server.PosApi
 {
     /// <summary>
-    /// The printable receipt (Epson ePOS-Print XML, as 007's EpsonService prints it), the receipt page the PDF
+    /// The printable receipt (Epson ePOS-Print XML, as 007's EpsonService prints it; of a cart or of a receipt of
+    /// the receipt history), the receipt page the PDF
     /// address points at, and sending digital receipts.
     /// </summary>
     public static partial class PosApiEndpoints
@@ -24,14 +26,17 @@ namespace MobileBackend.Server.PosApi
         {
             MapLocked<CartIdModel>(app, "GetPrintableReceipt", (s, m, c) =>
             {
-                var cart = s.FindCart(m.CartId, m.CartIdentificator);
+                // A receipt of the receipt history that is no cart here (the seed's) is printed from the history.
+                var id = m.CartIdentificator?.ID ?? m.CartId;
+                var receipt = id == null || s.Carts.ContainsKey(id) ? null : s.Seed.Receipts.FirstOrDefault(r => r.cid != null && $"{r.cid.StoreNumber}-{r.cid.PosNumber}-{r.cid.SequenceNumber}" == id);
+                var cart = receipt == null ? s.FindCart(m.CartId, m.CartIdentificator) : null;
                 var document = new XElement(EposPrint + "epos-print",
-                    ReceiptLines(s, cart).Select(l => new XElement(EposPrint + "text",
+                    (receipt != null ? ReceiptLines(receipt, id) : ReceiptLines(s, cart)).Select(l => new XElement(EposPrint + "text",
                         l.Align == null ? null : new XAttribute("align", l.Align),
                         l.Big ? new[] { new XAttribute("dw", "true"), new XAttribute("dh", "true") } : null,
                         l.Bold ? new XAttribute("em", "true") : null,
                         l.Text + "\n")),
-                    new XElement(EposPrint + "symbol", new XAttribute("type", "qrcode_model_2"), new XAttribute("level", "level_m"), new XAttribute("align", "center"), cart.ReceiptId ?? cart.Id),
+                    new XElement(EposPrint + "symbol", new XAttribute("type", "qrcode_model_2"), new XAttribute("level", "level_m"), new XAttribute("align", "center"), receipt != null ? id : cart.ReceiptId ?? cart.Id),
                     new XElement(EposPrint + "cut", new XAttribute("type", "feed")));
                 return document.ToString(SaveOptions.DisableFormatting);
             });
@@ -72,6 +77,38 @@ namespace MobileBackend.Server.PosApi
                 left = left.Substring(0, Math.Max(0, Width - right.Length - 1));
             }
             return left + new string(' ', Width - left.Length - right.Length) + right;
+        }
+
+        /// <summary>
+        /// The lines of a receipt of the receipt history: store, receipt number, items, total, member.
+        /// </summary>
+        private static List<(string Text, string Align, bool Big, bool Bold)> ReceiptLines(Receipt receipt, string id)
+        {
+            var lines = new List<(string Text, string Align, bool Big, bool Bold)>
+            {
+                (receipt.StoreName ?? $"Store {receipt.cid.StoreNumber}", "center", true, true),
+                ("", null, false, false),
+                ($"Receipt {id}", null, false, true),
+                ($"{receipt.EndDateTimeUtc.ToLocalTime():yyyy-MM-dd HH:mm}  Store {receipt.cid.StoreNumber}", null, false, false),
+                (new string('-', Width), null, false, false)
+            };
+            foreach (var item in receipt.Items)
+            {
+                lines.Add((Columns(item.Article?.ItemText, Money(item.Total)), null, false, false));
+                if (item.Quantity?.Quantity != 1)
+                {
+                    lines.Add(($"  {item.Quantity?.Quantity:0.###} x {Money(item.UnitPrice)}", null, false, false));
+                }
+            }
+            lines.Add((new string('-', Width), null, false, false));
+            lines.Add((Columns("TOTAL", $"{Money(receipt.TotalAmount)} {receipt.Currency}"), null, true, true));
+            if (receipt.LoyaltyId != null)
+            {
+                lines.Add(($"Member {receipt.LoyaltyId}", null, false, false));
+            }
+            lines.Add(("", null, false, false));
+            lines.Add(("Thank you for your visit!", "center", false, false));
+            return lines;
         }
 
         /// <summary>
