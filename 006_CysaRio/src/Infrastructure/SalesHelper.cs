@@ -14,7 +14,9 @@ using MobileBackend.Contracts.PosApi;
 using CysaRio.Infrastructure.ApplicationProperties;
 using CysaRio.Infrastructure.AppState;
 using CysaRio.Infrastructure.AppState.Notifications;
+using CysaRio.Infrastructure.NotificationService;
 using CysaRio.Models;
+using CysaRio.Models.BottomSheet;
 using CysaRio.Models.Member;
 using CysaRio.PageModels;
 using CysaRio.Resources;
@@ -126,15 +128,16 @@ namespace CysaRio.Infrastructure
         {
             if (member == null)
             {
-                await coreMethods.PushPageModel<SearchMemberPageModel>(searchMemberText);
-            }
-            else if (member.IsCustomer)
-            {
-                await coreMethods.PushPageModel<CustomerDetailsPageModel>();
+                await coreMethods.PushPageModelWithNewNavigation<SearchMemberPageModel>(searchMemberText);
             }
             else
             {
-                await coreMethods.PushPageModel<MemberDetailsPageModel>();
+                // The member or customer on the sale: details, rewards, gift cards and removal.
+                var customerBottomSheet = new CustomerBottomSheet(coreMethods, FreshIOC.Container.Resolve<INotificationService>(), _posApiService, _appState, page);
+                await coreMethods.PushBottomSheetPageModel<BottomSheetActionsPageModel>(pageModel =>
+                {
+                    pageModel.BottomSheetItems = customerBottomSheet.BottomSheetItems.ToObservableRangeCollection();
+                });
             }
         }
 

@@ -40,7 +40,8 @@ namespace FreshMvvm
 
         /// <summary>
         /// The new model is resolved from FreshIOC, handed to setPageModel, bound to its page
-        /// (Init gets data) and pushed on this model's navigation container.
+        /// (Init gets data) and pushed on this model's navigation container, whose modal
+        /// navigation it can then pop (PopModalNavigationService).
         /// </summary>
         private async Task<T> PushPageModel<T>(object data, Action<T> setPageModel, bool modal, bool animate) where T : FreshBasePageModel
         {
@@ -48,6 +49,7 @@ namespace FreshMvvm
             setPageModel?.Invoke(pageModel);
             pageModel.PreviousPageModel = _currentPageModel;
             pageModel.CurrentNavigationServiceName = _currentPageModel.CurrentNavigationServiceName;
+            pageModel.PreviousNavigationServiceName = _currentPageModel.PreviousNavigationServiceName;
             var page = FreshPageModelResolver.ResolvePageModel(data, pageModel);
             await CurrentNavigationService.PushPage(page, pageModel, modal, animate);
             return pageModel;

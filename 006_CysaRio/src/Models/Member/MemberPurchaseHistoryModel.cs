@@ -175,6 +175,9 @@ namespace CysaRio.Models.Member
                 {
                   ID = $"{r.cid.StoreNumber}-{r.cid.PosNumber}-{r.cid.SequenceNumber}",
                 },
+                StoreNumber = r.cid.StoreNumber,
+                CashRegisterNumber = r.cid.PosNumber,
+                SequenceNumber = r.cid.SequenceNumber,
                 EndDateTimeUtc = r.EndDateTimeUtc,
                 TotalAmount = r.TotalAmount,
                 TotalDiscount = r.SubtotalDiscount,
