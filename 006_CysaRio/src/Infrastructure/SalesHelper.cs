@@ -24,6 +24,7 @@ using CysaRio.Services.ConfigurationService;
 using CysaRio.Services.PaymentService;
 using CysaRio.Services.PosApiService;
 using CysaRio.Services.PrintService;
+using CysaRio.Services.StoreService;
 using CysaRio.Views;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
@@ -148,17 +149,32 @@ namespace CysaRio.Infrastructure
                 Text = text,
                 Command = new FreshAwaitCommand(async task =>
                 {
-                    var running = action();
+                    // The sheet is closed first, so that a page the action opens is not the one it is closed on.
                     await CoreMethods.PopBottomSheetPageModel();
-                    await running;
+                    await action();
                     task.SetResult(true);
                 })
             };
 
             var preSale = new List<BottomSheetButtonModel>
             {
-                Action(AppResources.ParkedSales, () => CoreMethods.PushPageModel<ParkedReceiptsPageModel>()),
+                Action(AppResources.ParkedSales, () => CoreMethods.PushPageModel<ParkedReceiptsPageModel>(modal: true)),
             };
+            if (_appState.UserHasReturnsPermission)
+            {
+                preSale.Add(new BottomSheetButtonModel
+                {
+                    Text = AppResources.ManualReturn,
+                    Command = new FreshAwaitCommand(async task =>
+                    {
+                        // This sheet is closed and its command ended first: the codes are chosen in a sheet of their own.
+                        await CoreMethods.PopBottomSheetPageModel();
+                        task.SetResult(true);
+                        await new BottomSheetReturnsFactory(pageModelView, _appState, CoreMethods, _applicationProperties,
+                            FreshIOC.Container.Resolve<INotificationService>(), _posApiService, FreshIOC.Container.Resolve<IStoreService>()).SelectReasonCode(null, true);
+                    })
+                });
+            }
 
             var sale = new List<BottomSheetButtonModel>();
             sale.Add(Action(AppResources.ParkCart, () => _posApiService.SuspendCart()));

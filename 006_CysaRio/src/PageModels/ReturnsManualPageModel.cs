@@ -158,7 +158,9 @@ namespace CysaRio.PageModels
                     ItemId = ean,
                     Quantity = decimal.One,
                     CartType = CartType.Return,
-                    IsReturn = true
+                    IsReturn = true,
+                    ReasonCode = ReasonCode,
+                    ActionCode = ActionCode
                 });
                 RaisePropertyChanged(nameof(HasItemsToReturn));
             }

@@ -325,7 +325,9 @@ namespace CysaRio.PageModels
                     Total = returnItem.ItemPrice * (returnItem.Quantity > decimal.Zero ? returnItem.Quantity : 1) ?? decimal.Zero,
                     Color = returnItem.Color,
                     Size = returnItem.Size,
-                    UnitOfMeasure = returnItem.UnitOfMeasure
+                    UnitOfMeasure = returnItem.UnitOfMeasure,
+                    ReasonCode = ReasonCode,
+                    ActionCode = ActionCode
                 };
 
                 return item;

@@ -38,6 +38,11 @@ namespace CysaRio.Models.PosApi
         public CartItemDiscountDetail[] DiscountDetails { get; set; } = new CartItemDiscountDetail[0];
         public bool IsReturn { get; set; }
         /// <summary>
+        /// The reason and action codes a returned item is added to the cart with.
+        /// </summary>
+        public ActionReasonCode ReasonCode { get; set; }
+        public ActionReasonCode ActionCode { get; set; }
+        /// <summary>
         /// The line this one belongs to (e.g. a discount line under its item); itself otherwise.
         /// Not kept with a stored receipt (it refers back to the line).
         /// </summary>

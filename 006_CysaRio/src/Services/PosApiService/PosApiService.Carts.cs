@@ -119,7 +119,9 @@ namespace CysaRio.Services.PosApiService
             Ean = item.Ean,
             Quantity = item.Quantity == 0 ? 1 : item.Quantity,
             SanitizeEan = true,
-            Note = item.Note
+            Note = item.Note,
+            ReasonCode = item.ReasonCode,
+            ActionCode = item.ActionCode
         };
 
         public async Task<AddItemsResult> AddItemToCart(Item item, CartType cartType) => await AddItemsToCart(new[] { item }, cartType);
