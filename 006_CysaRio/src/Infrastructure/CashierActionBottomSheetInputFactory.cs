@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using FluentValidation;
-using FreshMvvm;
 using Mobile.Xamarin.Controls.BottomSheet;
 using Mobile.Xamarin.FreshMvvm.CoreMethods;
 using Mobile.Xamarin.FreshMvvm.CoreMethods.BottomSheets;
@@ -110,18 +109,18 @@ namespace CysaRio.Infrastructure
 
         /// <summary>
         /// The sheet's OK button and the entry's return key both send the value and close the sheet.
+        /// A plain Command: the sheet's validating wrapper takes its CanExecute, and the button waits
+        /// for the wrapper to report it can execute again, which a still running command would deny.
         /// </summary>
         private static void AddButton(BottomSheetInputPageModel pageModel, Func<string, Task<bool>> send)
         {
-            var command = new FreshAwaitCommand(async (param, task) =>
+            var command = new Command(async param =>
             {
                 var input = (BottomSheetInputPageModel)param;
                 if (await send(input.CashierInputValue))
                 {
                     await input.CoreMethods.PopBottomSheetPageModel();
                 }
-
-                task.SetResult(true);
             });
             pageModel.CashierInputCommand = command;
             pageModel.BottomSheetButtons.Add(new BottomSheetButtonModel { Text = AppResources.Ok, IsPrimaryButton = true, Command = pageModel.CashierInputCommand });

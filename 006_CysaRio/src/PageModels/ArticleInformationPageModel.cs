@@ -129,7 +129,7 @@ namespace CysaRio.PageModels
             }
 
             StoreInfos = await _storeService.GetStoreInfos();
-            StockInfo = await _dispatchService.GetItemStock(model.Variants.SelectMany(v => v.Items).Select(i => i.Ean).ToList(), false);
+            StockInfo = await _dispatchService.GetItemStock(model.Variants.SelectMany(v => v.Items).Select(i => i.Ean).ToList(), true);
 
             var item = model.Variants.SelectMany(v => v.Items).FirstOrDefault(i => i.Ean == _ean);
             SelectedColor = item?.Color;

@@ -11,9 +11,16 @@ namespace CysaRio.PageModels
 {
     public partial class SalesPageModel
     {
+        /// <summary>
+        /// On the main thread the lines are set at once, so that a command that changed the cart
+        /// reads them (RemoveItemFromCartAsync offers to cancel the cart when none is left).
+        /// </summary>
         private void ReceiptStateChangedHandler(StateChangedEventArgs<Receipt> args)
         {
-            Device.BeginInvokeOnMainThread(SetReceiptState);
+            if (Device.IsInvokeRequired)
+                Device.BeginInvokeOnMainThread(SetReceiptState);
+            else
+                SetReceiptState();
         }
 
         /// <summary>

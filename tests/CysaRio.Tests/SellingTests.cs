@@ -1,0 +1,309 @@
+using System.Linq;
+using Microsoft.Extensions.DependencyInjection;
+using MobileBackend.Contracts.ConfigurationApi;
+using MobileBackend.Server;
+using Xunit;
+
+namespace CysaRio.Tests
+{
+    [Collection("app")]
+    [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
+    public class SellingTests : AppSteps
+    {
+        private readonly AppFixture _app;
+
+        public SellingTests(AppFixture app) : base(app)
+        {
+            _app = app;
+        }
+
+        [Fact]
+        public void SearchAddsTheChosenItem()
+        {
+            LoginToSale();
+            try
+            {
+                SearchFor("mug");
+                var screen = WaitFor(Step("tap " + Line("[item] Mug, stoneware, blue")), s => s.Contains("[item] Mug | 89.00 | 1"));
+
+                Assert.Contains("== Sale ==", screen);
+                Assert.Contains("[item] Mug | 89.00 | 1", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void ALineNoteShowsOnTheLine()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "[item] T-shirt basic | 149.00 | 1");
+                AddNote("[item] T-shirt basic", "Gift");
+
+                Assert.Contains("[item] T-shirt basic | 149.00 | Gift | 1", _screen.Render());
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void RemoveInTheLineSheetDropsTheLineAndItsPrice()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "[item] T-shirt basic");
+                Scan("7310000000066", "248.00");
+
+                var screen = Remove("[item] Socks 3-pack");
+
+                Assert.DoesNotContain("Socks 3-pack", screen);
+                Assert.Contains("[item] T-shirt basic | 149.00 | 1", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void CancelCartEmptiesTheSale()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "[item] T-shirt basic");
+                Step("tap " + Line("[button] Options"));
+                var screen = WaitFor(Step("tap " + Line("[tap] Cancel cart")), s => s.Contains("Scan item"));
+
+                Assert.Contains("== Sale ==", screen);
+                Assert.DoesNotContain("[item]", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void TheSalesBoardAddsTheTappedItem()
+        {
+            SetStartingPage("salesboard");
+            try
+            {
+                LoginToSale();
+                WaitFor(_screen.Render(), s => s.Contains("Sales board") && s.Contains("T-shirt basic, white, M"));
+                WaitFor(Step("tap " + Line("[tap] T-shirt basic, white, M | 149.00")), s => s.Contains("Sum 149.00"));
+
+                var screen = WaitFor(Step("tap " + Line("[button] Sale")), s => s.Contains("[item] T-shirt basic"));
+
+                Assert.Contains("[item] T-shirt basic | 149.00 | 1", screen);
+            }
+            finally
+            {
+                SetStartingPage("salesview");
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void ACouponAndTheMembersBonusLowerTheTotal()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000042", "[item] Jeans slim | 499.00 | 1");
+                AddMember("9752000050017", "Karin Andersson");
+
+                Step("tap " + Line("[button] Rewards"));
+                Step("tap " + Line("[tap] 50 kr off"));
+                var screen = WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("449.00"));
+                Assert.Contains("[item] Jeans slim | 449.00 | 1", screen);
+
+                Step("tap " + Line("[button] Rewards"));
+                Step("tap " + Line("[tap] Use bonus 150.00"));
+                screen = WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("299.00"));
+
+                Assert.Contains("[item] Jeans slim | 299.00 | 1", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void AnAgeRestrictedItemIsAddedOnceTheAgeIsVerified()
+        {
+            LoginToSale();
+            try
+            {
+                var screen = Scan("7310000000110", "Age restricted item");
+                Assert.Contains("at least 18 years old", screen);
+
+                screen = WaitFor(Step("tap " + Line("[button] AGE VERIFIED")), s => s.Contains("[item] Strong cider"));
+
+                Assert.Contains("[item] Strong cider | 24.90 | 1", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void ItemDetailsShowTheStockOfEveryStore()
+        {
+            LoginToSale();
+            try
+            {
+                SearchFor("mug");
+                var screen = WaitFor(Step("tap " + Line("[image button] icon \U000F02FD")), s => s.Contains("Webshop"));
+
+                Assert.Matches(@"Stockholm City\n.*Mug, stoneware, blue\n\d+\. 14\n", screen);
+                Assert.Matches(@"Göteborg Nordstan\n\d+\. 9\n\d+\. Malmö Triangeln\n\d+\. 11\n\d+\. Webshop\n\d+\. 50\n", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        // Rules the jobs rest on.
+
+        [Fact]
+        public void CancellingTheAgeCheckLeavesTheItemOut()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "[item] T-shirt basic");
+                Scan("7310000000110", "Age restricted item");
+
+                var screen = WaitFor(Step("tap " + Line("[button] CANCEL")), s => s.Contains("== Sale =="));
+
+                Assert.DoesNotContain("Strong cider", screen);
+                Assert.Contains("149.00", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void AfterANoteTheLineSheetStillRemovesALine()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "[item] T-shirt basic");
+                Scan("7310000000066", "[item] Socks 3-pack");
+                AddNote("[item] Socks 3-pack", "Grey");
+
+                var screen = Remove("[item] Socks 3-pack");
+
+                Assert.DoesNotContain("Socks 3-pack", screen);
+                Assert.Contains("[item] T-shirt basic | 149.00 | 1", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void RemovingTheLastLineOffersToCancelTheCart()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "[item] T-shirt basic");
+
+                var screen = WaitFor(Step("tap " + Line("[button] icon \U000F01B4")), s => s.Contains("== Cancel cart =="));
+                Assert.Contains("[button] Yes", screen);
+
+                screen = WaitFor(Step("tap " + Line("[button] Yes")), s => s.Contains("Scan item"));
+                Assert.DoesNotContain("-- Sale --", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        /// <summary>
+        /// Closes what a test left over the sale (alert, popup, sheet, modal page), cancels an open
+        /// cart and logs out, so that a failed test leaves the app as the next one expects it.
+        /// </summary>
+        private void LeaveSaleAndLogOut()
+        {
+            var screen = _screen.Render();
+            for (int i = 0; i < 4 && !screen.Contains("== Sale =="); i++)
+            {
+                var close = screen.Split('\n').FirstOrDefault(l => l.Contains("[button] OK") || l.Contains("[button] CANCEL") || l.StartsWith("1. [tap] ") || l.StartsWith("1. [image button] "));
+                if (close == null)
+                    break;
+                screen = Step("tap " + close.Split('.')[0]);
+            }
+
+            if (screen.Contains("-- Sale --"))
+            {
+                Step("tap " + Line("[button] Options"));
+                if (!WaitFor(Step("tap " + Line("[tap] Cancel cart")), s => s.Contains("== Sale ==")).Contains("== Sale =="))
+                    Step("tap 1");
+            }
+
+            LogOut();
+        }
+
+        private string Scan(string ean, string shown) => WaitFor(Step("scan " + ean), s => s.Contains(shown));
+
+        private void SearchFor(string text)
+        {
+            Step("tap " + Line("[button] Search"));
+            Step("type " + Line("[entry] Search items") + " " + text);
+            WaitFor(Step("enter " + Line("[entry] Search items")), s => s.Contains("[item] "));
+        }
+
+        private void AddNote(string line, string note)
+        {
+            Step("tap " + Line(line));
+            Step("tap " + Line("[tap] Note"));
+            Step("type " + Line("[entry] Note") + " " + note);
+            WaitFor(Step("tap " + Line("[button] OK")), s => s.Contains("| " + note + " |"));
+        }
+
+        private string Remove(string line)
+        {
+            Step("tap " + Line(line));
+
+            return WaitFor(Step("tap " + Line("[tap] Remove")), s => s.Contains("== Sale ==") && !s.Contains(line));
+        }
+
+        /// <summary>Finds the member by card number in the customer search and puts them on the cart.</summary>
+        private void AddMember(string cardNumber, string name)
+        {
+            Step("tap " + Line("[button] Customer"));
+            Step("type " + Line("[entry] Search for") + " " + cardNumber);
+            WaitFor(Step("enter " + Line("[entry] Search for")), s => s.Contains("[item] " + name));
+            WaitFor(Step("tap " + Line("[item] " + name)), s => s.Contains("[button] Rewards"));
+        }
+
+        /// <summary>The server's StartingPage option, which the app reads at login.</summary>
+        private void SetStartingPage(string value)
+        {
+            var state = _app.Server.Services.GetRequiredService<ServerState>();
+            lock (state.Lock)
+            {
+                state.Seed.GlobalOptions.First(o => o.Key == MobilePosConfigKeys.StartingPage).Value = value;
+            }
+        }
+    }
+}
