@@ -113,14 +113,35 @@ namespace CysaRio.Tests
             GoToPayment(Jeans);
             try
             {
-                Step("tap " + Line("[button] Giftcard"));
-                Step("type " + Line("[entry]") + " 000322321230");
-                Step("tap " + Line("[button] OK"));
-                Step("type " + Line("[entry]") + " 1111");
-                var screen = Step("tap " + Line("[button] OK"));
+                var screen = PayByGiftCard("1111");
 
                 Assert.Matches(@"Giftcard\n\d+\. 250\.50", screen);
                 Assert.Matches(@"To pay\n\d+\. 248\.50", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
+        public void AGiftCardTheCartRefusesShowsItsErrorAndLeavesWhatIsToPay()
+        {
+            GoToPayment(Jeans);
+            try
+            {
+                var screen = WaitFor(PayByGiftCard("9999"), s => s.Contains("== Error =="));
+                Assert.Contains("Invalid gift card pin", screen);
+
+                screen = Step("tap " + Line("[button] OK"));
+                Assert.Matches(@"To pay\n\d+\. 499\.00", screen);
+                Assert.DoesNotContain("Giftcard (disabled)", screen);
+
+                PayByGiftCard("1111");
+                screen = WaitFor(PayByGiftCard("1111"), s => s.Contains("== Error =="));
+                Assert.Contains("Giftcard is already in receipt", screen);
+
+                Assert.Matches(@"To pay\n\d+\. 248\.50", Step("tap " + Line("[button] OK")));
             }
             finally
             {
@@ -166,6 +187,17 @@ namespace CysaRio.Tests
                 screen = Step("tap " + Line("[button] OK"));
 
             return screen;
+        }
+
+        /// <summary>Pays with the seeded gift card and the PIN given.</summary>
+        private string PayByGiftCard(string pin)
+        {
+            Step("tap " + Line("[button] Giftcard"));
+            Step("type " + Line("[entry]") + " 000322321230");
+            Step("tap " + Line("[button] OK"));
+            Step("type " + Line("[entry]") + " " + pin);
+
+            return Step("tap " + Line("[button] OK"));
         }
 
         /// <summary>From the payment page, an alert or the finished receipt: back to the sale, the cart cancelled, logged out.</summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -9,6 +10,7 @@ using MobileBackend.Contracts.GiftCardApi;
 using MobileBackend.Contracts.PaymentApi;
 using MobileBackend.Contracts.PosApi;
 using CysaRio.Infrastructure.AppState;
+using CysaRio.Infrastructure.AppState.Notifications;
 using CysaRio.Models.Member;
 using CysaRio.Services.ConfigurationService;
 
@@ -69,19 +71,35 @@ namespace CysaRio.Services.GiftCardService
         }
 
         /// <summary>
-        /// Pays the amount of the cart of the type with the gift card.
+        /// Pays the amount of the cart of the type with the gift card; a card the cart refuses
+        /// (wrong PIN, already on the receipt, nothing left) is shown to the cashier.
         /// </summary>
         public async Task RedeemGiftcard(CartType cartType, decimal amount, string giftcardNumber, string pinCode)
         {
             var stateModel = _appState.GetReceiptOrWeborderStateModel(cartType);
             var cartId = stateModel.Get().CartId;
-            var cart = await _posApiClient.AddGiftCardPaymentToCart(new AddGiftCardPaymentToCartModel
+            Cart cart;
+            try
             {
-                CartId = cartId?.ID,
-                Amount = amount,
-                GiftCardNumber = giftcardNumber,
-                Pin = pinCode
-            });
+                cart = await _posApiClient.AddGiftCardPaymentToCart(new AddGiftCardPaymentToCartModel
+                {
+                    CartId = cartId?.ID,
+                    Amount = amount,
+                    GiftCardNumber = giftcardNumber,
+                    Pin = pinCode
+                });
+            }
+            catch (Exception e)
+            {
+                var errorType = PosApiService.PosApiService.PosApiErrorOf(e)?.ErrorType;
+                _appState.Notifications.Add(new PosApiNotification(_appState)
+                {
+                    Type = errorType == ErrorType.InvalidGiftCardPin ? PosApiNotificationType.InvalidGiftCardPin
+                        : errorType == ErrorType.GiftcardIsAlreadyInReceipt ? PosApiNotificationType.GiftcardIsAlreadyInReceipt
+                        : PosApiNotificationType.AddPaymentFailed
+                });
+                return;
+            }
             // The card's payment is kept on the receipt, as the other payments are, so what is left
             // to pay counts it.
             stateModel.AddPayment(cart, new Payment

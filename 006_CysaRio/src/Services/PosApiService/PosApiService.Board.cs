@@ -50,7 +50,7 @@ namespace CysaRio.Services.PosApiService
         /// <summary>
         /// The POS API's error behind a failed call, or null when the server sent none.
         /// </summary>
-        private static PosApiError PosApiErrorOf(Exception exception)
+        internal static PosApiError PosApiErrorOf(Exception exception)
         {
             try
             {

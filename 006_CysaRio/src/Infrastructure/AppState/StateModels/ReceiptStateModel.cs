@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
+using MobileBackend.Contracts.Common;
 using MobileBackend.Contracts.GiftCardApi;
 using MobileBackend.Contracts.PaymentApi;
 using MobileBackend.Contracts.PosApi;
@@ -36,6 +37,8 @@ namespace CysaRio.Infrastructure.AppState.StateModels
         {
             var receipt = new Receipt { Member = member };
             CopyCart(receipt, cart);
+            // The payments made before the cart was parked, as the server holds them.
+            receipt.Payments = cart.Payments?.Select(p => new Payment { PaymentId = p.PaymentReferenceNumber, Amount = new MonetaryAmount { Amount = p.Amount, CurrencyCode = cart.Currency ?? default }, PaymentProvider = p.PaymentProviderType }).ToList() ?? receipt.Payments;
             receipt.IsCartWithReturns = receipt.Items.Any(i => i.IsReturn);
             Set(receipt, nameof(ResumeCart));
         }
