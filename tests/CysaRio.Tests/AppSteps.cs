@@ -118,6 +118,15 @@ namespace CysaRio.Tests
             return line.Split('.')[0].Trim();
         }
 
+        /// <summary>The number of the first line on the screen that holds both texts.</summary>
+        protected string Line(string text, string andText)
+        {
+            var line = _screen.Render().Split('\n').FirstOrDefault(l => l.Contains(text) && l.Contains(andText));
+            Assert.True(line != null, "No line with \"" + text + "\" and \"" + andText + "\" on the screen:\n" + _screen.Render());
+
+            return line.Split('.')[0].Trim();
+        }
+
         protected string WaitFor(string screen, Func<string, bool> done)
         {
             for (int i = 0; i < 50 && !done(screen); i++)

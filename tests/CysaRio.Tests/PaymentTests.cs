@@ -125,6 +125,31 @@ namespace CysaRio.Tests
         }
 
         [Fact]
+        public void AParkedCartResumedKeepsItsGiftCardPayment()
+        {
+            GoToPayment(Jeans);
+            try
+            {
+                PayByGiftCard("1111");
+                Step("tap " + Line("[image button]"));
+                Step("tap " + Line("[button] Options"));
+                Step("tap " + Line("[tap] Park cart"));
+                Step("tap " + Line("[button] Options"));
+                WaitFor(Step("tap " + Line("[tap] Parked sales")), s => s.Contains("| 499.00 |"));
+                WaitFor(Step("tap " + Line("[tap] ", "| 499.00 |")), s => s.Contains("[button] Retrieve sale"));
+                WaitFor(Step("tap " + Line("[button] Retrieve sale")), s => s.Contains("[button] Go to payment"));
+
+                var screen = WaitFor(Step("tap " + Line("[button] Go to payment")), s => s.Contains("== Finish payment =="));
+
+                Assert.Matches(@"To pay\n\d+\. 248\.50", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
         public void AGiftCardTheCartRefusesShowsItsErrorAndLeavesWhatIsToPay()
         {
             GoToPayment(Jeans);

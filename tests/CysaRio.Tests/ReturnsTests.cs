@@ -145,15 +145,6 @@ namespace CysaRio.Tests
             }
         }
 
-        /// <summary>The number of the first line that holds both texts.</summary>
-        private string Line(string text, string andText)
-        {
-            var line = System.Array.Find(_screen.Render().Split('\n'), l => l.Contains(text) && l.Contains(andText));
-            Assert.True(line != null, "No line with \"" + text + "\" and \"" + andText + "\" on the screen:\n" + _screen.Render());
-
-            return line.Split('.')[0].Trim();
-        }
-
         /// <summary>Opens the sale's options sheet and taps the option.</summary>
         private string Option(string text)
         {
