@@ -326,12 +326,13 @@ namespace Android.Launcher
             {
                 Tap = () =>
                 {
-                    if (group >= 0)
+                    // As on the device, a tap gesture on the row's view takes the touch: the row itself is not tapped (nor selected).
+                    if (view != null && Tappable(view))
+                        Tapped(view);
+                    else if (group >= 0)
                         list.NotifyRowTapped(group, index, cell);
                     else
                         list.NotifyRowTapped(index, cell);
-                    if (view != null && Tappable(view))
-                        Tapped(view);
                 },
             });
             ItemContent(view);
@@ -362,7 +363,12 @@ namespace Android.Launcher
             if (list.Count == 0)
             {
                 if (items.EmptyView is View emptyView)
+                {
+                    // As on the device, the empty view is the list's logical child and so takes its bindings.
+                    if (emptyView.Parent != items)
+                        items.AddLogicalChild(emptyView);
                     Walk(emptyView);
+                }
                 else if (items.EmptyView != null)
                     Numbered(items.EmptyView.ToString(), new Target());
                 return;
