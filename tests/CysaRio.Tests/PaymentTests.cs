@@ -175,6 +175,25 @@ namespace CysaRio.Tests
         }
 
         [Fact]
+        public void AnUnknownGiftCardShowsAnErrorAndLeavesTheButtonUsable()
+        {
+            GoToPayment(Jeans);
+            try
+            {
+                var screen = WaitFor(PayByGiftCard("1111", "000999999990"), s => s.Contains("== Error =="));
+                Assert.Contains("Add payment failed", screen);
+
+                screen = Step("tap " + Line("[button] OK"));
+                Assert.Matches(@"To pay\n\d+\. 499\.00", screen);
+                Assert.DoesNotContain("Giftcard (disabled)", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
         public void APaidCartShowsItsReceiptQrCodeAndANewEmptyCartFollows()
         {
             GoToPayment(TShirt);
@@ -214,11 +233,11 @@ namespace CysaRio.Tests
             return screen;
         }
 
-        /// <summary>Pays with the seeded gift card and the PIN given.</summary>
-        private string PayByGiftCard(string pin)
+        /// <summary>Pays with the gift card (the seeded one unless given) and the PIN given.</summary>
+        private string PayByGiftCard(string pin, string number = "000322321230")
         {
             Step("tap " + Line("[button] Giftcard"));
-            Step("type " + Line("[entry]") + " 000322321230");
+            Step("type " + Line("[entry]") + " " + number);
             Step("tap " + Line("[button] OK"));
             Step("type " + Line("[entry]") + " " + pin);
 

@@ -56,7 +56,7 @@ namespace CysaRio.Tests
 
                 screen = WaitFor(Step("scan 7310000000011"), s => s.Contains("[entry] Change quantity"));
                 Step("type " + Line("[entry] Change quantity") + " 1");
-                Step("enter " + Line("[entry] Change quantity"));
+                Assert.Contains("[button] 1\n", Step("enter " + Line("[entry] Change quantity")));
                 screen = WaitFor(Step("tap " + Line("[tap] Return items")), s => s.Contains("== Sale ==") && s.Contains("-149.00"));
 
                 Assert.Contains("[item] T-shirt basic | -149.00 | 1", screen);

@@ -16,6 +16,7 @@ using Mobile.Xamarin.Models;
 using CysaRio.Infrastructure;
 using CysaRio.Infrastructure.AppService;
 using CysaRio.Infrastructure.AppState;
+using CysaRio.Infrastructure.AppState.Notifications;
 using CysaRio.Infrastructure.AppState.StateModels;
 using CysaRio.Infrastructure.ApplicationProperties;
 using CysaRio.Infrastructure.ApplicationProperties.Dtos;
@@ -465,6 +466,7 @@ namespace CysaRio.PageModels
             var giftCard = await _giftCardService.GetGiftCardByNumber(number.Trim());
             if (giftCard == null)
             {
+                _appState.Notifications.Add(new PosApiNotification(_appState) { Type = PosApiNotificationType.AddPaymentFailed });
                 return;
             }
 

@@ -58,7 +58,7 @@ namespace CysaRio.Models.PosApi
         public decimal Quantity
         {
             get => _quantity;
-            set { SetProperty(ref _quantity, value); OnPropertyChanged(nameof(QuantityAfterChange)); }
+            set { SetProperty(ref _quantity, value); OnPropertyChanged(nameof(QuantityAfterChange)); OnPropertyChanged(nameof(Self)); }
         }
 
         public decimal QuantityChange
