@@ -43,8 +43,11 @@ namespace CysaRio.Infrastructure
         private readonly IPaymentService _paymentService;
         private readonly IPrintService _printService;
         private readonly IPosApiClient _posApiClient;
+        private readonly INotificationService _notificationService;
+        private readonly IStoreService _storeService;
 
-        public SalesHelper(IAppState appState, IApplicationProperties applicationProperties, IPosApiService posApiService, IPaymentService paymentService, IPrintService printService, IPosApiClient posApiClient)
+        public SalesHelper(IAppState appState, IApplicationProperties applicationProperties, IPosApiService posApiService, IPaymentService paymentService, IPrintService printService, IPosApiClient posApiClient,
+            INotificationService notificationService, IStoreService storeService)
         {
             _appState = appState;
             _applicationProperties = applicationProperties;
@@ -52,6 +55,8 @@ namespace CysaRio.Infrastructure
             _paymentService = paymentService;
             _printService = printService;
             _posApiClient = posApiClient;
+            _notificationService = notificationService;
+            _storeService = storeService;
         }
 
         public async Task AddItemToCart(ICustomPageModelCoreMethods coreMethods, string ean)
@@ -134,7 +139,7 @@ namespace CysaRio.Infrastructure
             else
             {
                 // The member or customer on the sale: details, rewards, gift cards and removal.
-                var customerBottomSheet = new CustomerBottomSheet(coreMethods, FreshIOC.Container.Resolve<INotificationService>(), _posApiService, _appState, page);
+                var customerBottomSheet = new CustomerBottomSheet(coreMethods, _notificationService, _posApiService, _appState, page);
                 await coreMethods.PushBottomSheetPageModel<BottomSheetActionsPageModel>(pageModel =>
                 {
                     pageModel.BottomSheetItems = customerBottomSheet.BottomSheetItems.ToObservableRangeCollection();
@@ -171,7 +176,7 @@ namespace CysaRio.Infrastructure
                         await CoreMethods.PopBottomSheetPageModel();
                         task.SetResult(true);
                         await new BottomSheetReturnsFactory(pageModelView, _appState, CoreMethods, _applicationProperties,
-                            FreshIOC.Container.Resolve<INotificationService>(), _posApiService, FreshIOC.Container.Resolve<IStoreService>()).SelectReasonCode(null, true);
+                            _notificationService, _posApiService, _storeService).SelectReasonCode(null, true);
                     })
                 });
             }

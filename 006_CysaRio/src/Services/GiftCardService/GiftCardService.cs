@@ -91,7 +91,7 @@ namespace CysaRio.Services.GiftCardService
             }
             catch (Exception e)
             {
-                var errorType = PosApiService.PosApiService.PosApiErrorOf(e)?.ErrorType;
+                var errorType = PosApiService.PosApiService.ErrorDataOf<PosApiError>(e)?.ErrorType;
                 _appState.Notifications.Add(new PosApiNotification(_appState)
                 {
                     Type = errorType == ErrorType.InvalidGiftCardPin ? PosApiNotificationType.InvalidGiftCardPin

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using MobileBackend.Client.MemberApi;
 using MobileBackend.Client.PosApi;
-using MobileBackend.Contracts.Common;
 using MobileBackend.Contracts.ConfigurationApi;
 using MobileBackend.Contracts.MemberApi;
 using MobileBackend.Contracts.PosApi;
@@ -11,8 +10,6 @@ using CysaRio.Infrastructure.AppState;
 using CysaRio.Infrastructure.AppState.Notifications;
 using CysaRio.Models.Member;
 using CysaRio.Services.ConfigurationService;
-using Newtonsoft.Json;
-using TALMEVIO.Http.Client.Rest;
 
 namespace CysaRio.Services.MemberService
 {
@@ -49,26 +46,8 @@ namespace CysaRio.Services.MemberService
             }
             catch (Exception e)
             {
-                _appState.Notifications.Add(new MemberServiceNotification { MemberOperationType = operation, Type = ErrorTypeOf(e) });
+                _appState.Notifications.Add(new MemberServiceNotification { MemberOperationType = operation, Type = PosApiService.PosApiService.ErrorDataOf<MemberServiceError>(e)?.ErrorType ?? MemberServiceErrorType.UnhandledError });
                 return null;
-            }
-        }
-
-        /// <summary>
-        /// The member service's error behind a failed call (member not found, mobile on another member…);
-        /// UnhandledError when the server sent none.
-        /// </summary>
-        private static MemberServiceErrorType ErrorTypeOf(Exception exception)
-        {
-            try
-            {
-                return exception is HttpOperationException httpException
-                    ? JsonConvert.DeserializeObject<ErrorResponse<MemberServiceError>>(httpException.ResponseContent ?? string.Empty)?.ErrorData?.ErrorType ?? MemberServiceErrorType.UnhandledError
-                    : MemberServiceErrorType.UnhandledError;
-            }
-            catch (JsonException)
-            {
-                return MemberServiceErrorType.UnhandledError;
             }
         }
 

@@ -48,14 +48,15 @@ namespace CysaRio.Services.PosApiService
         }
 
         /// <summary>
-        /// The POS API's error behind a failed call, or null when the server sent none.
+        /// The server's error behind a failed call (a PosApiError, a MemberServiceError…), or null when
+        /// the server sent none.
         /// </summary>
-        internal static PosApiError PosApiErrorOf(Exception exception)
+        internal static T ErrorDataOf<T>(Exception exception) where T : class
         {
             try
             {
                 return exception is HttpOperationException httpException
-                    ? JsonConvert.DeserializeObject<ErrorResponse<PosApiError>>(httpException.ResponseContent ?? string.Empty)?.ErrorData
+                    ? JsonConvert.DeserializeObject<ErrorResponse<T>>(httpException.ResponseContent ?? string.Empty)?.ErrorData
                     : null;
             }
             catch (JsonException)

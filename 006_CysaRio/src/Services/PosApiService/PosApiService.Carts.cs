@@ -157,9 +157,9 @@ namespace CysaRio.Services.PosApiService
                 result.Success = true;
                 result.Cart = cart;
             }
-            catch (Exception e) when (PosApiErrorOf(e)?.ErrorType == ErrorType.AgeRequirementNotMet)
+            catch (Exception e) when (ErrorDataOf<PosApiError>(e)?.ErrorType == ErrorType.AgeRequirementNotMet)
             {
-                ageError = PosApiErrorOf(e);
+                ageError = ErrorDataOf<PosApiError>(e);
             }
             catch (Exception e)
             {
