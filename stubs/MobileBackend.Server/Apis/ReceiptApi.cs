@@ -65,7 +65,7 @@ namespace MobileBackend.Server.Apis
         /// <summary>
         /// A receipt by its id or by "{store}-{pos}-{seq}".
         /// </summary>
-        private static Receipt Find(ServerState state, string id)
+        internal static Receipt Find(ServerState state, string id)
         {
             return state.Seed.Receipts.FirstOrDefault(r => r.id == id || r.cid != null && $"{r.cid.StoreNumber}-{r.cid.PosNumber}-{r.cid.SequenceNumber}" == id);
         }

@@ -419,7 +419,7 @@ namespace MobileBackend.Server.PosApi
             }
             else
             {
-                var receipt = state.Seed.Receipts.FirstOrDefault(r => $"{r.cid.StoreNumber}-{r.cid.PosNumber}-{r.cid.SequenceNumber}" == id || r.id == id)
+                var receipt = Apis.ReceiptApi.Find(state, id)
                     ?? throw ServerState.PosError(StatusCodes.Status404NotFound, ErrorType.UnhandledError, $"Receipt '{id}' was not found");
                 id = $"{receipt.cid.StoreNumber}-{receipt.cid.PosNumber}-{receipt.cid.SequenceNumber}";
                 sold = receipt.Items.Select((r, i) => new ItemToReturn

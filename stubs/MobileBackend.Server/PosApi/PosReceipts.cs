@@ -28,7 +28,7 @@ namespace MobileBackend.Server.PosApi
             {
                 // A receipt of the receipt history that is no cart here (the seed's) is printed from the history.
                 var id = m.CartIdentificator?.ID ?? m.CartId;
-                var receipt = id == null || s.Carts.ContainsKey(id) ? null : s.Seed.Receipts.FirstOrDefault(r => r.cid != null && $"{r.cid.StoreNumber}-{r.cid.PosNumber}-{r.cid.SequenceNumber}" == id);
+                var receipt = id == null || s.Carts.ContainsKey(id) ? null : Apis.ReceiptApi.Find(s, id);
                 var cart = receipt == null ? s.FindCart(m.CartId, m.CartIdentificator) : null;
                 var document = new XElement(EposPrint + "epos-print",
                     (receipt != null ? ReceiptLines(receipt, id) : ReceiptLines(s, cart)).Select(l => new XElement(EposPrint + "text",
