@@ -72,9 +72,16 @@ namespace CysaRio.Tests
         /// <summary>Cancels the open cart from the options sheet and logs out.</summary>
         protected void CancelCartAndLogOut()
         {
-            Step("tap " + Line("[button] Options"));
-            Step("tap " + Line("[tap] Cancel cart"));
+            Option("Cancel cart");
             LogOut();
+        }
+
+        /// <summary>Opens the sale's options sheet and taps the option.</summary>
+        protected string Option(string text)
+        {
+            WaitFor(Step("tap " + Line("[button] Options")), s => s.Contains("[tap] " + text));
+
+            return Step("tap " + Line("[tap] " + text));
         }
 
         protected string PickStore() => WaitFor(Step("tap " + Line("[item] 1 ")), s => s.Contains("[menu]"));
@@ -84,6 +91,22 @@ namespace CysaRio.Tests
             Step("tap " + Line("[menu]"));
 
             return WaitFor(AnswerYes(Step("tap " + Line("[button] Log out"))), s => s.Contains("Point of sale"));
+        }
+
+        /// <summary>Opens the member search from the sale and searches for the text.</summary>
+        protected string SearchMember(string text)
+        {
+            Step("tap " + Line("[button] Customer"));
+            Step("type " + Line("[entry] Search") + " " + text);
+
+            return WaitFor(Step("enter " + Line("[entry] Search")), s => s.Contains("[item]") || s.Contains("== Error =="));
+        }
+
+        /// <summary>Finds the member (phone, personal id or card number) and puts them on the sale.</summary>
+        protected void AddMember(string text, string name)
+        {
+            SearchMember(text);
+            WaitFor(Step("tap " + Line("[item] " + name)), s => s.Contains("[tap] " + name.Split(' ')[0]));
         }
 
         /// <summary>Opens the cashier form (from the first login page if needed), fills it in and logs in.</summary>

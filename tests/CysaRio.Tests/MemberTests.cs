@@ -230,21 +230,6 @@ namespace CysaRio.Tests
             }
         }
 
-        /// <summary>Opens the member search from the sale and searches for the text.</summary>
-        private string SearchMember(string text)
-        {
-            Step("tap " + Line("[button] Customer"));
-            Step("type " + Line("[entry] Search") + " " + text);
-
-            return WaitFor(Step("enter " + Line("[entry] Search")), s => s.Contains("[item]") || s.Contains("== Error =="));
-        }
-
-        private void AddMember(string phone, string name)
-        {
-            SearchMember(phone);
-            WaitFor(Step("tap " + Line("[item] " + name)), s => s.Contains("[tap] " + name.Split(' ')[0]));
-        }
-
         /// <summary>Remove, from the sheet of the member on the sale, confirmed.</summary>
         private string RemoveMemberFromCart(string firstName)
         {

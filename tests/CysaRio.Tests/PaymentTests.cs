@@ -132,10 +132,8 @@ namespace CysaRio.Tests
             {
                 PayByGiftCard("1111");
                 Step("tap " + Line("[image button]"));
-                Step("tap " + Line("[button] Options"));
-                Step("tap " + Line("[tap] Park cart"));
-                Step("tap " + Line("[button] Options"));
-                WaitFor(Step("tap " + Line("[tap] Parked sales")), s => s.Contains("| 499.00 |"));
+                Option("Park cart");
+                WaitFor(Option("Parked sales"), s => s.Contains("| 499.00 |"));
                 WaitFor(Step("tap " + Line("[tap] ", "| 499.00 |")), s => s.Contains("[button] Retrieve sale"));
                 WaitFor(Step("tap " + Line("[button] Retrieve sale")), s => s.Contains("[button] Go to payment"));
 

@@ -145,14 +145,6 @@ namespace CysaRio.Tests
             }
         }
 
-        /// <summary>Opens the sale's options sheet and taps the option.</summary>
-        private string Option(string text)
-        {
-            WaitFor(Step("tap " + Line("[button] Options")), s => s.Contains("[tap] " + text));
-
-            return Step("tap " + Line("[tap] " + text));
-        }
-
         /// <summary>The sale's scan sheet reads the barcode.</summary>
         private string ScanReceipt(string barcode)
         {

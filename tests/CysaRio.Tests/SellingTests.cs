@@ -287,15 +287,6 @@ namespace CysaRio.Tests
             return WaitFor(Step("tap " + Line("[tap] Remove")), s => s.Contains("== Sale ==") && !s.Contains(line));
         }
 
-        /// <summary>Finds the member by card number in the customer search and puts them on the cart.</summary>
-        private void AddMember(string cardNumber, string name)
-        {
-            Step("tap " + Line("[button] Customer"));
-            Step("type " + Line("[entry] Search for") + " " + cardNumber);
-            WaitFor(Step("enter " + Line("[entry] Search for")), s => s.Contains("[item] " + name));
-            WaitFor(Step("tap " + Line("[item] " + name)), s => s.Contains("[button] Rewards"));
-        }
-
         /// <summary>The server's StartingPage option, which the app reads at login.</summary>
         private void SetStartingPage(string value)
         {
