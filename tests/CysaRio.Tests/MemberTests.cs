@@ -238,20 +238,5 @@ namespace CysaRio.Tests
 
             return WaitFor(Step("tap " + Line("[button] Remove")), s => s.Contains("== Sale ==") && !s.Contains("[tap] " + firstName));
         }
-
-        /// <summary>Back from the member pages to the sale (back on the sale itself would close the app), then out.</summary>
-        private void BackToSaleAndLogOut(bool cartOpen)
-        {
-            var screen = _screen.Render();
-            for (int i = 0; i < 4 && !screen.Contains("== Sale ==") && !screen.Contains("Point of sale"); i++)
-                screen = Step("back");
-
-            if (!screen.Contains("== Sale =="))
-                return;
-            if (cartOpen)
-                CancelCartAndLogOut();
-            else
-                LogOut();
-        }
     }
 }

@@ -1,0 +1,69 @@
+using Xunit;
+
+namespace CysaRio.Tests
+{
+    [Collection("app")]
+    [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
+    public class MemberEditTests : AppSteps
+    {
+        public MemberEditTests(AppFixture app) : base(app)
+        {
+        }
+
+        /// <summary>A Norwegian member's personal number is not checked as a Swedish one.</summary>
+        [Fact]
+        public void AMemberWithANorwegianIdIsEditedAndSaved()
+        {
+            LoginToSale();
+            try
+            {
+                AddMember("+4791234567", "Per Olsen");
+                WaitFor(Step("tap " + Line("[tap] Per")), s => s.Contains("[button] Edit member"));
+                Assert.Contains("[entry] Social security number: 07077012345", Step("tap " + Line("[button] Edit member")));
+                Step("type " + Line("[entry] E-mail") + " per.o@example.test");
+
+                var screen = WaitFor(Step("tap " + Line("[button] Confirm")), s => s.Contains("[button] Edit member"));
+
+                Assert.Contains("Member details", screen);
+                Assert.Contains("per.o@example.test", screen);
+            }
+            finally
+            {
+                BackToSaleAndLogOut(cartOpen: true);
+            }
+        }
+
+        /// <summary>Editing requires a personal number; the form shows the field, checks the number and then saves.</summary>
+        [Fact]
+        public void AMemberWithoutAPersonalNumberIsAskedForOneAndSaved()
+        {
+            LoginToSale();
+            try
+            {
+                Step("tap " + Line("[button] Customer"));
+                Step("tap " + Line("Create member"));
+                Step("type " + Line("[entry] First name") + " Ulla");
+                Step("type " + Line("[entry] Last name") + " Stensson");
+                Step("type " + Line("[entry] Mobile") + " 0705550177");
+                Step("type " + Line("[entry] E-mail") + " ulla@example.test");
+                WaitFor(Step("tap " + Line("[button] Confirm")), s => s.Contains("[tap] Ulla"));
+                WaitFor(Step("tap " + Line("[tap] Ulla")), s => s.Contains("[button] Edit member"));
+                Step("tap " + Line("[button] Edit member"));
+
+                var screen = Step("tap " + Line("[button] Confirm"));
+                Assert.Contains("[entry] Social security number: \n", screen);
+                Assert.Contains("This field is required.", screen);
+                Assert.Contains("Invalid input", Step("type " + Line("[entry] Social security number") + " 199001011238"));
+                Step("type " + Line("[entry] Social security number") + " 199001011239");
+
+                screen = WaitFor(Step("tap " + Line("[button] Confirm")), s => s.Contains("[button] Edit member"));
+
+                Assert.Contains("Member details", screen);
+            }
+            finally
+            {
+                BackToSaleAndLogOut(cartOpen: true);
+            }
+        }
+    }
+}
