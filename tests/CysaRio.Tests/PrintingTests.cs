@@ -132,12 +132,13 @@ namespace CysaRio.Tests
             LoginToSale();
             try
             {
-                SelectPrinter("TM-T88VI");
+                SelectPrinter("TM-m30", "TM-T88VI");
                 Step("tap " + Line("[tap] TM-T88VI"));
 
                 var screen = Step("tap " + Line("[tap] Deselect"));
 
                 var available = screen.IndexOf("Available printers", StringComparison.Ordinal);
+                Assert.Matches(@"\d+\. All selected printers \(\d+\)\n", screen);
                 Assert.DoesNotContain("[tap] TM-T88VI", screen.Substring(0, available));
                 Assert.Contains("[tap] TM-T88VI", screen.Substring(available));
             }
@@ -158,14 +159,18 @@ namespace CysaRio.Tests
             return WaitFor(Step("tap " + Line("[tap] Wi-Fi")), s => s.Contains("== [modal] Wi-Fi =="));
         }
 
-        /// <summary>Opens the Wi-Fi printers and adds the printer unless it is selected already.</summary>
-        private string SelectPrinter(string name)
+        /// <summary>Opens the Wi-Fi printers and adds each printer unless it is selected already.</summary>
+        private string SelectPrinter(params string[] names)
         {
             var screen = OpenWifiPrinters();
-            var available = screen.Substring(screen.IndexOf("Available printers", StringComparison.Ordinal));
-            var line = available.Split('\n').FirstOrDefault(l => l.Contains("[tap] " + name));
+            foreach (var name in names)
+            {
+                var available = screen.Substring(screen.IndexOf("Available printers", StringComparison.Ordinal));
+                var line = available.Split('\n').FirstOrDefault(l => l.Contains("[tap] " + name));
+                screen = line == null ? screen : Step("tap " + line.Split('.')[0].Trim());
+            }
 
-            return line == null ? screen : Step("tap " + line.Split('.')[0].Trim());
+            return screen;
         }
 
         /// <summary>Member 5001 into the cart, her receipts, and the print popup of her receipt 1-1-2; the number of the line to tap next.</summary>

@@ -178,7 +178,7 @@ namespace CysaRio.PageModels
                         }
                         // Uses AllSelectedPrinters here while CheckSelectedPrintersAvailable uses
                         // SelectedPrinters, so the heading text differs after a deselect.
-                        PairedPrinterHeading = AppResources.AllSelectedPrinters + " (" + PairedPrinterCount + ")";
+                        PairedPrinterHeading = string.Format(AppResources.AllSelectedPrinters, PairedPrinterCount);
                         IsPairedPrinterAvailable = PairedPrinterCount > 0;
                         // Persisting after the removal keeps the stored selection in step with the
                         // list shown.
