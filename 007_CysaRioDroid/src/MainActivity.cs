@@ -83,6 +83,12 @@ namespace CysaRio.Droid
             base.OnDestroy();
         }
 
+        /// <summary>An open popup takes the back button first, as Rg.Plugins.Popup's set-up asks.</summary>
+        public override void OnBackPressed()
+        {
+            Rg.Plugins.Popup.Popup.SendBackPressed(base.OnBackPressed);
+        }
+
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
         {
             Xamarin.Essentials.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);

@@ -56,8 +56,9 @@ namespace FreshMvvm
         }
 
         /// <summary>
-        /// Pops this model's page; a page that was pushed modally leaves the modal stack even when
-        /// modal is false.
+        /// Pops this model's page; a page that was pushed modally (alone or as the root of a modal
+        /// container) leaves the modal stack even when modal is false, a page pushed inside a modal
+        /// container leaves only that container.
         /// </summary>
         public Task PopPageModel(bool modal = false, bool animate = true)
             => CurrentNavigationService.PopPage(modal || IsShownModally(), animate);
@@ -72,7 +73,7 @@ namespace FreshMvvm
         private bool IsShownModally()
         {
             var page = CurrentPage;
-            return page != null && page.Navigation.ModalStack.Any(x => x == page || (x is NavigationPage navigationPage && navigationPage.Navigation.NavigationStack.Contains(page)));
+            return page != null && page.Navigation.ModalStack.Any(x => x == page || (x is NavigationPage navigationPage && navigationPage.RootPage == page));
         }
 
         public Task PopToRoot(bool animate = true) => CurrentNavigationService.PopToRoot(animate);

@@ -1,7 +1,8 @@
-// Stand-in for Rg.Plugins.Popup (not served here): popup pages shown above the app's pages, and the
-// stack that holds them.
+// Stand-in for Rg.Plugins.Popup (not served here): popup pages shown above the app's pages, the
+// stack that holds them, and the Android activity's hand-over of the back button to the top popup.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Events;
@@ -20,6 +21,36 @@ namespace Rg.Plugins.Popup.Pages
         {
             get => (bool)GetValue(CloseWhenBackgroundIsClickedProperty);
             set => SetValue(CloseWhenBackgroundIsClickedProperty, value);
+        }
+
+        /// <summary>False: back closes the popup; a popup that keeps it returns true.</summary>
+        protected override bool OnBackButtonPressed() => false;
+    }
+}
+
+namespace Rg.Plugins.Popup
+{
+    public static class Popup
+    {
+        /// <summary>
+        /// The activity's back button: with a popup open it goes to the top popup, which closes unless
+        /// it keeps the press, and the result is true; with none, backPressedHandler runs.
+        /// </summary>
+        public static bool SendBackPressed(Action backPressedHandler = null)
+        {
+            var popup = Services.PopupNavigation.Instance.PopupStack.LastOrDefault();
+            if (popup == null)
+            {
+                backPressedHandler?.Invoke();
+                return false;
+            }
+
+            if (!popup.SendBackButtonPressed())
+            {
+                Services.PopupNavigation.Instance.RemovePageAsync(popup);
+            }
+
+            return true;
         }
     }
 }

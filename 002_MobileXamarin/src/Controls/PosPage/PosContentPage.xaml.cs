@@ -181,7 +181,16 @@ namespace Mobile.Xamarin.Controls.PosPage
                                 }
                                 break;
 
+                            case PosPageType.Menu:
+                                // The menu lies under the modal page, which closes to show it.
+                                if (Navigation.ModalStack.Count > 0)
+                                {
+                                    await PopModalAsync();
+                                }
+                                goto case PosPageType.Root;
+
                             case PosPageType.Modal:
+                            case PosPageType.Custom:
                                 await PopModalAsync();
                                 break;
 
@@ -498,6 +507,10 @@ namespace Mobile.Xamarin.Controls.PosPage
                 PrimaryButtonIcon = PageType == PosPageType.Next
                     ? ControlsIconsFactory.CreateImageSource("\uDB80\uDC4D", AppColors.Instance.HeaderText)
                     : ControlsIconsFactory.CreateImageSource("\uDB80\uDD56", AppColors.Instance.HeaderText);
+            }
+            else if (PageType == PosPageType.Menu)
+            {
+                PrimaryButtonIcon = ControlsIconsFactory.CreateImageSource("\uDB80\uDF5C", AppColors.Instance.HeaderText);
             }
         }
     }

@@ -67,7 +67,8 @@ namespace CysaRio.Services.PosApiService
 
         /// <summary>
         /// Keeps the refused items as pending and opens the age verification popup; once the age is
-        /// verified the popup adds the pending items, and either way it closes.
+        /// verified the popup adds the pending items, and either way it closes. The scanner, paused by
+        /// the refused add, resumes when the popup closes, so no scan clears the pending items.
         /// </summary>
         private async Task AskForAgeVerification(IEnumerable<Item> items, PosApiError error)
         {
@@ -78,6 +79,7 @@ namespace CysaRio.Services.PosApiService
                 AgeRequirement = ageRequirement,
                 AgeVerificationCompletedFunc = _ => PopupNavigation.Instance.PopAsync()
             });
+            page.Disappearing += (sender, e) => _scannerService.ResumeScanner();
             await PopupNavigation.Instance.PushAsync(page);
         }
     }

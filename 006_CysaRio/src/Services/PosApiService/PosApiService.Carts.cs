@@ -167,7 +167,8 @@ namespace CysaRio.Services.PosApiService
             }
             finally
             {
-                _scannerService.ResumeScanner();
+                if (ageError == null)
+                    _scannerService.ResumeScanner();
                 loadingIndicator.Dispose();
             }
             if (ageError != null)
