@@ -261,7 +261,7 @@ namespace Android.Launcher
             if (element is View view && Tappable(view))
             {
                 var inner = Texts(view);
-                Numbered("[tap] " + (inner.Length > 0 ? inner : view is Image image ? ImageName(image.Source) : view.GetType().Name), new Target { Tap = () => Tapped(view) });
+                Numbered("[tap] " + (inner.Length > 0 ? inner : Picture(view) ?? view.GetType().Name), new Target { Tap = () => Tapped(view) });
                 foreach (var child in element.LogicalChildren)
                     WalkInteractive(child);
                 return;
@@ -398,7 +398,8 @@ namespace Android.Launcher
             var view = ItemView(items, views, item, items.ItemTemplate);
             var selectable = items as SelectableItemsView;
             bool selected = selectable != null && (Equals(selectable.SelectedItem, item) || (selectable.SelectedItems?.Contains(item) ?? false));
-            Numbered("[item] " + (view != null ? Texts(view) : item?.ToString()) + (selected ? " (selected)" : ""), new Target
+            var texts = view != null ? Texts(view) : item?.ToString();
+            Numbered("[item] " + (string.IsNullOrEmpty(texts) && view != null ? Picture(view) ?? "" : texts) + (selected ? " (selected)" : ""), new Target
             {
                 Tap = () =>
                 {
@@ -479,6 +480,16 @@ namespace Android.Launcher
             }
             Collect(element);
             return string.Join(" | ", found);
+        }
+
+        /// <summary>What a view without texts shows: the first visible picture in it, or null.</summary>
+        static string Picture(Element element)
+        {
+            if (element is VisualElement visual && !visual.IsVisible)
+                return null;
+            if (element is Image image && image.Source != null)
+                return ImageName(image.Source);
+            return element.LogicalChildren.Select(Picture).FirstOrDefault(p => p != null);
         }
 
         static string LabelText(Label label) =>

@@ -56,6 +56,7 @@ namespace MobileBackend.Server
             app.MapStockApi();
             app.MapStoreApi();
             app.MapAuditApi();
+            app.MapImagesApi();
 
             app.Start();
             return app;

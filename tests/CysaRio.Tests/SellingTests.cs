@@ -238,40 +238,6 @@ namespace CysaRio.Tests
             }
         }
 
-        /// <summary>
-        /// Closes what a test left over the sale (alert, popup, sheet, modal page), cancels an open
-        /// cart and logs out, so that a failed test leaves the app as the next one expects it.
-        /// </summary>
-        private void LeaveSaleAndLogOut()
-        {
-            var screen = _screen.Render();
-            for (int i = 0; i < 4 && !screen.Contains("== Sale =="); i++)
-            {
-                var close = screen.Split('\n').FirstOrDefault(l => l.Contains("[button] OK") || l.Contains("[button] CANCEL") || l.StartsWith("1. [tap] ") || l.StartsWith("1. [image button] "));
-                if (close == null)
-                    break;
-                screen = Step("tap " + close.Split('.')[0]);
-            }
-
-            if (screen.Contains("-- Sale --"))
-            {
-                Step("tap " + Line("[button] Options"));
-                if (!WaitFor(Step("tap " + Line("[tap] Cancel cart")), s => s.Contains("== Sale ==")).Contains("== Sale =="))
-                    Step("tap 1");
-            }
-
-            LogOut();
-        }
-
-        private string Scan(string ean, string shown) => WaitFor(Step("scan " + ean), s => s.Contains(shown));
-
-        private void SearchFor(string text)
-        {
-            Step("tap " + Line("[button] Search"));
-            Step("type " + Line("[entry] Search items") + " " + text);
-            WaitFor(Step("enter " + Line("[entry] Search items")), s => s.Contains("[item] "));
-        }
-
         private void AddNote(string line, string note)
         {
             Step("tap " + Line(line));

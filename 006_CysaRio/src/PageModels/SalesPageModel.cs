@@ -104,7 +104,7 @@ namespace CysaRio.PageModels
         private ObservableRangeCollection<ItemGroup> _itemGroups = new ObservableRangeCollection<ItemGroup>();
         private bool _groupItemsByCartType = false;
         private bool _bottomSheetVisible;
-        private static bool _salesBoardPushed;
+        private bool _salesBoardPushed;
         private string _searchMemberText;
         private bool _finishedReceiptVisible;
         private FinishedReceiptViewModel _finishedReceiptViewModel;

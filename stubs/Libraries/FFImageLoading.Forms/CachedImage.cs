@@ -1,7 +1,10 @@
 // Stand-in for Xamarin.FFImageLoading.Forms (not served here): CachedImage is an Image with the
-// loading options the app sets; with no screen here, nothing is decoded or drawn.
+// loading options the app sets. It loads an address through Xamarin.Forms' image source (the platform's
+// download and cache), loading while it does, then shows the error placeholder if that failed, and
+// raises Finish; with no screen here, nothing is decoded or drawn.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Xamarin.Forms;
 
 namespace FFImageLoading.Forms
@@ -66,6 +69,47 @@ namespace FFImageLoading.Forms
 
         /// <summary>Applied in order to the loaded image.</summary>
         public List<ITransformation> Transformations { get; set; } = new List<ITransformation>();
+
+        /// <summary>Raised when a load from an address has ended, loaded or not.</summary>
+        public event EventHandler Finish;
+
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+            if (propertyName == SourceProperty.PropertyName && Source is UriImageSource source)
+            {
+                Load(source);
+            }
+        }
+
+        private async void Load(UriImageSource source)
+        {
+            var controller = (IImageController)this;
+            controller.SetIsLoading(true);
+            Stream stream = null;
+            try
+            {
+                stream = await source.GetStreamAsync();
+            }
+            catch (Exception)
+            {
+            }
+            var loaded = stream != null;
+            stream?.Dispose();
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                if (Source != source)
+                {
+                    return;
+                }
+                controller.SetIsLoading(false);
+                if (!loaded && ErrorPlaceholder != null)
+                {
+                    Source = ErrorPlaceholder;
+                }
+                Finish?.Invoke(this, EventArgs.Empty);
+            });
+        }
     }
 
     /// <summary>Turns an image text (a file name or an http(s) address) into an ImageSource.</summary>

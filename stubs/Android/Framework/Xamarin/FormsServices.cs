@@ -1,7 +1,8 @@
 // Stand-in for the platform services that Xamarin.Forms' Android platform gives Forms (Forms.Init): main-thread
 // dispatch on the stand-in's main thread, timers, a ticker (system animations off, as with the animator
 // duration scale at 0: animations jump to their end), named font sizes, the screen (360x640 at density 3),
-// Application.Properties kept in a file under the data directory, and the ExportRenderer attribute.
+// Application.Properties kept in a file under the data directory, isolated storage in a folder there, and the
+// ExportRenderer attribute.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -100,7 +101,7 @@ namespace Xamarin.Forms.Platform.Android
 
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => http.GetStreamAsync(uri, cancellationToken);
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("Isolated storage: Application.Properties are kept by the Android platform's deserializer.");
+        public IIsolatedStorageFile GetUserStoreForApplication() => new IsolatedStorageFolder(Path.Combine(Host.DataDirectory, "IsolatedStorage"));
 
         public void OpenUriAction(Uri uri) => Package.StartActivity(Package.Application, new global::Android.Content.Intent(global::Android.Content.Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString())));
 
@@ -119,6 +120,31 @@ namespace Xamarin.Forms.Platform.Android
         public void QuitApplication() => Package.Top?.Finish();
 
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(Size.Zero);
+    }
+
+    /// <summary>The app's isolated storage (UriImageSource keeps its image cache there): a folder under the data directory.</summary>
+    sealed class IsolatedStorageFolder : IIsolatedStorageFile
+    {
+        readonly string root;
+
+        public IsolatedStorageFolder(string root)
+        {
+            this.root = root;
+        }
+
+        string Full(string path) => Path.Combine(root, path);
+
+        public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) => Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
     }
 
     sealed class AndroidTicker : Ticker

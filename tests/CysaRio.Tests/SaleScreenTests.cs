@@ -1,0 +1,141 @@
+using AndroidStandIn;
+using CysaRio.Infrastructure.ApplicationProperties;
+using FreshMvvm;
+using Xunit;
+
+namespace CysaRio.Tests
+{
+    [Collection("app")]
+    [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
+    public class SaleScreenTests : AppSteps
+    {
+        public SaleScreenTests(AppFixture app) : base(app)
+        {
+        }
+
+        [Fact]
+        public void AScanWhileTheAgeCheckIsOpenLosesNoItem()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000110", "Age restricted item");
+                var screen = Step("scan 7310000000097");
+                Assert.Contains("the scan went nowhere", screen);
+
+                WaitFor(Step("tap " + Line("[button] AGE VERIFIED")), s => s.Contains("[item] Strong cider"));
+                screen = Scan("7310000000097", "[item] Cinnamon bun");
+
+                Assert.Contains("[item] Strong cider | 24.90 | 1", screen);
+                Assert.Contains("[item] Cinnamon bun | 35.00 | 1", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void BackClosesTheAgeCheckAndLeavesTheItemOut()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "[item] T-shirt basic");
+                Scan("7310000000110", "Age restricted item");
+
+                var screen = Step("back");
+
+                Assert.Contains("== Sale ==", screen);
+                Assert.DoesNotContain("Strong cider", screen);
+                Assert.Contains("[item] T-shirt basic | 149.00 | 1", Scan("7310000000066", "[item] Socks 3-pack"));
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void TheHeaderArrowGoesFromItemDetailsToTheResultsAndThenToTheSale()
+        {
+            LoginToSale();
+            try
+            {
+                SearchFor("mug");
+                WaitFor(Step("tap " + Line("[image button] icon \U000F02FD")), s => s.Contains("Item details"));
+
+                var screen = Step("tap " + Line("[image button] icon \U000F004D"));
+                Assert.Contains("[entry] Search items: mug", screen);
+                Assert.Contains("[item] Mug, stoneware, blue", screen);
+
+                screen = WaitFor(Step("tap " + Line("[image button] icon \U000F004D")), s => s.Contains("== Sale =="));
+                Assert.Contains("[button] Search", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void TheImageViewAndItemDetailsShowTheItemsPictures()
+        {
+            LoginToSale();
+            try
+            {
+                SearchFor("mug");
+                Step("tap " + Line("[button] View"));
+                var picture = "image http://127.0.0.1:5080/images/7310000000165.png";
+                var screen = WaitFor(Step("tap " + Line("[tap] Image view")), s => s.Contains("[tap] " + picture));
+                Assert.Contains("[tap] " + picture, screen);
+
+                screen = WaitFor(Step("tap " + Line("[image button] icon \U000F02FD")), s => s.Contains("Item details"));
+
+                Assert.Contains("[item] " + picture, screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void StoreThreeOpensOnTheSalesBoardWhoseMenuIconOpensTheMenu()
+        {
+            LoginToSale();
+            ForgetStore();
+            LogOut();
+            try
+            {
+                CashierLogin("1001", "1234");
+                var screen = WaitFor(Step("tap " + Line("[item] 3 Malmö Triangeln")), s => s.Contains("Sales board") && s.Contains("T-shirt basic, white, M"));
+                Assert.Contains("== [modal] Sales board ==", screen);
+
+                screen = WaitFor(Step("tap " + Line("[image button] icon \U000F035C")), s => s.Contains("== Menu =="));
+
+                Assert.Contains("Store: Malmö Triangeln", screen);
+            }
+            finally
+            {
+                // The board's and the menu's Sale buttons both lead to the sale.
+                if (_screen.Render().Contains("[button] Sale"))
+                    WaitFor(Step("tap " + Line("[button] Sale")), s => s.Contains("== Sale =="));
+                ForgetStore();
+                LeaveSaleAndLogOut();
+                LoginToSale();
+                LogOut();
+            }
+        }
+
+        /// <summary>
+        /// Forgets the device's store, as on a new device, so that the login after the next log out
+        /// lists the stores.
+        /// </summary>
+        private void ForgetStore()
+        {
+            MainThread.Run(() => { _ = FreshIOC.Container.Resolve<IApplicationProperties>().RemoveProperty(ApplicationPropertyKeys.SelectedStore); });
+            Step("wait 100");
+        }
+    }
+}
