@@ -177,12 +177,20 @@ namespace CysaRio.PageModels
         private async Task ResumeUnfinishedPayment()
         {
             var unfinishedPayment = _applicationProperties.GetPropertyFromJson<UnfinishedPaymentInformation>(ApplicationPropertyKeys.UnfinishedPaymentInformation);
-            if (string.IsNullOrEmpty(unfinishedPayment?.UnfinishedPaymentId) || _appState.GetReceiptOrWeborder(unfinishedPayment.CartType)?.CurrentPayment != null)
+            var receipt = unfinishedPayment == null ? null : _appState.GetReceiptOrWeborder(unfinishedPayment.CartType);
+            // The payment belongs to the cart it was started for, not to whichever cart is open.
+            if (string.IsNullOrEmpty(unfinishedPayment?.UnfinishedPaymentId) || receipt?.CurrentPayment != null || receipt?.CartId?.ID != unfinishedPayment.CartId)
             {
                 return;
             }
 
             SelectedCartType = unfinishedPayment.CartType;
+            if (unfinishedPayment.PaymentProvider == PaymentProviderType.Prisavio)
+            {
+                await ResumePrisavioTransaction(receipt, unfinishedPayment.UnfinishedPaymentId);
+                return;
+            }
+
             _appState.GetReceiptOrWeborderStateModel(SelectedCartType).SetPayment(new Payment { PaymentId = unfinishedPayment.UnfinishedPaymentId });
             await PollForPaymentStatus(StringExtensions.Format(AppResources.AwaitingConfirmation, AppResources.Customer),
                 buttonText: AppResources.Close,
@@ -376,7 +384,7 @@ namespace CysaRio.PageModels
             var cartType = SelectedCartType;
             EventHandler<string> onUnfinishedPayment = (sender, requestId) =>
                 _applicationProperties.SetPropertyAsJson(ApplicationPropertyKeys.UnfinishedPaymentInformation,
-                    new UnfinishedPaymentInformation { CartType = cartType, UnfinishedPaymentId = requestId }).SafeFireAndForget();
+                    new UnfinishedPaymentInformation { CartType = cartType, UnfinishedPaymentId = requestId, CartId = receipt.CartId.ID, PaymentProvider = PaymentProviderType.Prisavio }).SafeFireAndForget();
             EventHandler<PrisavioTransactionResult> onTransaction = null;
             onTransaction = (sender, result) =>
             {
@@ -392,7 +400,47 @@ namespace CysaRio.PageModels
                 Currency = (receipt.Currency ?? default).ToString(),
                 CartId = receipt.CartId.ID
             });
+            // A terminal that isn't ready starts nothing, so no outcome will come: the payment failed.
+            if (_prisavioService.ConfigurationState != PrisavioConfigurationState.Ready)
+            {
+                _prisavioService.OnPrisavioTransaction -= onTransaction;
+                _prisavioService.PrisaVioSetUnfinishedPaymentInformation -= onUnfinishedPayment;
+                await ShowPrisavioErrorMessage(null);
+                return;
+            }
+
             await _tcs.Task;
+        }
+
+        /// <summary>
+        /// A card payment left open is asked of the terminal by its request id; its outcome is
+        /// handled as a new one's (ProcessPrisavioSuccessfulPayment).
+        /// </summary>
+        private async Task ResumePrisavioTransaction(Receipt receipt, string requestId)
+        {
+            if (_prisavioService == null)
+            {
+                return;
+            }
+
+            if (Settings.PrisavioSettings.HasCurrentLoginDataExpired())
+            {
+                await PrisavioLoginService.EnsureLoggedInToPrisavio();
+            }
+
+            EventHandler<PrisavioTransactionResult> onTransaction = null;
+            onTransaction = (sender, result) =>
+            {
+                _prisavioService.OnPrisavioTransaction -= onTransaction;
+                Device.BeginInvokeOnMainThread(() => ProcessPrisavioSuccessfulPayment(result));
+            };
+            _prisavioService.OnPrisavioTransaction += onTransaction;
+            _prisavioService.GetPrisaVioTransaction(new PrisavioTransaction
+            {
+                Amount = ToPay(receipt),
+                Currency = (receipt.Currency ?? default).ToString(),
+                CartId = receipt.CartId.ID
+            }, requestId);
         }
 
         private async Task PayByPrisavio()

@@ -4,15 +4,20 @@
 // configure with the store choice) through the app's ActionDelegate callbacks, and holds each payment,
 // refund or cancellation until the customer at the terminal approves or declines it (Answer, the
 // launcher's "terminal approve|decline"); then it completes the app's callback with the transaction,
-// computed from the request, or with a failure. Settings: PRISAVIO_STORES, the acquirer store ids the
+// computed from the request, or with a failure. Its transactions are kept in the data folder
+// (prisavio-transactions.json), where a restarted launcher finds them: the terminal outlives the app, so one
+// still waiting for the customer waits again. Settings: PRISAVIO_STORES, the acquirer store ids the
 // terminal's account offers (comma separated, default the seeded stores' P001,P002,P003).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Security.Cryptography;
+using System.Text.Json;
+using System.Text.Json.Serialization;
 using Android.Runtime;
 using AndroidStandIn;
 
@@ -42,7 +47,8 @@ namespace Devices.Prisavio
             public string Kind, RequestId, Reference, Cancels, Card = "VISA";
             public long Value;
             public string Currency;
-            public JavaObject Amount, Callback, Receipt;
+            [JsonIgnore] public JavaObject Amount, Callback, Receipt;
+            public List<(string, string)> ReceiptLines;
             public string State = "PROCESSING";
             public DateTime Time;
         }
@@ -62,6 +68,9 @@ namespace Devices.Prisavio
         static readonly Dictionary<string, Transaction> transactions = new Dictionary<string, Transaction> ();
         static readonly Queue<Request> waiting = new Queue<Request> ();
         static int lastRequest;
+        static readonly JsonSerializerOptions json = new JsonSerializerOptions { IncludeFields = true };
+
+        static string SavedTransactions => Path.Combine (Host.DataDirectory, "prisavio-transactions.json");
 
         /// <summary>Registers the terminal's Java classes with the dispatcher; the terminal starts logged out and unconfigured.</summary>
         public static void Register ()
@@ -69,6 +78,7 @@ namespace Devices.Prisavio
             lock (gate) {
                 client = null; authenticated = false; store = null; lastKey = null;
                 keys.Clear (); transactions.Clear (); waiting.Clear ();
+                Load ();
             }
             JavaVM.Enum (Package + "PrisavioKeyTypes", "PASSWORD");
             JavaVM.Enum (Package + "Tier", "LOCAL", "REMOTE");
@@ -217,26 +227,53 @@ namespace Devices.Prisavio
             }
             var transaction = request.Transaction;
             Transaction cancelled = null;
+            var tier = request.Options?.Fields.GetValueOrDefault ("receipt") as JavaObject;
             lock (gate) {
                 transaction.Time = DateTime.Now;
                 transaction.State = approve ? "COMPLETED" : "DECLINED";
                 if (approve && transaction.Cancels != null && transactions.TryGetValue (transaction.Cancels, out cancelled))
                     cancelled.State = "CANCELLED";
+                if (approve && (tier == null || ((JavaEnum) tier.State).Name == "LOCAL"))
+                    transaction.Receipt = JavaVM.NewObject (Package + "domain/Receipt", transaction.ReceiptLines = new List<(string, string)> {
+                        (transaction.Kind.ToUpperInvariant (), ""), ("Store", (string) store?.State), ("Terminal", TerminalId),
+                        ("Date", transaction.Time.ToString ("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture)), ("Card", transaction.Card),
+                        ("Reference", transaction.Reference ?? transaction.Cancels), ("Amount", Amount (transaction)), ("APPROVED", ""),
+                    });
+                Save ();
             }
             Host.Out.WriteLine ("[terminal] " + transaction.Kind + " " + Amount (transaction) + ": " + transaction.State.ToLowerInvariant ());
+            // A transaction started before the app restarted has no callback left: the app asks for it (GetTransaction).
+            if (transaction.Callback == null)
+                return true;
             if (!approve) {
                 Accept (transaction.Callback, null, Failure (Declined, "Declined at the terminal", transaction.RequestId));
                 return true;
             }
-            var tier = request.Options?.Fields.GetValueOrDefault ("receipt") as JavaObject;
-            if (tier == null || ((JavaEnum) tier.State).Name == "LOCAL")
-                transaction.Receipt = JavaVM.NewObject (Package + "domain/Receipt", new List<(string, string)> {
-                    (transaction.Kind.ToUpperInvariant (), ""), ("Store", (string) store?.State), ("Terminal", TerminalId),
-                    ("Date", transaction.Time.ToString ("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture)), ("Card", transaction.Card),
-                    ("Reference", transaction.Reference ?? transaction.Cancels), ("Amount", Amount (transaction)), ("APPROVED", ""),
-                });
             Accept (transaction.Callback, JavaVM.NewObject (Package + "domain/Transaction", transaction), null);
             return true;
+        }
+
+        /// <summary>Writes the transactions to the data folder (under the gate).</summary>
+        static void Save ()
+        {
+            Directory.CreateDirectory (Host.DataDirectory);
+            File.WriteAllText (SavedTransactions, JsonSerializer.Serialize (transactions.Values, json));
+        }
+
+        /// <summary>Reads the transactions an earlier start kept (under the gate); one still processing waits for the customer again.</summary>
+        static void Load ()
+        {
+            if (!File.Exists (SavedTransactions))
+                return;
+            foreach (var transaction in JsonSerializer.Deserialize<List<Transaction>> (File.ReadAllText (SavedTransactions), json)) {
+                transaction.Amount = JavaVM.NewObject (Package + "domain/Amount", new Transaction { Value = transaction.Value, Currency = transaction.Currency });
+                if (transaction.ReceiptLines != null)
+                    transaction.Receipt = JavaVM.NewObject (Package + "domain/Receipt", transaction.ReceiptLines);
+                transactions [transaction.RequestId] = transaction;
+                if (transaction.State == "PROCESSING")
+                    waiting.Enqueue (new Request { Id = transaction.RequestId, Transaction = transaction });
+                lastRequest = Math.Max (lastRequest, int.Parse (transaction.RequestId.Substring (1), CultureInfo.InvariantCulture));
+            }
         }
 
         static void On (string className, string method, string signature, JavaMethod body) => JavaVM.Register (Package + className, method, signature, body);
@@ -252,6 +289,7 @@ namespace Devices.Prisavio
                     transaction.RequestId = request.Id;
                     transaction.Callback = callback;
                     transactions [request.Id] = transaction;
+                    Save ();
                 }
             }
             return JavaVM.NewObject (Package + "Request", request);
@@ -355,6 +393,7 @@ namespace Devices.Prisavio
                     if (request.Transaction.State != "PROCESSING")
                         return false;
                     request.Transaction.State = code == Cancelled ? "CANCELLED" : "FAILED";
+                    Save ();
                     var others = waiting.Where (r => r != request).ToList ();
                     waiting.Clear ();
                     others.ForEach (waiting.Enqueue);

@@ -314,7 +314,7 @@ namespace MobileBackend.Server.PosApi
             }
             var cart = new ServerCart
             {
-                Id = Guid.NewGuid().ToString("N"),
+                Id = storeNumber + "-" + Guid.NewGuid().ToString("N"),
                 Revision = 0,
                 StoreNumber = storeNumber,
                 OperatorId = operatorId,

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
 using MobileBackend.Client.PaymentApi;
@@ -12,6 +13,7 @@ using CysaRio.Infrastructure.ApplicationProperties;
 using CysaRio.Infrastructure.ApplicationProperties.Dtos;
 using CysaRio.Services.PosApiService;
 using Newtonsoft.Json;
+using TALMEVIO.Http.Client.Rest;
 
 namespace CysaRio.Services.PaymentService
 {
@@ -55,7 +57,7 @@ namespace CysaRio.Services.PaymentService
             {
                 _appState.GetReceiptOrWeborderStateModel(cartType).SetPayment(response.Payment);
                 await _applicationProperties.SetPropertyAsJson(ApplicationPropertyKeys.UnfinishedPaymentInformation,
-                    new UnfinishedPaymentInformation { CartType = cartType, UnfinishedPaymentId = response.Payment.PaymentId });
+                    new UnfinishedPaymentInformation { CartType = cartType, UnfinishedPaymentId = response.Payment.PaymentId, CartId = receipt.CartId?.ID, PaymentProvider = paymentProvider });
             }
 
             return response;
@@ -96,7 +98,17 @@ namespace CysaRio.Services.PaymentService
                     return new PaymentResponse { Payment = payment, Success = false, ErrorType = PaymentErrorType.Cancelled };
                 }
 
-                var response = await _paymentApiClient.GetPayment(payment.PaymentId);
+                PaymentResponse response;
+                try
+                {
+                    response = await _paymentApiClient.GetPayment(payment.PaymentId);
+                }
+                catch (HttpOperationException e) when (e.StatusCode == HttpStatusCode.NotFound)
+                {
+                    // A payment the backend no longer knows ends as a failed one.
+                    response = null;
+                }
+
                 if (response?.Success != true)
                 {
                     stateModel.SetPayment(null);
@@ -137,9 +149,16 @@ namespace CysaRio.Services.PaymentService
         {
             var stateModel = _appState.GetReceiptOrWeborderStateModel(cartType);
             var paymentId = stateModel.Get()?.CurrentPayment?.PaymentId;
-            if (!string.IsNullOrEmpty(paymentId))
+            try
             {
-                await _paymentApiClient.CancelPayment(paymentId);
+                if (!string.IsNullOrEmpty(paymentId))
+                {
+                    await _paymentApiClient.CancelPayment(paymentId);
+                }
+            }
+            catch (HttpOperationException e) when (e.StatusCode == HttpStatusCode.NotFound)
+            {
+                // A payment the backend no longer knows can't be cancelled; it is dropped all the same.
             }
 
             stateModel.SetPayment(null);

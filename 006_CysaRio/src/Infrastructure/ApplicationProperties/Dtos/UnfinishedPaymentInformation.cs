@@ -1,3 +1,4 @@
+using MobileBackend.Contracts.Common;
 using MobileBackend.Contracts.PosApi;
 
 namespace CysaRio.Infrastructure.ApplicationProperties.Dtos
@@ -9,5 +10,7 @@ namespace CysaRio.Infrastructure.ApplicationProperties.Dtos
     {
         public CartType CartType { get; set; }
         public string UnfinishedPaymentId { get; set; }
+        public string CartId { get; set; }
+        public PaymentProviderType PaymentProvider { get; set; }
     }
 }
