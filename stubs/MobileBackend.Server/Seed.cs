@@ -194,5 +194,7 @@ namespace MobileBackend.Server
     {
         public string MemberNumber { get; set; }
         public CouponDto Coupon { get; set; }
+        /// <summary>The purchase (sale subtotal) the coupon needs to give its discount.</summary>
+        public decimal MinimumPurchase { get; set; }
     }
 }

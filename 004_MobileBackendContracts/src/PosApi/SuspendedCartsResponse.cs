@@ -26,5 +26,10 @@ namespace MobileBackend.Contracts.PosApi
         public decimal Subtotal { get; set; }
         public DateTime Created { get; set; }
         public CartType CartType { get; set; }
+        public int CashRegisterNumber { get; set; }
+        /// <summary>
+        /// The member's number when the cart holds a member, as in CartLoyalty.
+        /// </summary>
+        public string LoyaltyNumber { get; set; }
     }
 }

@@ -1,7 +1,17 @@
+using MobileBackend.Contracts.StampCardApi;
+
 namespace CysaRio.Models
 {
     public class StampCardInfo
     {
+        /// <summary>
+        /// A card's stamps against the stamps it needs; a card without stamps (StampsRequired 0) counts
+        /// its purchase amount against the amount it needs.
+        /// </summary>
+        public static StampCardInfo Of(StampCard card) => card.StampsRequired > 0
+            ? new StampCardInfo { StampsCount = (int)card.StampCount, StampsRequired = card.StampsRequired }
+            : new StampCardInfo { StampsCount = (int)card.TotalAmount, StampsRequired = (int)card.AmountRequired };
+
         public int StampsCount { get; set; }
         public int StampsRequired { get; set; }
         public string Summary => ToString();

@@ -206,7 +206,16 @@ namespace CysaRio.PageModels
 
             // Falls back to an empty array when there are no coupons, so later Any calls and
             // ReplaceRange get a non-null collection.
-            _rewards = (_coupons != null && _coupons.Any() ? _coupons : Array.Empty<RewardButtonModel>()).ToArray();
+            _rewards = (_coupons != null && _coupons.Any() ? _coupons : Array.Empty<RewardButtonModel>())
+                // The member's stamp cards show with their progress; they are not activated on the cart.
+                .Concat(_receipt?.AvailableStampCards.Select(x => new RewardButtonModel
+                {
+                    Id = x.StampCardNumber,
+                    Text = x.Description,
+                    TextSecondary = $"{StampCardInfo.Of(x).Summary} {x.RewardDescription}",
+                    ValidTo = x.ExpirationDateUtc?.DateTime,
+                    IsSelectable = false
+                }) ?? Enumerable.Empty<RewardButtonModel>()).ToArray();
 
             IsRewardsVisible = _rewards.Any();
 

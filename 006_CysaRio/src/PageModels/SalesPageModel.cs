@@ -483,6 +483,13 @@ namespace CysaRio.PageModels
                     }
                 }
 
+                if (Member != null)
+                {
+                    // The member's gift cards, read anew, give the balance the member sheet shows.
+                    await _giftCardService.GetGiftCardByOwner();
+                    GiftCardBalance = (int)this._appState.Receipt.Get().GiftCards.Where(g => g.Active).Sum(g => g.Balance);
+                }
+
                 await _salesHelper.AddMember(this, Member, RewardsCount, GiftCardBalance, this.CoreMethods, SearchMemberText);
 
                 task.SetResult(true);

@@ -209,7 +209,9 @@ namespace MobileBackend.Server.PosApi
                         OperatorId = k.OperatorId,
                         Subtotal = k.Total,
                         Created = k.Created,
-                        CartType = k.CartType
+                        CartType = k.CartType,
+                        CashRegisterNumber = ServerState.PosNumber,
+                        LoyaltyNumber = k.Loyalty?.LoyaltyNumber
                     })
                     .ToList();
             });
@@ -554,6 +556,7 @@ namespace MobileBackend.Server.PosApi
                     CartItemIdentificator = 1000 + i
                 })
                 .ToList();
+            cart.CouponMinimums = state.Seed.Coupons.Where(c => c.MemberNumber == member.Number).ToDictionary(c => c.Coupon.CouponNumber, c => c.MinimumPurchase);
         }
 
         private static ServerCart Resume(ServerState state, ResumeCartModel model, HttpContext context)

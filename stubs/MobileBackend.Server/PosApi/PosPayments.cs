@@ -269,7 +269,7 @@ namespace MobileBackend.Server.PosApi
             if (member != null)
             {
                 member.Bonus -= BonusUsed(cart);
-                foreach (var coupon in cart.Coupons?.Where(k => k.IsActive) ?? Enumerable.Empty<CouponDto>())
+                foreach (var coupon in cart.Coupons?.Where(k => k.IsActive && cart.Lines.Any(l => l.Discounts.Any(d => d.CouponCodeUsed == k.CouponNumber))) ?? Enumerable.Empty<CouponDto>())
                 {
                     state.Seed.Coupons.First(k => k.MemberNumber == member.Number && k.Coupon.CouponNumber == coupon.CouponNumber).Coupon.IsUsed = true;
                 }

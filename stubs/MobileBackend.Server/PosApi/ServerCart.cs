@@ -30,6 +30,8 @@ namespace MobileBackend.Server.PosApi
         public int? OpenBundleId { get; set; }
         public CartLoyalty Loyalty { get; set; }
         public List<CouponDto> Coupons { get; set; }
+        /// <summary>Coupon number and the purchase it needs (seed.json "minimumPurchase").</summary>
+        public Dictionary<string, decimal> CouponMinimums { get; set; } = new Dictionary<string, decimal>();
         public string CustomerId { get; set; }
         public SetCustomerInfoInCartModel CustomerInfo { get; set; }
         public string DigitalReceiptEmail { get; set; }
@@ -113,7 +115,8 @@ namespace MobileBackend.Server.PosApi
                 };
                 subtotal -= Spread(DiscountType.Subtotal, amount, null, saleLines);
             }
-            foreach (var coupon in Coupons?.Where(c => c.IsActive) ?? Enumerable.Empty<CouponDto>())
+            var purchase = subtotal;
+            foreach (var coupon in Coupons?.Where(c => c.IsActive && purchase >= CouponMinimums.GetValueOrDefault(c.CouponNumber)) ?? Enumerable.Empty<CouponDto>())
             {
                 subtotal -= Spread(DiscountType.Coupon, coupon.Amount, coupon.CouponNumber, saleLines);
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Threading.Tasks;
+using System.Linq;
 using System.Windows.Input;
 using AsyncAwaitBestPractices;
 using FreshMvvm;
@@ -82,7 +83,7 @@ namespace CysaRio.Models.Member
                 new LabelValue(AppResources.HomeStore, member.ReferenceStore.ToString(CultureInfo.InvariantCulture)),
                 new LabelValue(AppResources.MemberSince, DateConverter.DateConversion(member.CreatedDate)),
                 new LabelValue(AppResources.Bonus, (_appState.Receipt.Get()?.Bonus?.Balance ?? member.BonusAmount ?? 0).ToString("0.00", CultureInfo.CurrentCulture))
-            };
+            }.Concat(member.StampCards?.Select(c => new LabelValue(c.Description, StampCardInfo.Of(c).Summary)) ?? Enumerable.Empty<LabelValue>()).ToArray();
         }
     }
 }

@@ -181,6 +181,7 @@ namespace CysaRio.Models.Member
                 EndDateTimeUtc = r.EndDateTimeUtc,
                 TotalAmount = r.TotalAmount,
                 TotalDiscount = r.SubtotalDiscount,
+                TotalQuantity = r.Items.Sum(i => i.Quantity.Quantity),
                 Items = ImmutableArray.Create(r.Items.Select(i => new CysaRio.Models.PosApi.Item
                   {
                     UnitPrice = i.UnitPrice,

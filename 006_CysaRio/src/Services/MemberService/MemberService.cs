@@ -3,9 +3,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using MobileBackend.Client.MemberApi;
 using MobileBackend.Client.PosApi;
+using MobileBackend.Client.StampCardApi;
 using MobileBackend.Contracts.ConfigurationApi;
 using MobileBackend.Contracts.MemberApi;
 using MobileBackend.Contracts.PosApi;
+using MobileBackend.Contracts.StampCardApi;
 using CysaRio.Infrastructure.AppState;
 using CysaRio.Infrastructure.AppState.Notifications;
 using CysaRio.Models.Member;
@@ -18,22 +20,25 @@ namespace CysaRio.Services.MemberService
         private readonly IMemberApiClient _memberApiClient;
         private readonly IPosApiClient _posApiClient;
         private readonly IAppState _appState;
+        private readonly IStampCardApiClient _stampCardApiClient;
 
-        public MemberService(IMemberApiClient memberApiClient, IPosApiClient posApiClient, IAppState appState)
+        public MemberService(IMemberApiClient memberApiClient, IPosApiClient posApiClient, IAppState appState, IStampCardApiClient stampCardApiClient)
         {
             _memberApiClient = memberApiClient;
             _posApiClient = posApiClient;
             _appState = appState;
+            _stampCardApiClient = stampCardApiClient;
         }
 
         private string SiteName => _appState.Configuration.Options.GetValueByKey<string>(MobilePosConfigKeys.MemberServiceSiteName);
 
         /// <summary>
-        /// The member service's id of the identifier type, as configured; the type's own number otherwise.
+        /// The member service's id of the identifier type, as configured; the number of Unknown (any identifier)
+        /// for a type the site doesn't configure, since the type's own number may be another identifier's id.
         /// </summary>
         private GetMemberByIdentifierModel Identifier(MemberServiceIdentifierType identifierType, string value) => new GetMemberByIdentifierModel
         {
-            Id = _appState.Configuration.Get()?.MemberServiceConfig?.MemberIdentifiers?.FirstOrDefault(i => i.IdentifierType == identifierType)?.Id ?? (short)identifierType,
+            Id = _appState.Configuration.Get()?.MemberServiceConfig?.MemberIdentifiers?.FirstOrDefault(i => i.IdentifierType == identifierType)?.Id ?? (short)MemberServiceIdentifierType.Unknown,
             IdentifierValue = value,
             MemberServiceSiteName = SiteName
         };
@@ -65,6 +70,8 @@ namespace CysaRio.Services.MemberService
             if (member == null)
                 return null;
             var memberExtended = new MemberExtended(member);
+            var stampCards = await Call(MemberOperation.GetLoyaltyParam, () => _stampCardApiClient.ODataStampCards(new GetStampCardsRequest { MemberNumber = member.MemberId.ToString("0", System.Globalization.CultureInfo.InvariantCulture) }));
+            memberExtended.StampCards = stampCards?.ToList() ?? new System.Collections.Generic.List<StampCard>();
             if (refreshMemberInApp)
                 _appState.Receipt.UpdateMember(memberExtended);
             await SetBonus();

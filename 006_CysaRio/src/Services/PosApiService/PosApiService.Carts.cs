@@ -378,9 +378,9 @@ namespace CysaRio.Services.PosApiService
                 // The app's own unfinished cart (kept since before a restart) comes back into the state.
                 var unfinishedKey = IsWebOrder(cart.CartType) ? ApplicationPropertyKeys.UnfinishedWeborderCartId : ApplicationPropertyKeys.UnfinishedCartId;
                 if (_applicationProperties.GetProperty<string>(unfinishedKey) == cartId)
-                    _appState.GetReceiptOrWeborderStateModel(cart.CartType).ResumeCart(cart, null);
+                    _appState.GetReceiptOrWeborderStateModel(cart.CartType).ResumeCart(cart, MemberOf(cart));
                 var receipt = new Infrastructure.AppState.StateModels.ReceiptStateModel(cart.CartType);
-                receipt.ResumeCart(cart, null);
+                receipt.ResumeCart(cart, MemberOf(cart));
                 return receipt.Get();
             }
             catch (Exception e)
@@ -389,6 +389,14 @@ namespace CysaRio.Services.PosApiService
                 return null;
             }
         }
+
+        /// <summary>
+        /// The member (or customer) a server cart holds, by number only: its details are read anew by the caller.
+        /// </summary>
+        private static MemberExtended MemberOf(Cart cart) =>
+            decimal.TryParse(cart.Loyalty?.LoyaltyNumber, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var memberId)
+                ? new MemberExtended { MemberId = memberId, ExternalMemberId = cart.Loyalty.ExternalLoyaltyNumber }
+                : cart.CustomerId == null ? null : new MemberExtended { CustomerId = cart.CustomerId, IsCustomer = true };
 
         public Task<bool> ResumeCart(string operatorId, string cartId) =>
             CartCall(PosApiNotificationType.ResumeCartFailed, CartType.Sale, () => _posApiClient.ResumeCart(new ResumeCartModel
@@ -400,7 +408,7 @@ namespace CysaRio.Services.PosApiService
                 ImageUrlTemplate = ImageUrlTemplate
             }), cart =>
             {
-                _appState.GetReceiptOrWeborderStateModel(cart.CartType).ResumeCart(cart, null);
+                _appState.GetReceiptOrWeborderStateModel(cart.CartType).ResumeCart(cart, MemberOf(cart));
                 _applicationProperties.SetUnfinishedCartId(cart.CartType, cart.CartId?.ID);
             });
 
@@ -418,7 +426,9 @@ namespace CysaRio.Services.PosApiService
                     Tags = c.Tags,
                     ReferenceCode = c.ReferenceCode,
                     Subtotal = c.Subtotal,
-                    Created = c.Created
+                    Created = c.Created,
+                    CashRegister = c.CashRegisterNumber.ToString(),
+                    MemberId = c.LoyaltyNumber
                 }).ToList() ?? new List<SuspendedCart>();
             }
             catch (Exception e)

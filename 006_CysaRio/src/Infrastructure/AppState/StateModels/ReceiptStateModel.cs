@@ -63,7 +63,13 @@ namespace CysaRio.Infrastructure.AppState.StateModels
             return items.ToImmutableArray();
         }
 
-        public void UpdateMember(MemberExtended member) => Update(nameof(UpdateMember), r => r.Member = member);
+        public void UpdateMember(MemberExtended member) => Update(nameof(UpdateMember), r =>
+        {
+            // The member as read from the member service brings its stamp cards; another member or none drops them.
+            if (member?.StampCards != null || member?.MemberId != r.Member?.MemberId)
+                r.AvailableStampCards = member?.StampCards ?? new List<MobileBackend.Contracts.StampCardApi.StampCard>();
+            r.Member = member;
+        });
 
         public void AddPayment(Cart cart, Payment payment) => Update(nameof(AddPayment), r =>
         {

@@ -1,0 +1,167 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using Microsoft.Extensions.DependencyInjection;
+using MobileBackend.Server;
+using Xunit;
+
+namespace CysaRio.Tests
+{
+    /// <summary>A member's rewards on the sale: stamp cards, gift card balance, coupons, and the member of a resumed cart.</summary>
+    [Collection("app")]
+    [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
+    public class RewardsTests : AppSteps
+    {
+        private readonly ServerState _server;
+
+        public RewardsTests(AppFixture app) : base(app)
+        {
+            _server = app.Server.Services.GetRequiredService<ServerState>();
+        }
+
+        [Fact]
+        public void TheMembersStampCardsShowInTheRewardsAndTheirDetails()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "T-shirt basic");
+                AddMember("9752000050017", "Karin Andersson");
+                var coffee = _server.Seed.StampCards.Single(c => c.StampCardNumber == "SC-1");
+                var spend = _server.Seed.StampCards.Single(c => c.StampCardNumber == "SC-2");
+
+                var screen = WaitFor(Step("tap " + Line("[button] Rewards")), s => s.Contains("Coffee card"));
+                Assert.Contains($"[tap] {coffee.Description} | {coffee.StampCount:0}/{coffee.StampsRequired} {coffee.RewardDescription}", screen);
+                // A card of amounts counts what was bought against the amount it needs.
+                Assert.Contains($"[tap] {spend.Description} | {spend.TotalAmount:0}/{spend.AmountRequired:0} {spend.RewardDescription}", screen);
+                Step("tap " + Line("[button] Skip"));
+
+                screen = WaitFor(Step("tap " + Line("[tap] Karin")), s => s.Contains("Coffee card"));
+                Assert.Matches($@"\d+\. {coffee.Description}\n\d+\. {coffee.StampCount:0}/{coffee.StampsRequired}\n", screen);
+            }
+            finally
+            {
+                CleanUp();
+            }
+        }
+
+        [Fact]
+        public void TheMemberSheetShowsTheBalanceOfTheMembersGiftCards()
+        {
+            LoginToSale();
+            try
+            {
+                AddMember("+46701234567", "Karin Andersson");
+                var balance = _server.Seed.GiftCards.Where(g => g.Active && g.OwnerPhone == "+46701234567").Sum(g => g.Balance);
+
+                var screen = WaitFor(Step("tap " + Line("[button] Customer")), s => s.Contains("gift card balance"));
+
+                Assert.Contains($"[tap] {(int)balance} gift card balance", screen);
+            }
+            finally
+            {
+                CleanUp();
+            }
+        }
+
+        [Fact]
+        public void ACouponGivesItsDiscountOnlyFromItsMinimumPurchase()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "T-shirt basic");
+                AddMember("9752000050017", "Karin Andersson");
+                var price = PriceOf("T-shirt basic");
+
+                Step("tap " + Line("[button] Rewards"));
+                Step("tap " + Line("[tap] 50 kr off"));
+                WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("== Sale =="));
+                Assert.Contains($"[item] T-shirt basic | {price} | 1", Step("wait 1000"));
+
+                // With the jeans (499.00 for a member) the purchase passes 300 kr, and the active coupon takes its 50 kr.
+                var screen = Scan("7310000000042", "Jeans slim");
+                Assert.Matches($@"\d+\. {(decimal.Parse(price, CultureInfo.InvariantCulture) + 499.00m - 50m).ToString("0.00", CultureInfo.InvariantCulture)}\n", screen);
+            }
+            finally
+            {
+                CleanUp();
+            }
+        }
+
+        [Fact]
+        public void AResumedCartKeepsItsMemberAndItsRowShowsTheMemberAndTheCashRegister()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000011", "T-shirt basic");
+                AddMember("+46707654321", "Johan Svensson");
+                Step("tap " + Line("[button] Rewards"));
+                Step("tap " + Line("[tap] 20 kr off"));
+                WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("== Sale =="));
+                var price = PriceOf("T-shirt basic");
+
+                Option("Park cart");
+                var screen = WaitFor(Option("Parked sales"), s => s.Contains("| " + price + " |"));
+                Assert.Contains("| Cash register | 1 | ", screen);
+                Assert.Contains("| Johan Svensson | +46707654321", screen);
+
+                WaitFor(Step("tap " + Line("[tap] ", "| " + price + " |")), s => s.Contains("Retrieve sale"));
+                screen = WaitFor(Step("tap " + Line("[button] Retrieve sale")), s => s.Contains("== Sale ==") && s.Contains("[tap] Johan"));
+
+                Assert.Contains("[tap] Johan", screen);
+                Assert.Contains($"[item] T-shirt basic | {price} | 1", screen);
+            }
+            finally
+            {
+                CleanUp();
+            }
+        }
+
+        [Fact]
+        public void AHistoryReceiptShowsItsQuantity()
+        {
+            LoginToSale();
+            try
+            {
+                AddMember("+46701234567", "Karin Andersson");
+                WaitFor(Step("tap " + Line("[tap] Karin")), s => s.Contains("[tap] Receipts"));
+                WaitFor(Step("tap " + Line("[tap] Receipts")), s => s.Contains("| 569.80 | Receipt:"));
+                var pieces = _server.Seed.Receipts.Single(r => r.TotalAmount == 569.80m).Items.Sum(i => i.Quantity.Quantity);
+
+                var screen = WaitFor(Step("tap " + Line("[tap] ", "| 569.80 | Receipt:")), s => s.Contains("| Quantity |"));
+
+                Assert.Contains($"| Quantity | {pieces:0} pcs", screen);
+            }
+            finally
+            {
+                CleanUp();
+            }
+        }
+
+        private string Scan(string ean, string item) => WaitFor(Step("scan " + ean), s => s.Contains("[item] " + item));
+
+        /// <summary>The price the line of the item shows.</summary>
+        private string PriceOf(string item) => _screen.Render().Split('\n').First(l => l.Contains("[item] " + item)).Split(" | ")[1];
+
+        private void CleanUp()
+        {
+            for (int i = 0; i < 6 && !_screen.Render().Contains("== Sale ==") && !_screen.Render().Contains("Point of sale"); i++)
+            {
+                var screen = _screen.Render();
+                if (screen.Contains("[button] Skip"))
+                    Step("tap " + Line("[button] Skip"));
+                else if (screen.Contains("[modal]"))
+                    Step("tap " + Line("[image button] icon"));
+                else
+                    Step("back");
+            }
+
+            if (_screen.Render().Contains("[button] Go to payment") || _screen.Render().Contains("[tap] Karin") || _screen.Render().Contains("[tap] Johan"))
+                CancelCartAndLogOut();
+            else if (_screen.Render().Contains("== Sale =="))
+                LogOut();
+        }
+    }
+}
