@@ -374,7 +374,7 @@ namespace Android.Launcher
                 return;
             }
             if (items is StructuredItemsView structured && structured.Header is View header)
-                Walk(header);
+                WalkLogicalChild(items, header);
             var views = itemViews.GetOrCreateValue(items);
             var grouped = items is GroupableItemsView groupable && groupable.IsGrouped;
             foreach (var entry in list)
@@ -390,7 +390,15 @@ namespace Android.Launcher
                     Item(items, views, entry);
             }
             if (items is StructuredItemsView withFooter && withFooter.Footer is View footer)
-                Walk(footer);
+                WalkLogicalChild(items, footer);
+        }
+
+        /// <summary>As on the device, a list's header and footer are its logical children and so take its bindings.</summary>
+        void WalkLogicalChild(ItemsView items, View view)
+        {
+            if (view.Parent != items)
+                items.AddLogicalChild(view);
+            Walk(view);
         }
 
         void Item(ItemsView items, Dictionary<object, View> views, object item)

@@ -21,7 +21,8 @@ using Item = CysaRio.Models.PosApi.Item;
 namespace CysaRio.Infrastructure
 {
     /// <summary>
-    /// The cashier's actions on one line of the sale: quantity, note and removal.
+    /// The cashier's actions on one line of the sale: quantity, note, price and discount (as the
+    /// cashier's permissions allow) and removal.
     /// </summary>
     public class ItemBottomSheet : IItemBottomSheet
     {
@@ -29,6 +30,7 @@ namespace CysaRio.Infrastructure
         private readonly IPosApiService _posApiService;
         private readonly IApplicationProperties _applicationProperties;
         private readonly SalesPageModel _salesPageModel;
+        private readonly IAppState _appState;
 
         public ItemBottomSheet(ICustomPageModelCoreMethods coreMethods, ILoadingIndicatorService loadingIndicatorService, INotificationService notificationService, IPosApiService posApiService, IDispatchService dispatchService, IStoreService storeService, IAppState appState, IApplicationProperties applicationProperties, SalesPageModel salesPageModel)
         {
@@ -36,6 +38,7 @@ namespace CysaRio.Infrastructure
             _posApiService = posApiService;
             _applicationProperties = applicationProperties;
             _salesPageModel = salesPageModel;
+            _appState = appState;
 
             BottomSheetItems = new List<BottomSheetButtonModel>
             {
@@ -52,6 +55,16 @@ namespace CysaRio.Infrastructure
                     })
                 }
             };
+            // The price and the discounts, as the cashier's permissions allow, before Remove.
+            if (appState.UserHasEditPricePermission)
+            {
+                BottomSheetItems.Insert(BottomSheetItems.Count - 1, InputAction(AppResources.NewPrice, CashierItemAction.SetNewItemPrice));
+            }
+            if (appState.UserHasLineDiscountPermission)
+            {
+                BottomSheetItems.Insert(BottomSheetItems.Count - 1, InputAction(AppResources.DiscountPercentage, CashierItemAction.SetItemDiscountPercentage));
+                BottomSheetItems.Insert(BottomSheetItems.Count - 1, InputAction(AppResources.PriceReduction, CashierItemAction.SetItemDiscountPriceReduction));
+            }
         }
 
         public IList<BottomSheetButtonModel> BottomSheetItems { get; }
@@ -75,7 +88,22 @@ namespace CysaRio.Infrastructure
             Text = text,
             Command = new FreshAwaitCommand(async (param, task) =>
             {
-                await _coreMethods.PushBottomSheetPageModel<BottomSheetInputPageModel>(CashierActionBottomSheetInputFactory.CreateBottomSheetData(cashierItemAction, (Item)param, _posApiService, _applicationProperties, true));
+                var item = (Item)param;
+                if (cashierItemAction is CashierItemAction.SetItemDiscountPercentage or CashierItemAction.SetItemDiscountPriceReduction && _appState.Configuration.RequireLineNoteOnDiscount())
+                {
+                    // The store wants a line note with a line discount: this sheet is closed and its command
+                    // ended first, the note is asked in a sheet of its own.
+                    await _coreMethods.PopBottomSheetPageModel();
+                    task.SetResult(true);
+                    var lineNote = await CashierActionBottomSheetInputFactory.ShowRequiredLineNoteBottomSheet(_coreMethods);
+                    if (lineNote != null)
+                    {
+                        await _coreMethods.PushBottomSheetPageModel<BottomSheetInputPageModel>(CashierActionBottomSheetInputFactory.CreateBottomSheetData(cashierItemAction, item, _posApiService, _applicationProperties, false, lineNote));
+                    }
+                    return;
+                }
+
+                await _coreMethods.PushBottomSheetPageModel<BottomSheetInputPageModel>(CashierActionBottomSheetInputFactory.CreateBottomSheetData(cashierItemAction, item, _posApiService, _applicationProperties, true));
                 task.SetResult(true);
             })
         };

@@ -184,6 +184,16 @@ namespace CysaRio.Infrastructure
             var sale = new List<BottomSheetButtonModel>();
             sale.Add(Action(AppResources.ParkCart, () => _posApiService.SuspendCart()));
             sale.Add(Action(AppResources.CancelCart, () => _posApiService.CancelCart(resetStoreForCustomerOrder: true)));
+            // The cart's discounts as the cashier's permission allows, and its note (the order's too when one is open).
+            BottomSheetButtonModel CartAction(string text, CashierCartAction action) => Action(text, () => CoreMethods.PushBottomSheetPageModel<BottomSheetInputPageModel>(CashierActionBottomSheetInputFactory.CreateBottomSheetData(
+                action == CashierCartAction.SetCartNote && _appState.WebOrder.ReceiptStarted ? CashierCartAction.SetCartNoteForSaleAndOrder : action, _appState, _posApiService, CartType.Sale)));
+            if (_appState.UserHasSubtotalDiscountPermission)
+            {
+                sale.Add(CartAction(AppResources.DiscountPercentage, CashierCartAction.SetCartDiscountPercentage));
+                sale.Add(CartAction(AppResources.PriceReduction, CashierCartAction.SetCartDiscountPriceReduction));
+                sale.Add(CartAction(AppResources.NewTotal, CashierCartAction.SetNewCartTotal));
+            }
+            sale.Add(CartAction(AppResources.Note, CashierCartAction.SetCartNote));
 
             return (preSale, sale);
         }

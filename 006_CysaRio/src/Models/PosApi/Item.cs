@@ -43,6 +43,11 @@ namespace CysaRio.Models.PosApi
         public ActionReasonCode ReasonCode { get; set; }
         public ActionReasonCode ActionCode { get; set; }
         /// <summary>
+        /// The price and serial number an item that the server asks them for is added with.
+        /// </summary>
+        public decimal? OverridePrice { get; set; }
+        public string SerialNumber { get; set; }
+        /// <summary>
         /// The line this one belongs to (e.g. a discount line under its item); itself otherwise.
         /// Not kept with a stored receipt (it refers back to the line).
         /// </summary>

@@ -120,6 +120,8 @@ namespace CysaRio.Services.PosApiService
             Quantity = item.Quantity == 0 ? 1 : item.Quantity,
             SanitizeEan = true,
             Note = item.Note,
+            OverridePrice = item.OverridePrice,
+            SerialNumber = item.SerialNumber,
             ReasonCode = item.ReasonCode,
             ActionCode = item.ActionCode
         };
@@ -138,6 +140,7 @@ namespace CysaRio.Services.PosApiService
                 return result;
 
             PosApiError ageError = null;
+            PosApiError requirementError = null;
             var loadingIndicator = _loadingIndicatorService.CreateLoadingIndicator();
             try
             {
@@ -161,6 +164,10 @@ namespace CysaRio.Services.PosApiService
             {
                 ageError = ErrorDataOf<PosApiError>(e);
             }
+            catch (Exception e) when (ErrorDataOf<PosApiError>(e)?.ErrorType is ErrorType.PriceMustBeExplicitlySet or ErrorType.SerialNumberMustBeSpecified)
+            {
+                requirementError = ErrorDataOf<PosApiError>(e);
+            }
             catch (Exception e)
             {
                 await HandleException(e, PosApiNotificationType.AddItemsToCartFailed, null, nameof(AddItemsToCart), cartType, GetActiveCartIds(new[] { cartType }));
@@ -172,6 +179,8 @@ namespace CysaRio.Services.PosApiService
             }
             if (ageError != null)
                 await AskForAgeVerification(items, ageError);
+            if (requirementError != null)
+                await AskForItemRequirement(items, requirementError);
             return result;
         }
 
