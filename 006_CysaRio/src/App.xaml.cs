@@ -49,6 +49,7 @@ using CysaRio.Services.ConfigurationService;
 using CysaRio.Services.DispatchService;
 using CysaRio.Services.GiftCardService;
 using CysaRio.Services.InactivityService;
+using CysaRio.Services.PosApiService;
 using CysaRio.Services.PaymentService;
 using CysaRio.Services.PrintService;
 using CysaRio.Services.MemberService;
@@ -102,7 +103,7 @@ namespace CysaRio
 
         /// <summary>
         /// Starts the inactivity timer, or restarts its countdown; when it runs out the user is
-        /// logged out.
+        /// logged out, with the open carts parked.
         /// </summary>
         public static async Task StartTimerAsync()
         {
@@ -116,7 +117,8 @@ namespace CysaRio
                 await LogoutHandler.LogOut(FreshIOC.Container.Resolve<IAuthenticationService>(),
                     FreshIOC.Container.Resolve<IAppState>(),
                     coreMethods,
-                    FreshIOC.Container.Resolve<INotificationService>());
+                    FreshIOC.Container.Resolve<INotificationService>(),
+                    FreshIOC.Container.Resolve<IPosApiService>());
             }));
             inactivityService.ResetInactivityTimer();
         }

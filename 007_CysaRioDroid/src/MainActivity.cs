@@ -67,6 +67,8 @@ namespace CysaRio.Droid
         {
             base.OnResume();
             Scanner?.OnResume();
+            // Back from the sign-in browser without its callback: the sign-in waits no longer.
+            (DependencyService.Get<IdentityModel.OidcClient.Browser.IBrowser>() as IBrowserExtra)?.TryCancel();
         }
 
         protected override void OnPause()

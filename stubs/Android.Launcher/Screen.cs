@@ -448,13 +448,17 @@ namespace Android.Launcher
             Dialogs.Show(dialog);
         }
 
-        static bool Tappable(View view) => view.GestureRecognizers.OfType<TapGestureRecognizer>().Any();
+        static bool Tappable(View view) => Taps(view).Any();
+
+        /// <summary>The view's tap gestures, with those of a label's spans (a tap on the label reaches them).</summary>
+        static IEnumerable<TapGestureRecognizer> Taps(View view) => view.GestureRecognizers.OfType<TapGestureRecognizer>()
+            .Concat((view as Label)?.FormattedText?.Spans.SelectMany(s => s.GestureRecognizers.OfType<TapGestureRecognizer>()) ?? Enumerable.Empty<TapGestureRecognizer>());
 
         static void Tapped(View view)
         {
             if (!view.IsEnabled)
                 return;
-            foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
+            foreach (var tap in Taps(view).ToList())
                 tap.SendTapped(view);
         }
 

@@ -18,6 +18,7 @@ using CysaRio.Infrastructure.LoginService;
 using CysaRio.Infrastructure.NotificationService;
 using CysaRio.Models.Authentication;
 using CysaRio.Resources;
+using CysaRio.Services.AuthenticationService;
 
 namespace CysaRio.PageModels
 {
@@ -83,9 +84,12 @@ namespace CysaRio.PageModels
                 tcs.SetResult(true);
             });
 
+            // A cashier's button opens the cashier form with the number filled in, for the PIN.
             LoginWithUser = new FreshAwaitCommand(async (param, tcs) =>
             {
-                if (param is UserDetails user)
+                if (param is UserDetails { LoginType: LoginType.Cashier } cashier)
+                    (CashierNo, Pin, IsCashierLogin) = (cashier.Username, null, true);
+                else if (param is UserDetails user)
                     await LogIn(email: user.Username);
                 tcs.SetResult(true);
             });
@@ -143,7 +147,8 @@ namespace CysaRio.PageModels
 
         /// <summary>
         /// Logs in, loads the user's stores, and goes on: a cashier in the store set up on this
-        /// device goes straight to the sale, everybody else chooses a store first.
+        /// device, when it is one of theirs, goes straight to the sale, everybody else chooses a
+        /// store first.
         /// </summary>
         private async Task LogIn(string cashierNo = null, string pin = null, string email = null)
         {
@@ -153,14 +158,18 @@ namespace CysaRio.PageModels
                 var result = await _loginService.LogInWithoutLoading(cashierNo, pin, email);
                 if (!result.Success || !await _appService.InitializeAuthenticatedContext())
                 {
-                    Errors.Add(AppResources.LoginFailed);
+                    if (IsCashierLogin)
+                        Errors.Add(AppResources.LoginFailed);
+                    // The errors show in the cashier form only; a cancelled sign-in needs no message.
+                    else if (result.Error != AuthenticationService.CancelledError)
+                        await _notificationService.DisplayAlert(AppResources.LoginFailed, result.Error ?? AppResources.GenericErrorMessage, AppResources.Ok);
                     return;
                 }
 
                 await _loginService.SetLoggedUsers();
                 Pin = null;
 
-                if (cashierNo != null && _store != null)
+                if (cashierNo != null && _store != null && _appState.UserAccess.Get().AccessibleStores?.Any(s => s.StoreNo == _store.StoreNo) == true)
                 {
                     _appState.CurrentStore.Set(_store);
                     if (await _loginHelper.InitConfig(CoreMethods))

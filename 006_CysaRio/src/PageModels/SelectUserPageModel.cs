@@ -12,11 +12,13 @@ using CysaRio.Infrastructure.LoginService;
 using CysaRio.Infrastructure.NotificationService;
 using CysaRio.Models.Authentication;
 using CysaRio.Resources;
+using Xamarin.Forms;
 
 namespace CysaRio.PageModels
 {
     /// <summary>
-    /// Switches to another user who logged in on this device before, staying in the same store.
+    /// Switches to another user who logged in on this device before (a cashier gives the PIN),
+    /// staying in the same store when it is one of theirs.
     /// </summary>
     public class SelectUserPageModel : PosPageModel
     {
@@ -44,17 +46,36 @@ namespace CysaRio.PageModels
 
             SelectUserCommand = new FreshAwaitCommand(async (param, tcs) =>
             {
+                var user = param as UserDetails;
+                var cashierNo = user?.LoginType == LoginType.Cashier ? user.Username : null;
+                var pin = cashierNo == null ? null : await _appService.PageOnTop.DisplayPromptAsync(cashierNo, "Pin", AppResources.Ok, AppResources.Cancel, keyboard: Keyboard.Numeric);
+                if (cashierNo != null && pin == null)
+                {
+                    tcs.SetResult(true);
+                    return;
+                }
                 var store = _appState.CurrentStore.Get();
                 using (loadingIndicatorService.CreateLoadingIndicator())
                 {
-                    var result = await _loginService.LogInWithoutLoading(email: (param as UserDetails)?.Username);
+                    var result = await _loginService.LogInWithoutLoading(cashierNo, pin, cashierNo == null ? user?.Username : null);
                     if (result.Success && await _appService.InitializeAuthenticatedContext())
                     {
                         await _loginService.SetLoggedUsers();
-                        await _applicationProperties.SetProperty(ApplicationPropertyKeys.ShowUserSwitchNotification, true);
-                        _appState.CurrentStore.Set(store);
                         await _appService.PageOnTop.Navigation.PopModalAsync();
-                        CoreMethods.SwitchOutRootNavigation(NavigationStacks.MainAppStack);
+                        if (_appState.UserAccess.Get().AccessibleStores?.Any(s => s.StoreNo == store?.StoreNo) == true)
+                        {
+                            await _applicationProperties.SetProperty(ApplicationPropertyKeys.ShowUserSwitchNotification, true);
+                            _appState.CurrentStore.Set(store);
+                            CoreMethods.SwitchOutRootNavigation(NavigationStacks.MainAppStack);
+                        }
+                        else
+                        {
+                            // Not one of the user's stores: they choose one, as after a login.
+                            var stores = FreshPageModelResolver.ResolvePageModel<LoginStoresPageModel>();
+                            ((FreshBasePageModel)stores.BindingContext).CurrentNavigationServiceName = NavigationStacks.LoginStack;
+                            await FreshIOC.Container.Resolve<IFreshNavigationService>(NavigationStacks.LoginStack).PushPage(stores, null, animate: false);
+                            CoreMethods.SwitchOutRootNavigation(NavigationStacks.LoginStack);
+                        }
                     }
                     else
                     {

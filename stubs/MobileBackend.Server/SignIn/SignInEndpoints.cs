@@ -160,8 +160,8 @@ namespace MobileBackend.Server.SignIn
         }
 
         /// <summary>
-        /// The sign-in page: the authorize request's parameters kept as hidden fields, with either the
-        /// cashier's number and PIN or the e-mail and password to fill in.
+        /// The sign-in page of a request without cashier credentials: the authorize request's parameters
+        /// kept as hidden fields, with the e-mail (from login_hint when given) and password to fill in.
         /// </summary>
         private static IResult SignInForm(HttpContext context, Dictionary<string, string> parameters, string email)
         {
@@ -171,14 +171,7 @@ namespace MobileBackend.Server.SignIn
             {
                 html.Append($"<input type=\"hidden\" name=\"{WebUtility.HtmlEncode(parameter.Key)}\" value=\"{WebUtility.HtmlEncode(parameter.Value)}\"/>");
             }
-            if (email != null)
-            {
-                html.Append($"<label>E-mail <input name=\"login_hint\" value=\"{WebUtility.HtmlEncode(email)}\"/></label><label>Password <input type=\"password\" name=\"password\"/></label>");
-            }
-            else
-            {
-                html.Append("<label>Cashier number <input name=\"cashier_no\"/></label><label>PIN <input type=\"password\" name=\"pin\"/></label>");
-            }
+            html.Append($"<label>E-mail <input name=\"email\" value=\"{WebUtility.HtmlEncode(email ?? "")}\"/></label><label>Password <input type=\"password\" name=\"password\"/></label>");
             html.Append("<button type=\"submit\">Sign in</button></form></body></html>");
             return Results.Content(html.ToString(), "text/html");
         }

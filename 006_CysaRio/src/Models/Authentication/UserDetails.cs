@@ -9,5 +9,7 @@ namespace CysaRio.Models.Authentication
         public string FirstName { get; set; }
         public string LastName { get; set; }
         public string Initials { get; set; }
+        /// <summary>How the user signed in, so that a recent cashier is asked for the PIN.</summary>
+        public Infrastructure.LoginType LoginType { get; set; }
     }
 }

@@ -17,6 +17,9 @@ namespace CysaRio.Services.AuthenticationService
 {
     public class AuthenticationService : IAuthenticationService
     {
+        /// <summary>The error of a sign-in that was cancelled, e.g. by leaving the browser.</summary>
+        public const string CancelledError = "Cancelled";
+
         private readonly IOidcClientBuilder _oidcClientBuilder;
         private readonly ISecureStorageService _secureStorageService;
         private readonly IAppState _appState;
@@ -49,19 +52,19 @@ namespace CysaRio.Services.AuthenticationService
 
                 var result = await client.LoginAsync(new LoginRequest { FrontChannelExtraParameters = parameters }, _loginCancellation.Token);
                 if (result.IsError)
-                    return new Result { Success = false, Error = result.Error };
+                    return new Result { Success = false, Error = result.ErrorDescription ?? result.Error };
 
                 await _secureStorageService.SetAsync(AuthenticationStorageKeys.AccessTokenKey, result.AccessToken);
                 await _secureStorageService.SetAsync(AuthenticationStorageKeys.RefreshTokenKey, result.RefreshToken ?? string.Empty);
                 await _secureStorageService.SetAsync(AuthenticationStorageKeys.IdentityTokenKey, result.IdentityToken ?? string.Empty);
                 await _secureStorageService.SetAsync(AuthenticationStorageKeys.AccessTokenExpirationKey, result.AccessTokenExpiration.ToString("o"));
 
-                _appState.UserDetails.Set(CreateUserDetails(result.User));
+                _appState.UserDetails.Set(CreateUserDetails(result.User, string.IsNullOrEmpty(cashierNo) ? LoginType.Email : LoginType.Cashier));
                 return new Result { Success = true };
             }
             catch (OperationCanceledException)
             {
-                return new Result { Success = false, Error = "Cancelled" };
+                return new Result { Success = false, Error = CancelledError };
             }
             catch (Exception e)
             {
@@ -105,7 +108,7 @@ namespace CysaRio.Services.AuthenticationService
             (DependencyService.Get<IBrowser>() as IBrowserExtra)?.TryCancel();
         }
 
-        private static UserDetails CreateUserDetails(ClaimsPrincipal user)
+        private static UserDetails CreateUserDetails(ClaimsPrincipal user, LoginType loginType)
         {
             string Claim(string type) => user?.Claims.FirstOrDefault(c => c.Type == type)?.Value;
             var firstName = Claim("given_name");
@@ -115,7 +118,8 @@ namespace CysaRio.Services.AuthenticationService
                 Username = Claim("preferred_username") ?? Claim("name") ?? Claim("sub"),
                 FirstName = firstName,
                 LastName = lastName,
-                Initials = $"{firstName?.FirstOrDefault()}{lastName?.FirstOrDefault()}".ToUpper()
+                Initials = $"{firstName?.FirstOrDefault()}{lastName?.FirstOrDefault()}".ToUpper(),
+                LoginType = loginType
             };
         }
     }

@@ -15,6 +15,7 @@ using CysaRio.Infrastructure.LoggerService;
 using CysaRio.Models.Member;
 using CysaRio.Models.PosApi;
 using CysaRio.Services.ConfigurationService;
+using CysaRio.Services.InactivityService;
 using Item = CysaRio.Models.PosApi.Item;
 
 namespace CysaRio.Services.PosApiService
@@ -27,13 +28,15 @@ namespace CysaRio.Services.PosApiService
         private readonly ILoggerService _loggerService;
         private readonly IPosApiClient _posApiClient;
         private readonly IScannerService _scannerService;
+        private readonly IInactivityService _inactivityService;
 
         public PosApiService(IAppState appState,
                              IApplicationProperties applicationProperties,
                              ILoadingIndicatorService loadingIndicatorService,
                              ILoggerService loggerService,
                              IPosApiClient posApiClient,
-                             IScannerService scannerService)
+                             IScannerService scannerService,
+                             IInactivityService inactivityService)
         {
             _appState = appState;
             _applicationProperties = applicationProperties;
@@ -41,6 +44,7 @@ namespace CysaRio.Services.PosApiService
             _loggerService = loggerService;
             _posApiClient = posApiClient;
             _scannerService = scannerService;
+            _inactivityService = inactivityService;
         }
 
         private string ThumbnailImageUrlTemplate => _appState.Configuration.Options.GetValueByKey<string>(MobilePosConfigKeys.ThumbnailImageUrlTemplate);
@@ -156,6 +160,7 @@ namespace CysaRio.Services.PosApiService
                 _appState.Receipt.SetPendingItems(null);
                 result.Success = true;
                 result.Cart = cart;
+                _inactivityService.ResetInactivityTimerFromSaleAction();
             }
             catch (Exception e) when (ErrorDataOf<PosApiError>(e)?.ErrorType == ErrorType.AgeRequirementNotMet)
             {
@@ -184,7 +189,7 @@ namespace CysaRio.Services.PosApiService
                 NewQuantity = quantity,
                 ThumbnailImageUrlTemplate = ThumbnailImageUrlTemplate,
                 ImageUrlTemplate = ImageUrlTemplate
-            }));
+            }), SaleAction);
 
         public Task<bool> RemoveItemFromCart(Item item) =>
             CartCall(PosApiNotificationType.RemoveItemFromCartFailed, item.CartType, () => _posApiClient.RemoveItemFromCart(new RemoveItemFromCartModel
@@ -194,7 +199,14 @@ namespace CysaRio.Services.PosApiService
                 CartItemIdentificator = item.CartItemIdentificator,
                 ThumbnailImageUrlTemplate = ThumbnailImageUrlTemplate,
                 ImageUrlTemplate = ImageUrlTemplate
-            }));
+            }), SaleAction);
+
+        /// <summary>Applies the cart of a sale action and re-arms the inactivity timer for a sale.</summary>
+        private void SaleAction(Cart cart)
+        {
+            _appState.GetReceiptOrWeborderStateModel(cart.CartType).UpdateItems(cart);
+            _inactivityService.ResetInactivityTimerFromSaleAction();
+        }
 
         public Task<bool> SetCartItemNote(Item item, string note) =>
             CartCall(PosApiNotificationType.SetCartItemNoteFailed, item.CartType, () => _posApiClient.SetCartItemNote(new SetCartItemNoteModel

@@ -1,0 +1,218 @@
+using System.Linq;
+using AndroidStandIn;
+using CysaRio.Infrastructure.ApplicationProperties;
+using Microsoft.Extensions.DependencyInjection;
+using MobileBackend.Contracts.ConfigurationApi;
+using MobileBackend.Server;
+using Xamarin.Forms;
+using Xunit;
+
+namespace CysaRio.Tests
+{
+    /// <summary>
+    /// E-mail sign-in at the authority's form, recent users, the user's own stores and the idle log-out.
+    /// The device's stored store is put back as it was before each test.
+    /// </summary>
+    [Collection("app")]
+    [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
+    public class SignInTests : AppSteps
+    {
+        private readonly AppFixture _app;
+        private readonly object _storedStore = MainThread.Run(() => Application.Current.Properties.TryGetValue(ApplicationPropertyKeys.SelectedStore, out var store) ? store : null);
+
+        public SignInTests(AppFixture app) : base(app)
+        {
+            _app = app;
+        }
+
+        [Fact]
+        public void AnEmailUserSignsInWithThePasswordAndAWrongOneIsRefused()
+        {
+            OpenEmailSignIn();
+            var screen = SignIn("seller@cysario.test", "seller2");
+            Assert.Contains("Login failed", screen);
+            Assert.DoesNotContain("== Store ==", screen);
+            Step("tap " + Line("[button] OK"));
+
+            OpenEmailSignIn();
+            screen = SignIn("manager@cysario.test", "manager1");
+            try
+            {
+                Assert.Contains("== Store ==", screen);
+                Assert.Contains("Maria Chef", screen);
+                Assert.Contains("[item] 90 Webshop", screen);
+            }
+            finally
+            {
+                RestoreStoreAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void AFailedRecentUserSignInShowsItsError()
+        {
+            OpenEmailSignIn();
+            SignIn("manager@cysario.test", "manager1");
+            RestoreStoreAndLogOut();
+
+            var screen = WaitFor(Step("tap " + Line("[button] Maria")), s => s.Contains("Browser: Sign in"));
+            Assert.Contains("[entry] email: manager@cysario.test", screen);
+
+            screen = SignIn(null, "manager2");
+            Assert.Contains("== Login failed ==", screen);
+            Assert.Contains("wrong password", screen);
+            Assert.Contains("[button] Login (e-mail)", Step("tap " + Line("[button] OK")));
+        }
+
+        [Fact]
+        public void BackFromTheSignInBrowserLeavesTheLoginPageUsable()
+        {
+            OpenEmailSignIn();
+
+            var screen = WaitFor(Step("back"), s => !s.Contains("[loading]"));
+
+            Assert.DoesNotContain("[loading]", screen);
+            Assert.Contains("[entry] Cashier number", Step("tap " + Line("[button] Log in as cashier")));
+        }
+
+        [Fact]
+        public void ARecentCashiersButtonOpensTheCashierFormWithTheNumberForThePin()
+        {
+            CashierLogin("1003", "3333");
+            RestoreStoreAndLogOut();
+
+            LoginChoices();
+            var screen = Step("tap " + Line("[button] Sara"));
+            Assert.Contains("[entry] Cashier number: 1003", screen);
+            Assert.Contains("[entry] Pin: \n", screen);
+
+            Step("type " + Line("[entry] Pin") + " 3333");
+            screen = WaitFor(Step("tap " + Line("[button] Login")), s => s.Contains("== Store ==") || s.Contains("== Sale =="));
+            try
+            {
+                Assert.Matches("== Store ==|== Sale ==", screen);
+            }
+            finally
+            {
+                RestoreStoreAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void AUserWithoutTheStoredStoreGetsOneOfTheirOwn()
+        {
+            // Cashier 1003 (stores 2 and 3) leaves store 2 or 3 stored on the device.
+            if (CashierLogin("1003", "3333").Contains("== Store =="))
+                Step("tap " + Line("[item] 3 "));
+            WaitFor(_screen.Render(), s => s.Contains("[menu]"));
+            LogOut();
+            try
+            {
+                // Cashier 1002 has store 1 only: straight in there.
+                WaitFor(CashierLogin("1002", "2222"), s => s.Contains("[menu]"));
+                Assert.Contains("Store: Stockholm City", Step("tap " + Line("[menu]")));
+
+                // Switching to cashier 1003 asks the PIN, then the choice of their stores.
+                Step("tap " + Line("[button] Switch user"));
+                Step("tap " + Line("[button] 1003"));
+                Step("type " + Line("[entry]") + " 3333");
+                var screen = WaitFor(Step("tap " + Line("[button] OK")), s => s.Contains("== Store =="));
+                Assert.Contains("[item] 2 Göteborg Nordstan", screen);
+                Assert.DoesNotContain("Stockholm", screen);
+            }
+            finally
+            {
+                RestoreStoreAndLogOut();
+            }
+        }
+
+        [Fact]
+        public void SaleActionsPutOffTheIdleLogOutWhichParksTheOpenCart()
+        {
+            SetIdleTimeOuts("0.05", "0.1");
+            try
+            {
+                LoginToSale();
+                // Four scans 1.5 s apart outlast the idle time-out of 3 s; the time-out in a receipt is 6 s.
+                for (int i = 0; i < 4; i++)
+                {
+                    Step("scan 7310000000011");
+                    Step("wait 1500");
+                }
+                Assert.Contains("[item] T-shirt basic | 596.00 | 4", _screen.Render());
+
+                Assert.Contains("Point of sale", WaitFor(Step("wait 3000"), s => s.Contains("Point of sale")));
+            }
+            finally
+            {
+                SetIdleTimeOuts("30", null);
+            }
+
+            LoginToSale();
+            try
+            {
+                var screen = WaitFor(Option("Parked sales"), s => s.Contains("| 596.00 |"));
+                Assert.Contains("| 596.00 |", screen);
+                WaitFor(Step("tap " + Line("[tap] ", "| 596.00 |")), s => s.Contains("Retrieve sale"));
+                WaitFor(Step("tap " + Line("[button] Retrieve sale")), s => s.Contains("== Sale ==") && s.Contains("596.00"));
+                Option("Cancel cart");
+            }
+            finally
+            {
+                RestoreStoreAndLogOut();
+            }
+        }
+
+        /// <summary>The login page's choices (e-mail, cashier, recent users), also from the cashier form.</summary>
+        private void LoginChoices()
+        {
+            if (_screen.Render().Contains("[tap] or log in using"))
+                Step("tap " + Line("[tap] or log in using"));
+        }
+
+        private void OpenEmailSignIn()
+        {
+            LoginChoices();
+            WaitFor(Step("tap " + Line("[button] Login (e-mail)")), s => s.Contains("Browser: Sign in"));
+        }
+
+        /// <summary>Fills in the authority's form (the e-mail unless given) and signs in.</summary>
+        private string SignIn(string email, string password)
+        {
+            if (email != null)
+                Step("type " + Line("[entry] email") + " " + email);
+            Step("type " + Line("[entry] password") + " " + password);
+
+            return WaitFor(Step("tap " + Line("[button] Sign in")), s => !s.Contains("Browser:") && !s.Contains("[loading]"));
+        }
+
+        /// <summary>Puts back the device's stored store as it was before the test, then logs out.</summary>
+        private void RestoreStoreAndLogOut()
+        {
+            MainThread.Run(() =>
+            {
+                if (_storedStore == null)
+                    Application.Current.Properties.Remove(ApplicationPropertyKeys.SelectedStore);
+                else
+                    Application.Current.Properties[ApplicationPropertyKeys.SelectedStore] = _storedStore;
+            });
+            if (!WaitFor(_screen.Render(), s => s.Contains("== Store ==") || s.Contains("[menu]")).Contains("== Store =="))
+                LogOut();
+            else
+                WaitFor(AnswerYes(Step("tap " + Line("[toolbar] Log out"))), s => s.Contains("Point of sale"));
+        }
+
+        /// <summary>The server's idle time-outs in minutes, which the app reads at login (none in a receipt when null).</summary>
+        private void SetIdleTimeOuts(string idle, string inReceipt)
+        {
+            var state = _app.Server.Services.GetRequiredService<ServerState>();
+            lock (state.Lock)
+            {
+                state.Seed.GlobalOptions.First(o => o.Key == MobilePosConfigKeys.AutoLogoutWhenIdle).Value = idle;
+                state.Seed.GlobalOptions.RemoveAll(o => o.Key == MobilePosConfigKeys.AutoLogoutWhenInReceiptTimeout);
+                if (inReceipt != null)
+                    state.Seed.GlobalOptions.Add(new MobilePosConfigOption { Key = MobilePosConfigKeys.AutoLogoutWhenInReceiptTimeout, Value = inReceipt });
+            }
+        }
+    }
+}
