@@ -111,9 +111,11 @@ namespace CysaRio.PageModels
                 buttonText: AppResources.UseQrCode,
                 buttonHandler: async () =>
                 {
-                    // The button restarts this same flow, which reuses the existing payment and
-                    // shows the QR code if the payment data holds one.
-                    await OnSwish(receipt, forcePhonePayment);
+                    // The button moves the payment to its QR code and shows it.
+                    if (await UsePaymentQrCode(receipt))
+                    {
+                        await OnSwish(receipt, false);
+                    }
                 });
         }
 
@@ -204,10 +206,27 @@ namespace CysaRio.PageModels
                 buttonText: AppResources.UseQrCode,
                 buttonHandler: async () =>
                 {
-                    // The button re-enters this flow, which reuses the existing payment and can
-                    // show the QR code instead.
-                    await OnKlarna(receipt, forcePhonePayment);
+                    // The button moves the payment to its QR code and shows it.
+                    if (await UsePaymentQrCode(receipt))
+                    {
+                        await OnKlarna(receipt, false);
+                    }
                 });
+        }
+
+        /// <summary>
+        /// Moves the receipt's payment from the customer's phone to its QR code; false (after
+        /// telling the cashier) when the provider refuses.
+        /// </summary>
+        private async Task<bool> UsePaymentQrCode(Receipt receipt)
+        {
+            var response = await _paymentService.UpdatePaymentMode(receipt.CartType, PaymentMode.QrCode);
+            if (!response.Success)
+            {
+                await _notificationService.DisplayAlert(AppResources.PaymentFailedTitle, AppResources.PaymentFailedMessage, AppResources.Ok.ToUpperInvariant());
+            }
+
+            return response.Success;
         }
     }
 }

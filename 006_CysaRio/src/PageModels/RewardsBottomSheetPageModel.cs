@@ -104,10 +104,10 @@ namespace CysaRio.PageModels
 
                         if (bonusToActivate)
                         {
-                            // Pays the smaller of the bonus balance and the pre-discount total, so
-                            // the bonus never exceeds the sale. For example, a balance of 50.00 on
-                            // a 30.00 sale applies 30.00.
-                            decimal amontFromCredit = Math.Min(_receipt.Bonus.Balance, _receipt.TotalAmountBeforeDiscounts);
+                            // Pays the smaller of the bonus balance and the sale's total (after its
+                            // discounts and coupons), so the bonus never exceeds the sale. For
+                            // example, a balance of 50.00 on a 30.00 sale applies 30.00.
+                            decimal amontFromCredit = Math.Min(_receipt.Bonus.Balance, _receipt.TotalAmount);
 
                             var success = await posApiService.AddBonusPaymentToCart(_receipt.Bonus?.BonusId, amontFromCredit);
 
@@ -229,7 +229,7 @@ namespace CysaRio.PageModels
             {
                 Bonus = new RewardButtonModel
                 {
-                    Text = AppResources.UseBonus + string.Format(" {0:N2}", _receipt?.Bonus?.Balance < _receipt?.TotalAmountBeforeDiscounts ? _receipt?.Bonus?.Balance : _receipt?.TotalAmountBeforeDiscounts),
+                    Text = AppResources.UseBonus + string.Format(" {0:N2}", _receipt?.Bonus?.Balance < _receipt?.TotalAmount ? _receipt?.Bonus?.Balance : _receipt?.TotalAmount),
                     IsSelectable = true,
                     Checked = _receipt.Bonus.IsActive,
                     IsAddedToCart = _receipt.BonusAmountUsed > 0

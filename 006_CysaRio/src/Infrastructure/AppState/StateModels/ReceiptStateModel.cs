@@ -37,8 +37,6 @@ namespace CysaRio.Infrastructure.AppState.StateModels
         {
             var receipt = new Receipt { Member = member };
             CopyCart(receipt, cart);
-            // The payments made before the cart was parked, as the server holds them.
-            receipt.Payments = cart.Payments?.Select(p => new Payment { PaymentId = p.PaymentReferenceNumber, Amount = new MonetaryAmount { Amount = p.Amount, CurrencyCode = cart.Currency ?? default }, PaymentProvider = p.PaymentProviderType }).ToList() ?? receipt.Payments;
             receipt.IsCartWithReturns = receipt.Items.Any(i => i.IsReturn);
             Set(receipt, nameof(ResumeCart));
         }
@@ -118,7 +116,7 @@ namespace CysaRio.Infrastructure.AppState.StateModels
         public bool IsAnyGiftcardAvailable() => State?.GiftCards?.Any(g => g.Active) == true;
 
         /// <summary>
-        /// Copies id, type, lines, totals, loyalty, coupons, note and paid state of the server cart.
+        /// Copies id, type, lines, totals, payments, loyalty, coupons, note and paid state of the server cart.
         /// </summary>
         private void CopyCart(Receipt receipt, Cart cart)
         {
@@ -135,6 +133,8 @@ namespace CysaRio.Infrastructure.AppState.StateModels
             receipt.CartLoyalty = cart.Loyalty;
             receipt.AvailableCoupons = cart.Coupons?.ToList() ?? new List<MobileBackend.Contracts.Common.CouponDto>();
             receipt.Note = cart.Note ?? receipt.Note;
+            // The payments on the cart as the server holds them (a bonus used as tender among them).
+            receipt.Payments = cart.Payments?.Select(p => new Payment { PaymentId = p.PaymentReferenceNumber, Amount = new MonetaryAmount { Amount = p.Amount, CurrencyCode = cart.Currency ?? default }, PaymentProvider = p.PaymentProviderType }).ToList() ?? receipt.Payments;
             receipt.IsPaid = cart.CartState == CartState.Finished;
         }
     }

@@ -1,0 +1,130 @@
+using AndroidStandIn;
+using CysaRio.Infrastructure.ApplicationProperties;
+using Xamarin.Forms;
+using Xunit;
+
+namespace CysaRio.Tests
+{
+    /// <summary>Tenders beside the card: a phone payment moved to its QR code, and the member's bonus.</summary>
+    [Collection("app")]
+    [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
+    public class TenderTests : AppSteps
+    {
+        private const string TShirt = "7310000000011";
+        private const string Coffee = "7310000000080";
+
+        private bool _storePicked;
+
+        public TenderTests(AppFixture app) : base(app)
+        {
+        }
+
+        [Fact]
+        public void UseQrCodeMovesAPhonePaymentToItsQrCode()
+        {
+            LogIn();
+            try
+            {
+                Scan(TShirt);
+                WaitFor(Step("tap " + Line("[button] Go to payment")), s => s.Contains("== Finish payment =="));
+                Step("tap " + Line("[button] Swish"));
+                Step("tap " + Line("[button] Use phone number instead"));
+                Step("type " + Line("[entry]") + " +46700000001");
+                var screen = Step("tap " + Line("[button] OK"));
+                Assert.Contains("Awaiting confirmation from customer with phone number +46700000001", screen);
+
+                screen = Step("tap " + Line("[button] Use QR code"));
+                Assert.Contains("== Swish payment ==", screen);
+                Assert.Contains("[button] Use phone number instead", screen);
+
+                Assert.Contains("[button] QR code", WaitFor(screen, s => s.Contains("[button] QR code")));
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
+        public void BonusUsedAsTenderLowersWhatIsLeftToPay()
+        {
+            LogIn();
+            try
+            {
+                AddMember("+46707654321", "Johan Svensson");
+                Scan(TShirt);
+                Scan(Coffee);
+                Step("tap " + Line("[button] Rewards"));
+                Step("tap " + Line("[tap] Use bonus 40.00"));
+                WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("== Sale =="));
+
+                var screen = WaitFor(Step("tap " + Line("[button] Go to payment")), s => s.Contains("== Finish payment =="));
+
+                Assert.Matches(@"Bonus\n\d+\. -40\.00", screen);
+                Assert.Matches(@"To pay\n\d+\. 148\.90", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        [Fact]
+        public void BonusAfterCouponsIsCappedByWhatIsLeft()
+        {
+            LogIn();
+            try
+            {
+                AddMember("+46701234567", "Karin Andersson");
+                Scan(TShirt);
+                Scan(Coffee);
+                Step("tap " + Line("[button] Rewards"));
+                Step("tap " + Line("[tap] 50 kr off"));
+                Step("tap " + Line("[tap] Free bun"));
+                WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("103.90"));
+
+                Step("tap " + Line("[button] Rewards"));
+                var screen = Step("tap " + Line("[tap] Use bonus 103.90"));
+                screen = WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("== Error ==") || s.Contains("[item] T-shirt basic | 0.00"));
+
+                Assert.DoesNotContain("== Error ==", screen);
+                Assert.Contains("[item] Coffee 500 g | 0.00 | 1", screen);
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
+        /// <summary>Cashier 1001 logs in; the first login on the device picks the first store.</summary>
+        private void LogIn()
+        {
+            _storePicked = CashierLogin("1001", "1234").Contains("== Store ==");
+            if (_storePicked)
+                PickStore();
+        }
+
+        private void Scan(string ean) => WaitFor(Step("scan " + ean), s => s.Contains("[button] Go to payment") && !s.Contains("(busy)"));
+
+        /// <summary>From an alert, the payment page or the finished receipt: back to the sale, the cart cancelled, logged out.</summary>
+        private void LeaveSale()
+        {
+            var screen = _screen.Render();
+            if (screen.Contains("[button] OK") || screen.Contains("[button] Close") && screen.Contains("== Error =="))
+                screen = Step("tap " + Line(screen.Contains("[button] OK") ? "[button] OK" : "[button] Close"));
+            if (screen.Contains("[button] Cancel payment"))
+                screen = WaitFor(Step("tap " + Line("[button] Cancel payment")), s => s.Contains("== Finish payment =="));
+            if (screen.Contains("== Finish payment =="))
+                screen = Step("tap " + Line("[image button]"));
+            if (screen.Contains("[button] QR code"))
+                screen = Step("tap " + Line("[button] Close"));
+            // A test that was the device's first login leaves it new again (StartUpTests' first login picks the store).
+            if (_storePicked)
+                MainThread.Run(() => Application.Current.Properties.Remove(ApplicationPropertyKeys.SelectedStore));
+            if (screen.Contains("[button] Go to payment"))
+                CancelCartAndLogOut();
+            else
+                LogOut();
+        }
+    }
+}
