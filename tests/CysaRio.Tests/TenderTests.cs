@@ -1,11 +1,17 @@
+using System.Linq;
 using AndroidStandIn;
 using CysaRio.Infrastructure.ApplicationProperties;
+using Microsoft.Extensions.DependencyInjection;
+using MobileBackend.Server;
 using Xamarin.Forms;
 using Xunit;
 
 namespace CysaRio.Tests
 {
-    /// <summary>Tenders beside the card: a phone payment moved to its QR code, and the member's bonus.</summary>
+    /// <summary>
+    /// Tenders beside the card (a phone payment moved to its QR code, the member's bonus), and a parked web order
+    /// finished and paid.
+    /// </summary>
     [Collection("app")]
     [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
     public class TenderTests : AppSteps
@@ -13,10 +19,12 @@ namespace CysaRio.Tests
         private const string TShirt = "7310000000011";
         private const string Coffee = "7310000000080";
 
+        private readonly ServerState _server;
         private bool _storePicked;
 
         public TenderTests(AppFixture app) : base(app)
         {
+            _server = app.Server.Services.GetRequiredService<ServerState>();
         }
 
         [Fact]
@@ -96,6 +104,42 @@ namespace CysaRio.Tests
             }
         }
 
+        [Fact]
+        public void AParkedWebOrderIsCheckedOutWithTheDeliveryChosen()
+        {
+            LogIn();
+            try
+            {
+                Option("Parked sales");
+                WaitFor(Step("tap " + Line("[tap] STORE")), s => s.Contains("W-2041"));
+                WaitFor(Step("tap " + Line("[tap] ", "W-2041")), s => s.Contains("[button] Retrieve sale"));
+                Assert.Contains("-- Order --", WaitFor(Step("tap " + Line("[button] Retrieve sale")), s => s.Contains("[button] Go to payment")));
+                WaitFor(Step("tap " + Line("[button] Go to payment")), s => s.Contains("== Order =="));
+
+                // A phone number no member has is looked up, and the lookup says so.
+                if (Step("type " + Line("[entry] Phone number") + " 0701112233").Contains("== Error =="))
+                    Step("tap " + Line("[button] Close"));
+                Step("type " + Line("[entry] First name") + " Olof");
+                Step("type " + Line("[entry] Last name") + " Andersson");
+                Step("type " + Line("[entry] E-mail") + " olof@example.test");
+                Step("type " + Line("[entry] Address") + " Kungsgatan 5");
+                WaitFor(Step("type " + Line("[entry] Zip code") + " 41105"), s => s.Contains("[tap] Select delivery method"));
+                Step("tap " + Line("[tap] Select delivery method"));
+                Step("tap " + Line("[tap] Göteborg Nordstan"));
+                var screen = WaitFor(Step("tap " + Line("[button] Go to payment")), s => s.Contains("== Finish payment =="));
+                Assert.Matches(@"To pay\n\d+\. 568\.90", screen);
+
+                WaitFor(Step("tap " + Line("[button] Swish")), s => s.Contains("[button] QR code"));
+
+                var checkout = _server.Carts.Values.First(c => c.SuspendReferenceCode == "W-2041").Checkout;
+                Assert.Equal(("PICKUP", "2", "Olof Andersson", "41105"), (checkout?.DeliveryMethod, checkout?.DeliveryPointId, checkout?.FullName, checkout?.Zip));
+            }
+            finally
+            {
+                LeaveSale();
+            }
+        }
+
         /// <summary>Cashier 1001 logs in; the first login on the device picks the first store.</summary>
         private void LogIn()
         {
@@ -112,6 +156,8 @@ namespace CysaRio.Tests
             var screen = _screen.Render();
             if (screen.Contains("[button] OK") || screen.Contains("[button] Close") && screen.Contains("== Error =="))
                 screen = Step("tap " + Line(screen.Contains("[button] OK") ? "[button] OK" : "[button] Close"));
+            if (screen.Contains("== Order =="))
+                screen = Step("tap " + Line("[image button]"));
             if (screen.Contains("[button] Cancel payment"))
                 screen = WaitFor(Step("tap " + Line("[button] Cancel payment")), s => s.Contains("== Finish payment =="));
             if (screen.Contains("== Finish payment =="))

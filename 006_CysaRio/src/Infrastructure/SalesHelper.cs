@@ -9,6 +9,7 @@ using Mobile.Xamarin.FreshMvvm.CoreMethods.BottomSheets;
 using MobileBackend.Client.PosApi;
 using MobileBackend.Contracts.Common;
 using MobileBackend.Contracts.ConfigurationApi;
+using MobileBackend.Contracts.DeliveryApi;
 using MobileBackend.Contracts.MemberApi;
 using MobileBackend.Contracts.PosApi;
 using CysaRio.Infrastructure.ApplicationProperties;
@@ -94,10 +95,42 @@ namespace CysaRio.Infrastructure
             if (finishedReceipt.Weborder != null)
             {
                 await _applicationProperties.RemoveUnfinishedCartIds(CartType.Order);
+                await CheckoutOrder(finishedReceipt.Weborder);
             }
 
             await _paymentService.ResetUnfinishedPaymentInformation();
             await _applicationProperties.SetPropertyAsJson(ApplicationPropertyKeys.FinishedReceipt, finishedReceipt);
+        }
+
+        /// <summary>
+        /// The paid web order is checked out with the customer and the delivery chosen for it on
+        /// the order page (kept as CustomerDeliveryInformation until then).
+        /// </summary>
+        private async Task CheckoutOrder(Models.PosApi.Receipt order)
+        {
+            var delivery = _applicationProperties.GetPropertyFromJson<CustomerDeliveryInformation>(ApplicationPropertyKeys.CustomerDeliveryInformation);
+            var customer = delivery?.Customer;
+            try
+            {
+                await _posApiClient.CheckoutCart(new CheckoutCartModel
+                {
+                    CartId = order.CartId?.ID,
+                    CartIdentificator = order.CartId,
+                    FullName = $"{customer?.FirstName} {customer?.LastName}".Trim(),
+                    Email = customer?.Email,
+                    CellPhoneNumber = customer?.Mobile,
+                    Address = customer?.Address,
+                    Zip = customer?.PostCode,
+                    DeliveryMethod = delivery?.DeliveryAlternative?.DeliveryMethod,
+                    DeliveryPointId = delivery?.DeliveryAlternative?.Type == DeliveryProductType.ReserveInStore ? delivery.DeliveryAlternative.StoreNumber.ToString() : null,
+                    DeviceId = _applicationProperties.GetProperty<string>("Guid")
+                });
+                await _applicationProperties.RemoveProperty(ApplicationPropertyKeys.CustomerDeliveryInformation);
+            }
+            catch (Exception)
+            {
+                _appState.Notifications.Add(new PosApiNotification(_appState) { Type = PosApiNotificationType.CheckoutCartFailed });
+            }
         }
 
         /// <summary>

@@ -219,6 +219,7 @@ namespace MobileBackend.Server.PosApi
             MapPayments(app);
             MapItems(app);
             MapCustomers(app);
+            ParkSeededCarts(app);
             MapReceipts(app);
 
             app.MapPostJson<GetReasonCodesRequest>(Prefix + "GetReasonCodes", (m, c) =>

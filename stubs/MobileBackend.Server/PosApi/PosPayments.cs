@@ -177,6 +177,7 @@ namespace MobileBackend.Server.PosApi
                     {
                         throw ServerState.PosError(StatusCodes.Status400BadRequest, ErrorType.UnhandledError, $"Cart '{cart.Id}' is {cart.State}");
                     }
+                    cart.Checkout = m;
                     return new CheckoutCartResponse { Cart = cart.ToDto(), IsDigitalReceiptSentSuccessfully = cart.DigitalReceiptSent, DigitalReceiptRecipient = cart.DigitalReceiptRecipient };
                 }
             });

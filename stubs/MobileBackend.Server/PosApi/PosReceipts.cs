@@ -169,6 +169,10 @@ namespace MobileBackend.Server.PosApi
             {
                 lines.Add(($"Member {cart.Loyalty.LoyaltyNumber}", null, false, false));
             }
+            if (cart.Checkout?.DeliveryMethod != null)
+            {
+                lines.Add(($"Delivery {cart.Checkout.DeliveryMethod} {cart.Checkout.DeliveryPointId}: {cart.Checkout.FullName}, {cart.Checkout.Address} {cart.Checkout.Zip}", null, false, false));
+            }
             if (!string.IsNullOrEmpty(cart.Note))
             {
                 lines.Add((cart.Note, null, false, false));
