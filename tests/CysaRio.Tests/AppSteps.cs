@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using Android.Launcher;
 using AndroidStandIn;
+using CysaRio.Infrastructure.ApplicationProperties;
+using FreshMvvm;
 using Microsoft.AspNetCore.Builder;
 using MobileBackend.Server;
 using Xunit;
@@ -97,6 +99,16 @@ namespace CysaRio.Tests
             WaitFor(Step("tap " + Line("[button] Options")), s => s.Contains("[tap] " + text));
 
             return Step("tap " + Line("[tap] " + text));
+        }
+
+        /// <summary>
+        /// Forgets the device's store, as on a new device, so that the next login (after a log out)
+        /// lists the stores.
+        /// </summary>
+        protected void ForgetStore()
+        {
+            MainThread.Run(() => { _ = FreshIOC.Container.Resolve<IApplicationProperties>().RemoveProperty(ApplicationPropertyKeys.SelectedStore); });
+            Step("wait 100");
         }
 
         protected string PickStore() => WaitFor(Step("tap " + Line("[item] 1 ")), s => s.Contains("[menu]"));

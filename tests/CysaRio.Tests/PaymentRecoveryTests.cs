@@ -99,10 +99,10 @@ namespace CysaRio.Tests
 
             using (var app = new LauncherProcess(data))
             {
-                // Signed in through the browser, the cashier picks store 2, where store 1's cart isn't offered, and sells another.
+                // Signed in through the browser, the manager picks store 2, where store 1's cart isn't offered, and sells another.
                 app.Tap("[button] Login (e-mail)");
-                app.Step("type " + app.Line("[entry] cashier_no") + " 1001");
-                app.Step("type " + app.Line("[entry] pin") + " 1234");
+                app.Step("type " + app.Line("[entry] email") + " manager@cysario.test");
+                app.Step("type " + app.Line("[entry] password") + " manager1");
                 app.WaitFor(app.Tap("[button] Sign in"), s => s.Contains("== Store =="));
                 app.WaitFor(app.Tap("[item] 2 "), s => s.Contains("[menu]"));
                 Sell(app, TShirt);
@@ -149,6 +149,9 @@ namespace CysaRio.Tests
         {
             if (Login(app, cashierNo, pin).Contains("== Store =="))
                 app.WaitFor(app.Tap("[item] 1 "), s => s.Contains("[menu]"));
+            // Store 3 opens on the sales board, whose Sale button leads to the sale.
+            if (app.WaitFor(app.Step("wait 100"), s => s.Contains("[menu]") || s.Contains("Sales board")).Contains("Sales board"))
+                app.WaitFor(app.Tap("[button] Sale"), s => s.Contains("[menu]"));
 
             Sell(app, ean);
         }

@@ -1,6 +1,3 @@
-using AndroidStandIn;
-using CysaRio.Infrastructure.ApplicationProperties;
-using FreshMvvm;
 using Xunit;
 
 namespace CysaRio.Tests
@@ -126,16 +123,6 @@ namespace CysaRio.Tests
                 LoginToSale();
                 LogOut();
             }
-        }
-
-        /// <summary>
-        /// Forgets the device's store, as on a new device, so that the login after the next log out
-        /// lists the stores.
-        /// </summary>
-        private void ForgetStore()
-        {
-            MainThread.Run(() => { _ = FreshIOC.Container.Resolve<IApplicationProperties>().RemoveProperty(ApplicationPropertyKeys.SelectedStore); });
-            Step("wait 100");
         }
     }
 }

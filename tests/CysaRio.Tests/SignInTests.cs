@@ -101,9 +101,9 @@ namespace CysaRio.Tests
         [Fact]
         public void AUserWithoutTheStoredStoreGetsOneOfTheirOwn()
         {
-            // Cashier 1003 (stores 2 and 3) leaves store 2 or 3 stored on the device.
+            // Cashier 1003 (stores 2 and 3) leaves store 2 stored on the device.
             if (CashierLogin("1003", "3333").Contains("== Store =="))
-                Step("tap " + Line("[item] 3 "));
+                Step("tap " + Line("[item] 2 "));
             WaitFor(_screen.Render(), s => s.Contains("[menu]"));
             LogOut();
             try

@@ -40,6 +40,10 @@ namespace CysaRio.Tests
         [Fact]
         public void ACashierLogsInPicksAStoreAndReachesTheMainPage()
         {
+            // As on a new device: no store set up yet.
+            LoginToSale();
+            ForgetStore();
+            LogOut();
             Assert.Contains("== Store ==", CashierLogin("1001", "1234"));
 
             var screen = PickStore();

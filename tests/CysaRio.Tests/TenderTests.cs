@@ -18,6 +18,7 @@ namespace CysaRio.Tests
     {
         private const string TShirt = "7310000000011";
         private const string Coffee = "7310000000080";
+        private const string Bun = "7310000000097";
 
         private readonly ServerState _server;
         private bool _storePicked;
@@ -85,18 +86,17 @@ namespace CysaRio.Tests
             {
                 AddMember("+46701234567", "Karin Andersson");
                 Scan(TShirt);
-                Scan(Coffee);
+                Scan(Bun);
                 Step("tap " + Line("[button] Rewards"));
-                Step("tap " + Line("[tap] 50 kr off"));
                 Step("tap " + Line("[tap] Free bun"));
-                WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("103.90"));
+                WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("129.00") && !s.Contains("164.00"));
 
                 Step("tap " + Line("[button] Rewards"));
-                var screen = Step("tap " + Line("[tap] Use bonus 103.90"));
+                var screen = Step("tap " + Line("[tap] Use bonus 129.00"));
                 screen = WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("== Error ==") || s.Contains("[item] T-shirt basic | 0.00"));
 
                 Assert.DoesNotContain("== Error ==", screen);
-                Assert.Contains("[item] Coffee 500 g | 0.00 | 1", screen);
+                Assert.Contains("[item] Cinnamon bun | 0.00 | 1", screen);
             }
             finally
             {
