@@ -156,6 +156,13 @@ namespace AndroidStandIn
         {
             context = activity;
             application = app;
+            // As Android's platform does, a new main page comes without the modal pages shown over the one before.
+            app.PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName == nameof(Application.MainPage))
+                    while (app.NavigationProxy.ModalStack.Count > 0)
+                        app.NavigationProxy.PopModalAsync(false);
+            };
         }
 
         static void Show(DialogView dialog) => Dialogs.Show(dialog);
