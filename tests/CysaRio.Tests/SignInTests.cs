@@ -163,6 +163,25 @@ namespace CysaRio.Tests
             }
         }
 
+        [Fact]
+        public void TheIdleLogOutOnStore3sSalesBoardReturnsToTheLoginPage()
+        {
+            SetIdleTimeOuts("0.05", null);
+            try
+            {
+                Assert.Contains("== [modal] Sales board ==", WaitFor(CashierLogin("2001", "0000"), s => s.Contains("Sales board")));
+                RestoreStore();
+
+                var screen = WaitFor(Step("wait 3500"), s => s.Contains("Point of sale"));
+                Assert.DoesNotContain("Sales board", screen);
+                Assert.Contains("[button] Log in as cashier", screen);
+            }
+            finally
+            {
+                SetIdleTimeOuts("30", null);
+            }
+        }
+
         /// <summary>The login page's choices (e-mail, cashier, recent users), also from the cashier form.</summary>
         private void LoginChoices()
         {
@@ -189,6 +208,15 @@ namespace CysaRio.Tests
         /// <summary>Puts back the device's stored store as it was before the test, then logs out.</summary>
         private void RestoreStoreAndLogOut()
         {
+            RestoreStore();
+            if (!WaitFor(_screen.Render(), s => s.Contains("== Store ==") || s.Contains("[menu]")).Contains("== Store =="))
+                LogOut();
+            else
+                WaitFor(AnswerYes(Step("tap " + Line("[toolbar] Log out"))), s => s.Contains("Point of sale"));
+        }
+
+        private void RestoreStore()
+        {
             MainThread.Run(() =>
             {
                 if (_storedStore == null)
@@ -196,10 +224,6 @@ namespace CysaRio.Tests
                 else
                     Application.Current.Properties[ApplicationPropertyKeys.SelectedStore] = _storedStore;
             });
-            if (!WaitFor(_screen.Render(), s => s.Contains("== Store ==") || s.Contains("[menu]")).Contains("== Store =="))
-                LogOut();
-            else
-                WaitFor(AnswerYes(Step("tap " + Line("[toolbar] Log out"))), s => s.Contains("Point of sale"));
         }
 
         /// <summary>The server's idle time-outs in minutes, which the app reads at login (none in a receipt when null).</summary>
