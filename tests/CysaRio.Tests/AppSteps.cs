@@ -7,6 +7,7 @@ using AndroidStandIn;
 using CysaRio.Infrastructure.ApplicationProperties;
 using FreshMvvm;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
 using MobileBackend.Server;
 using Xunit;
 using Xunit.Abstractions;
@@ -57,9 +58,22 @@ namespace CysaRio.Tests
     {
         protected readonly Screen _screen;
 
+        protected readonly AppFixture _app;
+
         protected AppSteps(AppFixture app)
         {
             _screen = app.Screen;
+            _app = app;
+        }
+
+        /// <summary>A global option of the server, which the app reads at login.</summary>
+        protected void SetOption(string key, string value)
+        {
+            var state = _app.Server.Services.GetRequiredService<ServerState>();
+            lock (state.Lock)
+            {
+                state.Seed.GlobalOptions.First(o => o.Key == key).Value = value;
+            }
         }
 
         /// <summary>Cashier 1001 logs in and, on a new device, picks the first store.</summary>

@@ -10,11 +10,8 @@ namespace CysaRio.Tests
     [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
     public class CashierActionTests : AppSteps
     {
-        private readonly AppFixture _app;
-
         public CashierActionTests(AppFixture app) : base(app)
         {
-            _app = app;
         }
 
         [Fact]
@@ -196,29 +193,6 @@ namespace CysaRio.Tests
             Step("type " + Line("[entry] " + action) + " " + value);
 
             return WaitFor(Step("tap " + Line("[button] OK")), s => s.Contains("== Sale ==") && s.Contains(shown));
-        }
-
-        /// <summary>Closes the sheets a test left open (each one's first line), cancels an open cart and logs out.</summary>
-        private void LeaveSaleAndLogOut()
-        {
-            var screen = _screen.Render();
-            for (int i = 0; i < 4 && !screen.Contains("== Sale =="); i++)
-                screen = Step("tap 1");
-
-            if (screen.Contains("-- Sale --"))
-                CancelCartAndLogOut();
-            else
-                LogOut();
-        }
-
-        /// <summary>A global option of the server, which the app reads at login.</summary>
-        private void SetOption(string key, string value)
-        {
-            var state = _app.Server.Services.GetRequiredService<ServerState>();
-            lock (state.Lock)
-            {
-                state.Seed.GlobalOptions.First(o => o.Key == key).Value = value;
-            }
         }
     }
 }

@@ -10,11 +10,8 @@ namespace CysaRio.Tests
     [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
     public class SellingTests : AppSteps
     {
-        private readonly AppFixture _app;
-
         public SellingTests(AppFixture app) : base(app)
         {
-            _app = app;
         }
 
         [Fact]
@@ -94,7 +91,7 @@ namespace CysaRio.Tests
         [Fact]
         public void TheSalesBoardAddsTheTappedItem()
         {
-            SetStartingPage("salesboard");
+            SetOption(MobilePosConfigKeys.StartingPage, "salesboard");
             try
             {
                 LoginToSale();
@@ -107,7 +104,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                SetStartingPage("salesview");
+                SetOption(MobilePosConfigKeys.StartingPage, "salesview");
                 LeaveSaleAndLogOut();
             }
         }
@@ -251,16 +248,6 @@ namespace CysaRio.Tests
             Step("tap " + Line(line));
 
             return WaitFor(Step("tap " + Line("[tap] Remove")), s => s.Contains("== Sale ==") && !s.Contains(line));
-        }
-
-        /// <summary>The server's StartingPage option, which the app reads at login.</summary>
-        private void SetStartingPage(string value)
-        {
-            var state = _app.Server.Services.GetRequiredService<ServerState>();
-            lock (state.Lock)
-            {
-                state.Seed.GlobalOptions.First(o => o.Key == MobilePosConfigKeys.StartingPage).Value = value;
-            }
         }
     }
 }

@@ -17,12 +17,10 @@ namespace CysaRio.Tests
     [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
     public class SignInTests : AppSteps
     {
-        private readonly AppFixture _app;
         private readonly object _storedStore = MainThread.Run(() => Application.Current.Properties.TryGetValue(ApplicationPropertyKeys.SelectedStore, out var store) ? store : null);
 
         public SignInTests(AppFixture app) : base(app)
         {
-            _app = app;
         }
 
         [Fact]
