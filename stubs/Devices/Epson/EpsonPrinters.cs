@@ -1,13 +1,15 @@
 // Stand-in for the Epson receipt printers and the Java class com/epson/epos2/printer/Printer of the
 // ePOS2 SDK: the add* commands are queued in order; sendData lays them out as text, writes the document
 // to a text file per printer address under Host.DataDirectory, shows each line on Host.Out as
-// "[printer ADDRESS] line", and answers through the ReceiveListener's onPtrReceive.
+// "[printer ADDRESS] line", and answers through the ReceiveListener's onPtrReceive. It connects to the
+// printers of EPSON_PRINTERS and to those paired over Bluetooth ("BT:" and the address of a bonded device).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using Android.Bluetooth;
 using AndroidStandIn;
 using Com.Epson.Epos2.Printer;
 
@@ -71,7 +73,8 @@ namespace Devices.Epson
             {
                 var state = State(call);
                 state.Target = (string)call.Args[0];
-                state.Connected = Configured.Any(p => p.Key == state.Target);
+                state.Connected = Configured.Any(p => p.Key == state.Target)
+                    || BluetoothAdapter.DefaultAdapter.BondedDevices.Any(d => "BT:" + d.Address == state.Target);
                 return null;
             });
             JavaVM.Register(ClassName, "disconnect", "()V", call =>
