@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using AndroidStandIn;
+using CysaRio.Infrastructure.ApplicationProperties;
+using FreshMvvm;
 using Xunit;
 
 namespace CysaRio.Tests
@@ -20,7 +22,7 @@ namespace CysaRio.Tests
             LoginToSale();
             try
             {
-                var screen = OpenWifiPrinters();
+                var screen = OpenPrinters();
 
                 Assert.Contains("Available printers", screen);
                 Assert.Contains("[tap] TM-m30", screen);
@@ -103,6 +105,45 @@ namespace CysaRio.Tests
         }
 
         [Fact]
+        public void ABondedBluetoothPrinterPrints()
+        {
+            LoginToSale();
+            var bonded = Environment.GetEnvironmentVariable("BLUETOOTH_BONDED");
+            var properties = FreshIOC.Container.Resolve<IApplicationProperties>();
+            var keys = new[] { ApplicationPropertyKeys.SelectedPrinters, ApplicationPropertyKeys.ConnectedPrinter };
+            var saved = keys.Select(k => properties.GetProperty<string>(k)).ToArray();
+            try
+            {
+                Environment.SetEnvironmentVariable("BLUETOOTH_BONDED", "TM-P20=00:11:22:33:44:55");
+                OpenPrinters("Bluetooth");
+                Step("tap " + Line("[button] Refresh page"));
+                Step("tap " + Line("[tap] TM-P20"));
+                BackToSale();
+                var before = PrinterFile("BT_00_11_22_33_44_55");
+
+                PrintButtonOfAReceipt();
+                Step("tap " + (int.Parse(Line("The receipt will be printed from")) + 1));
+                Step("tap " + Line("[tap] TM-P20"));
+                var screen = WaitFor(Step("tap " + Line("[button] PRINT")), s => s.Contains("The receipt was sent to the printer"));
+
+                Assert.Contains("The receipt was sent to the printer", screen);
+                Assert.Contains("Receipt 1-1-2", PrinterFile("BT_00_11_22_33_44_55").Substring(before.Length));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("BLUETOOTH_BONDED", bonded);
+                // The printers selected before the test, and the one the print popup offers first.
+                MainThread.Run(() =>
+                {
+                    for (int i = 0; i < keys.Length; i++)
+                        _ = saved[i] == null ? properties.RemoveProperty(keys[i]) : properties.SetProperty(keys[i], saved[i]);
+                });
+                BackToSale();
+                CancelCartAndLogOut();
+            }
+        }
+
+        [Fact]
         public void CancelInThePrintPopupPrintsNothing()
         {
             LoginToSale();
@@ -148,21 +189,24 @@ namespace CysaRio.Tests
             }
         }
 
-        /// <summary>From the sale, through the side menu's Peripherals and the receipt printer page, to the Wi-Fi printers.</summary>
-        private string OpenWifiPrinters()
+        /// <summary>From the sale, through the side menu's Peripherals and the receipt printer page, to the printers of the connection (allowed to use it).</summary>
+        private string OpenPrinters(string connection = "Wi-Fi")
         {
             Step("tap " + Line("[menu]"));
             Step("tap " + Line("[button] Peripherals"));
             Step("tap " + Line("[item] Receipt printer"));
             Step("tap " + Line("[button] Connection method to printer"));
+            var screen = Step("tap " + Line("[tap] " + connection));
+            while (screen.Contains("== Allow "))
+                screen = Step("tap " + Line("[button] Allow"));
 
-            return WaitFor(Step("tap " + Line("[tap] Wi-Fi")), s => s.Contains("== [modal] Wi-Fi =="));
+            return WaitFor(screen, s => s.Contains("== [modal] " + connection + " =="));
         }
 
         /// <summary>Opens the Wi-Fi printers and adds each printer unless it is selected already.</summary>
         private string SelectPrinter(params string[] names)
         {
-            var screen = OpenWifiPrinters();
+            var screen = OpenPrinters();
             foreach (var name in names)
             {
                 var available = screen.Substring(screen.IndexOf("Available printers", StringComparison.Ordinal));
