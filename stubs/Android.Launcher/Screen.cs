@@ -28,7 +28,7 @@ namespace Android.Launcher
             public Action Enter;
         }
 
-        static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
+        static readonly ConditionalWeakTable<ItemsView, Dictionary<object, (DataTemplate Template, View View)>> itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, (DataTemplate Template, View View)>>();
         readonly List<Target> targets = new List<Target>();
         StringBuilder text;
         bool closed;
@@ -401,7 +401,7 @@ namespace Android.Launcher
             Walk(view);
         }
 
-        void Item(ItemsView items, Dictionary<object, View> views, object item)
+        void Item(ItemsView items, Dictionary<object, (DataTemplate Template, View View)> views, object item)
         {
             var view = ItemView(items, views, item, items.ItemTemplate);
             var selectable = items as SelectableItemsView;
@@ -427,25 +427,28 @@ namespace Android.Launcher
             ItemContent(view);
         }
 
-        /// <summary>The view made from the items view's template for an item, kept while the item stays.</summary>
-        static View ItemView(ItemsView items, Dictionary<object, View> views, object item, DataTemplate template)
+        /// <summary>
+        /// The view made from the items view's template for an item, kept while the item and the template it takes stay:
+        /// as on the device, a row is drawn anew when the list's template (or its selector's choice) changes.
+        /// </summary>
+        static View ItemView(ItemsView items, Dictionary<object, (DataTemplate Template, View View)> views, object item, DataTemplate template)
         {
             if (item == null || template == null)
                 return null;
-            if (!views.TryGetValue(item, out var view))
+            if (template is DataTemplateSelector selector)
+                template = selector.SelectTemplate(item, items);
+            if (!views.TryGetValue(item, out var row) || row.Template != template)
             {
-                if (template is DataTemplateSelector selector)
-                    template = selector.SelectTemplate(item, items);
                 var content = template.CreateContent();
-                view = content as View ?? (content as ViewCell)?.View;
+                var view = content as View ?? (content as ViewCell)?.View;
                 if (view == null)
                     return null;
                 view.BindingContext = item;
                 view.Parent = items;
-                views[item] = view;
+                views[item] = row = (template, view);
             }
-            FormsHost.Realize(view);
-            return view;
+            FormsHost.Realize(row.View);
+            return row.View;
         }
 
         void Choose(Picker picker)

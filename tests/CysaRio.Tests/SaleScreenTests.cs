@@ -98,6 +98,47 @@ namespace CysaRio.Tests
         }
 
         [Fact]
+        public void SwitchingTheViewRedrawsTheLinesAlreadyInTheCart()
+        {
+            LoginToSale();
+            try
+            {
+                Step("tap " + Line("[button] View"));
+                Step("tap " + Line("[tap] Compressed view"));
+                Scan("7310000000011", "[item] T-shirt basic");
+                Scan("7310000000042", "[item] Jeans slim");
+                foreach (var (line, note) in new[] { ("[item] T-shirt basic", "Gift"), ("[item] Jeans slim", "Hem") })
+                {
+                    Step("tap " + Line(line));
+                    Step("tap " + Line("[tap] Note"));
+                    Step("type " + Line("[entry] Note") + " " + note);
+                    WaitFor(Step("tap " + Line("[button] OK")), s => s.Contains("== Sale =="));
+                }
+
+                // The image rows show the line's note, the compressed rows don't.
+                Step("tap " + Line("[button] View"));
+                var screen = WaitFor(Step("tap " + Line("[tap] Image view")), s => s.Contains("| Gift |") && s.Contains("| Hem |"));
+                Assert.Contains("[item] T-shirt basic | 149.00 | Gift | 1", screen);
+                Assert.Contains("[item] Jeans slim | 499.00 | Hem | 1", screen);
+
+                Step("tap " + Line("[button] View"));
+                screen = Step("tap " + Line("[tap] Compressed view"));
+                Assert.Contains("[item] T-shirt basic | 149.00 | 1", screen);
+                Assert.Contains("[item] Jeans slim | 499.00 | 1", screen);
+            }
+            finally
+            {
+                // The chosen view outlasts the log-out: the store's own (expanded) is put back.
+                if (_screen.Render().Contains("== Sale =="))
+                {
+                    Step("tap " + Line("[button] View"));
+                    Step("tap " + Line("[tap] Expanded view"));
+                }
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
         public void StoreThreeOpensOnTheSalesBoardWhoseMenuIconOpensTheMenu()
         {
             LoginToSale();
