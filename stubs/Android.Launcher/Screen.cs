@@ -2,7 +2,8 @@
 // prints the top-most thing shown (a dialog, else the top popup or bottom sheet, else the top modal page,
 // else the page the navigation shows): its title, then one numbered line per visible element that shows text,
 // takes input or reacts to a tap. Step() runs one step (tap N, type N text, enter N, scan CODE,
-// terminal approve|decline, back, wait MS) and returns the screen after the app has settled.
+// terminal approve|decline, back, wait MS) and returns the screen after the app has settled. A scanned code goes
+// to the camera scanner view on the screen while it scans, else to the hardware scanners.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,6 +16,7 @@ using Mobile.Xamarin.Controls.BottomSheet;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using ZXing.Net.Mobile.Forms;
 
 namespace Android.Launcher
 {
@@ -32,6 +34,7 @@ namespace Android.Launcher
         readonly List<Target> targets = new List<Target>();
         StringBuilder text;
         bool closed;
+        ZXingScannerView camera;
 
         public Screen()
         {
@@ -45,6 +48,7 @@ namespace Android.Launcher
         {
             targets.Clear();
             text = new StringBuilder();
+            camera = null;
             if (closed)
                 return "[the app has closed]";
             var dialog = Dialogs.Top;
@@ -84,7 +88,12 @@ namespace Android.Launcher
                         problem = Do(parts, 2, t => t.Enter);
                         break;
                     case "scan" when parts.Length >= 2:
-                        if (!Devices.Scanners.Scan(step.Trim().Substring(5).Trim()))
+                        // While a camera scanner view is on the screen and scanning, the code is what its camera reads.
+                        var code = step.Trim().Substring(5).Trim();
+                        Render();
+                        if (camera != null)
+                            MainThread.Run(() => camera.RaiseScanResult(new ZXing.Result(code, null, null, code.Length == 13 && code.All(char.IsDigit) ? ZXing.BarcodeFormat.EAN_13 : ZXing.BarcodeFormat.QR_CODE)));
+                        else if (!Devices.Scanners.Scan(code))
                             problem = "[scanner] the scan went nowhere (the scanner is off or not set up)";
                         break;
                     case "terminal" when parts.Length == 2 && (parts[1] == "approve" || parts[1] == "decline"):
@@ -256,6 +265,10 @@ namespace Android.Launcher
                     return;
                 case ItemsView items:
                     WalkItemsView(items);
+                    return;
+                case ZXingScannerView scanner:
+                    if (scanner.IsScanning)
+                        camera = scanner;
                     return;
             }
             if (element is View view && Tappable(view))
