@@ -156,6 +156,8 @@ namespace Mobile.Xamarin.Models
             }
 
             var command = new Command(Run, _commandInternal.CanExecute);
+            // A button made while the command runs (a page rebuilt meanwhile) learns when it can run again.
+            commandInternal.CanExecuteChanged += (sender, e) => command.ChangeCanExecute();
             // Always refers to the most recently created wrapper.
             _raiseCanExecuteChange = () => command.ChangeCanExecute();
 
