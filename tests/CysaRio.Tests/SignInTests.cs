@@ -1,6 +1,8 @@
 using System.Linq;
 using AndroidStandIn;
 using CysaRio.Infrastructure.ApplicationProperties;
+using CysaRio.Infrastructure.AppState;
+using FreshMvvm;
 using Microsoft.Extensions.DependencyInjection;
 using MobileBackend.Contracts.ConfigurationApi;
 using MobileBackend.Server;
@@ -177,6 +179,39 @@ namespace CysaRio.Tests
             finally
             {
                 SetIdleTimeOuts("30", null);
+            }
+        }
+
+        [Fact]
+        public void SwitchStoreScansTheStoresQrCodeAndTheSalesCameraScansItems()
+        {
+            ForgetStore();
+            LoginChoices();
+            Step("tap " + Line("[button] Log in as cashier"));
+            Step("tap " + Line("[button] Switch store"));
+            WaitFor(Step("tap " + Line("[button] Scan")), s => s.Contains("[modal]"));
+            Assert.Contains("Invalid input", Step("scan 7310000000011"));
+            Step("tap " + Line("[button] OK"));
+            WaitFor(Step("tap " + Line("[button] Scan")), s => s.Contains("[modal]"));
+            try
+            {
+                // Store 3's QR code, as the side menu's QR code page shows it on a device in that store.
+                Assert.Contains("Malmö Triangeln", Step("scan {\"StoreInfo\":{\"StoreNo\":3,\"Name\":\"Malmö Triangeln\",\"IsActive\":true}}"));
+                Assert.Contains("Sales board", WaitFor(CashierLogin("1001", "1234"), s => s.Contains("Sales board")));
+                WaitFor(Step("tap " + Line("[button] Sale")), s => s.Contains("[menu]"));
+
+                // Without a hardware scanner the sale's Scan reads with the camera, again once the cart has an item.
+                MainThread.Run(() => FreshIOC.Container.Resolve<IAppState>().DeviceState.Update(d => d.HasScanner = false));
+                WaitFor(Step("tap " + Line("[button] Scan")), s => s.Contains("[modal]"));
+                WaitFor(Step("scan 7310000000011"), s => s.Contains("[item] T-shirt basic"));
+                Assert.Contains("[modal]", WaitFor(Step("tap " + Line("[button] Scan")), s => s.Contains("[modal]")));
+                Assert.Contains("298.00", WaitFor(Step("scan 7310000000028"), s => s.Contains("298.00")));
+            }
+            finally
+            {
+                MainThread.Run(() => FreshIOC.Container.Resolve<IAppState>().DeviceState.Update(d => d.HasScanner = true));
+                RestoreStore();
+                LeaveSaleAndLogOut();
             }
         }
 
