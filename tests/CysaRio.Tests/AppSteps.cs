@@ -184,6 +184,22 @@ namespace CysaRio.Tests
             WaitFor(Step("tap " + Line("[item] " + name)), s => s.Contains("[tap] " + name.Split(' ')[0]));
         }
 
+        /// <summary>
+        /// The member's bonus and coupons as seeded, after a test whose sale used them up (the tests
+        /// share one backend, and later ones count on them).
+        /// </summary>
+        protected void PutBackRewards(string memberNumber)
+        {
+            var seed = Seed.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            var state = _app.Server.Services.GetRequiredService<ServerState>();
+            lock (state.Lock)
+            {
+                state.Seed.Members.First(m => m.Number == memberNumber).Bonus = seed.Members.First(m => m.Number == memberNumber).Bonus;
+                foreach (var coupon in state.Seed.Coupons.Where(c => c.MemberNumber == memberNumber))
+                    coupon.Coupon.IsUsed = seed.Coupons.First(c => c.Coupon.CouponNumber == coupon.Coupon.CouponNumber).Coupon.IsUsed;
+            }
+        }
+
         /// <summary>Opens the cashier form (from the first login page if needed), fills it in and logs in.</summary>
         protected string CashierLogin(string cashierNo, string pin)
         {

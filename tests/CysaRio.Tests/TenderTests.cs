@@ -97,9 +97,15 @@ namespace CysaRio.Tests
 
                 Assert.DoesNotContain("== Error ==", screen);
                 Assert.Contains("[item] Cinnamon bun | 0.00 | 1", screen);
+
+                // The bonus pays the rest: nothing is left to pay, and closing the payment page shows the sale's receipt.
+                Assert.Matches(@"To pay\n\d+\. 0\.00", WaitFor(Step("tap " + Line("[button] Go to payment")), s => s.Contains("== Finish payment ==")));
+                screen = WaitFor(Step("tap " + Line("[image button]")), s => s.Contains("[button] Print receipt") || s.Contains("[button] Go to payment"));
+                Assert.Matches(@"Receipt\n\d+\. 0\.00", screen);
             }
             finally
             {
+                PutBackRewards("5001");
                 LeaveSale();
             }
         }

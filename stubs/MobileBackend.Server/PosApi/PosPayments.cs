@@ -134,7 +134,8 @@ namespace MobileBackend.Server.PosApi
                 if (member.BonusWithdrawalType == MemberRewardWithdrawalType.SubTotalDiscount)
                 {
                     cart.BonusDiscount += m.Amount;
-                    return cart;
+                    cart.Recalculate(member);
+                    return CompleteIfPaid(s, cart);
                 }
                 cart.Payments.Add(new CartPayment
                 {
