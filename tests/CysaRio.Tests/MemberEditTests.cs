@@ -10,29 +10,6 @@ namespace CysaRio.Tests
         {
         }
 
-        /// <summary>A Norwegian member's personal number is not checked as a Swedish one.</summary>
-        [Fact]
-        public void AMemberWithANorwegianIdIsEditedAndSaved()
-        {
-            LoginToSale();
-            try
-            {
-                AddMember("+4791234567", "Per Olsen");
-                WaitFor(Step("tap " + Line("[tap] Per")), s => s.Contains("[button] Edit member"));
-                Assert.Contains("[entry] Social security number: 07077012345", Step("tap " + Line("[button] Edit member")));
-                Step("type " + Line("[entry] E-mail") + " per.o@example.test");
-
-                var screen = WaitFor(Step("tap " + Line("[button] Confirm")), s => s.Contains("[button] Edit member"));
-
-                Assert.Contains("Member details", screen);
-                Assert.Contains("per.o@example.test", screen);
-            }
-            finally
-            {
-                BackToSaleAndLogOut(cartOpen: true);
-            }
-        }
-
         /// <summary>Editing requires a personal number; the form shows the field, checks the number and then saves.</summary>
         [Fact]
         public void AMemberWithoutAPersonalNumberIsAskedForOneAndSaved()

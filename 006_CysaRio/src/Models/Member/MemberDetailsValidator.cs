@@ -36,12 +36,11 @@ namespace CysaRio.Models.Member
             if (memberFields.Any(x => x.Id == "SocialSecurityNo"))
             {
                 // This and the format checks below skip empty values, so an empty required field
-                // is caught only by the required-field rules. The number is checked as a Swedish
-                // one only for a member of Sweden or of no country yet (a new member).
+                // is caught only by the required-field rules.
                 RuleFor(m => m.SocialSecurityNo)
                     .Must((model, ssn) => Personnummer.Personnummer.Valid(ssn, null))
                     .WithMessage(AppResources.InvalidInput)
-                    .When(x => !string.IsNullOrEmpty(x.SocialSecurityNo) && (x.CountryCode ?? "SE") == "SE");
+                    .When(x => !string.IsNullOrEmpty(x.SocialSecurityNo));
             }
 
             if (memberFields.Any(x => x.Id == "Email"))
