@@ -70,7 +70,7 @@ namespace CysaRio.Tests
 
                 var screen = Input("[button] Options", "Note", "Pick up Friday", ". Pick up Friday");
 
-                Assert.Contains("== Sale ==", screen);
+                Assert.Matches(@"\d+\. Pick up Friday\n", screen);
             }
             finally
             {

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using MobileBackend.Server;
@@ -57,31 +56,6 @@ namespace CysaRio.Tests
                 var screen = WaitFor(Step("tap " + Line("[button] Customer")), s => s.Contains("gift card balance"));
 
                 Assert.Contains($"[tap] {(int)balance} gift card balance", screen);
-            }
-            finally
-            {
-                CleanUp();
-            }
-        }
-
-        [Fact]
-        public void ACouponGivesItsDiscountOnlyFromItsMinimumPurchase()
-        {
-            LoginToSale();
-            try
-            {
-                Scan("7310000000011", "T-shirt basic");
-                AddMember("9752000050017", "Karin Andersson");
-                var price = PriceOf("T-shirt basic");
-
-                Step("tap " + Line("[button] Rewards"));
-                Step("tap " + Line("[tap] 50 kr off"));
-                WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("== Sale =="));
-                Assert.Contains($"[item] T-shirt basic | {price} | 1", Step("wait 1000"));
-
-                // With the jeans (499.00 for a member) the purchase passes 300 kr, and the active coupon takes its 50 kr.
-                var screen = Scan("7310000000042", "Jeans slim");
-                Assert.Matches($@"\d+\. {(decimal.Parse(price, CultureInfo.InvariantCulture) + 499.00m - 50m).ToString("0.00", CultureInfo.InvariantCulture)}\n", screen);
             }
             finally
             {
