@@ -8,6 +8,7 @@ using CysaRio.Infrastructure.ApplicationProperties;
 using FreshMvvm;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using MobileBackend.Contracts.ConfigurationApi;
 using MobileBackend.Server;
 using Xunit;
 using Xunit.Abstractions;
@@ -66,13 +67,15 @@ namespace CysaRio.Tests
             _app = app;
         }
 
-        /// <summary>A global option of the server, which the app reads at login.</summary>
+        /// <summary>A global option of the server, which the app reads at login (left out when the value is null).</summary>
         protected void SetOption(string key, string value)
         {
             var state = _app.Server.Services.GetRequiredService<ServerState>();
             lock (state.Lock)
             {
-                state.Seed.GlobalOptions.First(o => o.Key == key).Value = value;
+                state.Seed.GlobalOptions.RemoveAll(o => o.Key == key);
+                if (value != null)
+                    state.Seed.GlobalOptions.Add(new MobilePosConfigOption { Key = key, Value = value });
             }
         }
 
@@ -135,21 +138,32 @@ namespace CysaRio.Tests
         }
 
         /// <summary>
-        /// Closes what a test left over the sale (alert, popup, sheet, modal page), cancels an open
-        /// cart and logs out, so that a failed test leaves the app as the next one expects it.
+        /// Closes what a test left over the sale (alert, popup, sheet, payment, modal or pushed page),
+        /// cancels an open cart (items or a member) and logs out, from the store list too (already at the
+        /// login page, nothing), so that a failed test leaves the app as the next one expects it.
         /// </summary>
         protected void LeaveSaleAndLogOut()
         {
-            var screen = _screen.Render();
-            for (int i = 0; i < 4 && !screen.Contains("== Sale =="); i++)
+            var screen = WaitFor(_screen.Render(), s => !s.Contains("[loading]"));
+            for (int i = 0; i < 8 && !screen.Contains("== Sale ==") && !screen.Contains("== Store ==") && !screen.Contains("Point of sale"); i++)
             {
-                var close = screen.Split('\n').FirstOrDefault(l => l.Contains("[button] OK") || l.Contains("[button] CANCEL") || l.StartsWith("1. [tap] ") || l.StartsWith("1. [image button] "));
-                if (close == null)
-                    break;
-                screen = Step("tap " + close.Split('.')[0]);
+                var lines = screen.Split('\n');
+                var close = lines.FirstOrDefault(l => l.StartsWith("1. [tap] ") || l.StartsWith("1. [image button] "))
+                    ?? new[] { "[button] Confirm", "[button] OK", "[button] Close", "[button] Cancel payment", "[button] CANCEL", "[button] Cancel" }
+                        .Select(b => lines.FirstOrDefault(l => l.Contains(b))).FirstOrDefault(l => l != null);
+                screen = WaitFor(Step(close == null ? "back" : "tap " + close.Split('.')[0]), s => !s.Contains("[loading]"));
             }
 
-            if (screen.Contains("-- Sale --"))
+            if (screen.Contains("Point of sale"))
+                return;
+            if (screen.Contains("== Store =="))
+            {
+                WaitFor(AnswerYes(Step("tap " + Line("[toolbar] Log out"))), s => s.Contains("Point of sale"));
+                return;
+            }
+            if (screen.Contains("[button] QR code"))
+                screen = Step("tap " + Line("[button] Close"));
+            if (screen.Contains("-- Sale --") || screen.Contains("[button] Rewards"))
             {
                 Step("tap " + Line("[button] Options"));
                 if (!WaitFor(Step("tap " + Line("[tap] Cancel cart")), s => s.Contains("== Sale ==")).Contains("== Sale =="))
@@ -159,7 +173,8 @@ namespace CysaRio.Tests
             LogOut();
         }
 
-        protected string Scan(string ean, string shown) => WaitFor(Step("scan " + ean), s => s.Contains(shown));
+        /// <summary>Scans the code and waits for the text, the page no longer busy.</summary>
+        protected string Scan(string ean, string shown) => WaitFor(Step("scan " + ean), s => s.Contains(shown) && !s.Contains("(busy)"));
 
         protected void SearchFor(string text)
         {

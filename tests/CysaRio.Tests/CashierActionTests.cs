@@ -179,8 +179,6 @@ namespace CysaRio.Tests
             }
         }
 
-        private string Scan(string ean, string shown) => WaitFor(Step("scan " + ean), s => s.Contains(shown));
-
         /// <summary>Taps the line (none: the sheet is open), then the action, enters the value and confirms.</summary>
         private string Input(string line, string action, string value, string shown)
         {

@@ -28,7 +28,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -49,7 +49,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -66,7 +66,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -83,7 +83,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -103,7 +103,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -120,7 +120,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -143,7 +143,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -168,7 +168,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -187,7 +187,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -210,7 +210,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -240,22 +240,6 @@ namespace CysaRio.Tests
             Step("type " + Line("[entry]") + " " + pin);
 
             return Step("tap " + Line("[button] OK"));
-        }
-
-        /// <summary>From the payment page, an alert or the finished receipt: back to the sale, the cart cancelled, logged out.</summary>
-        private void LeaveSale()
-        {
-            var screen = _screen.Render();
-            if (screen.Contains("[button] OK"))
-                screen = Step("tap " + Line("[button] OK"));
-            if (screen.Contains("== Finish payment =="))
-                screen = Step("tap " + Line("[image button]"));
-            if (screen.Contains("[button] QR code"))
-                screen = Step("tap " + Line("[button] Close"));
-            if (screen.Contains("[button] Go to payment"))
-                CancelCartAndLogOut();
-            else
-                LogOut();
         }
     }
 }

@@ -40,7 +40,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -63,7 +63,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -83,7 +83,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -101,7 +101,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -121,7 +121,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -141,7 +141,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -161,31 +161,6 @@ namespace CysaRio.Tests
             Step("tap " + Line("[tap] Return action"));
 
             return WaitFor(Step("tap " + Line("[tap] Back to stock")), s => s.Contains("[modal]"));
-        }
-
-        /// <summary>Back to the sale from wherever a test stopped, then the cart is cancelled and the cashier logs out.</summary>
-        private void CleanUp()
-        {
-            for (int i = 0; i < 8 && !_screen.Render().Contains("== Sale =="); i++)
-            {
-                var screen = _screen.Render();
-                if (screen.Contains("[button] OK"))
-                    Step("tap " + Line("[button] OK"));
-                else if (screen.Contains("[button] Confirm"))
-                    Step("tap " + Line("[button] Confirm"));
-                else if (screen.Contains("[button] Cancel"))
-                    Step("tap " + Line("[button] Cancel"));
-                else if (screen.Contains("[modal]"))
-                    Step("tap " + Line("[image button] icon"));
-                else
-                    Step("back");
-                WaitFor(_screen.Render(), s => !s.Contains("[loading]"));
-            }
-
-            if (_screen.Render().Contains("[button] Go to payment"))
-                CancelCartAndLogOut();
-            else
-                LogOut();
         }
     }
 }

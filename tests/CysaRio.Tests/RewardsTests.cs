@@ -24,7 +24,7 @@ namespace CysaRio.Tests
             LoginToSale();
             try
             {
-                Scan("7310000000011", "T-shirt basic");
+                Scan("7310000000011", "[item] T-shirt basic");
                 AddMember("9752000050017", "Karin Andersson");
                 var coffee = _server.Seed.StampCards.Single(c => c.StampCardNumber == "SC-1");
                 var spend = _server.Seed.StampCards.Single(c => c.StampCardNumber == "SC-2");
@@ -40,7 +40,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -59,7 +59,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -69,7 +69,7 @@ namespace CysaRio.Tests
             LoginToSale();
             try
             {
-                Scan("7310000000011", "T-shirt basic");
+                Scan("7310000000011", "[item] T-shirt basic");
                 AddMember("+46707654321", "Johan Svensson");
                 Step("tap " + Line("[button] Rewards"));
                 Step("tap " + Line("[tap] 20 kr off"));
@@ -89,7 +89,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -110,32 +110,11 @@ namespace CysaRio.Tests
             }
             finally
             {
-                CleanUp();
+                LeaveSaleAndLogOut();
             }
         }
-
-        private string Scan(string ean, string item) => WaitFor(Step("scan " + ean), s => s.Contains("[item] " + item));
 
         /// <summary>The price the line of the item shows.</summary>
         private string PriceOf(string item) => _screen.Render().Split('\n').First(l => l.Contains("[item] " + item)).Split(" | ")[1];
-
-        private void CleanUp()
-        {
-            for (int i = 0; i < 6 && !_screen.Render().Contains("== Sale ==") && !_screen.Render().Contains("Point of sale"); i++)
-            {
-                var screen = _screen.Render();
-                if (screen.Contains("[button] Skip"))
-                    Step("tap " + Line("[button] Skip"));
-                else if (screen.Contains("[modal]"))
-                    Step("tap " + Line("[image button] icon"));
-                else
-                    Step("back");
-            }
-
-            if (_screen.Render().Contains("[button] Go to payment") || _screen.Render().Contains("[tap] Karin") || _screen.Render().Contains("[tap] Johan"))
-                CancelCartAndLogOut();
-            else if (_screen.Render().Contains("== Sale =="))
-                LogOut();
-        }
     }
 }

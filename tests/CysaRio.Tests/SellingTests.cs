@@ -1,7 +1,4 @@
-using System.Linq;
-using Microsoft.Extensions.DependencyInjection;
 using MobileBackend.Contracts.ConfigurationApi;
-using MobileBackend.Server;
 using Xunit;
 
 namespace CysaRio.Tests

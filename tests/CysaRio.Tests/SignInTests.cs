@@ -1,24 +1,16 @@
-using System.Linq;
-using AndroidStandIn;
-using CysaRio.Infrastructure.ApplicationProperties;
-using Microsoft.Extensions.DependencyInjection;
 using MobileBackend.Contracts.ConfigurationApi;
-using MobileBackend.Server;
-using Xamarin.Forms;
 using Xunit;
 
 namespace CysaRio.Tests
 {
     /// <summary>
     /// E-mail sign-in at the authority's form, recent users, the user's own stores and the idle log-out.
-    /// The device's stored store is put back as it was before each test.
+    /// Each test leaves the device without a stored store, as a new one.
     /// </summary>
     [Collection("app")]
     [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
     public class SignInTests : AppSteps
     {
-        private readonly object _storedStore = MainThread.Run(() => Application.Current.Properties.TryGetValue(ApplicationPropertyKeys.SelectedStore, out var store) ? store : null);
-
         public SignInTests(AppFixture app) : base(app)
         {
         }
@@ -42,7 +34,8 @@ namespace CysaRio.Tests
             }
             finally
             {
-                RestoreStoreAndLogOut();
+                ForgetStore();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -51,7 +44,8 @@ namespace CysaRio.Tests
         {
             OpenEmailSignIn();
             SignIn("manager@cysario.test", "manager1");
-            RestoreStoreAndLogOut();
+            ForgetStore();
+            LeaveSaleAndLogOut();
 
             var screen = WaitFor(Step("tap " + Line("[button] Maria")), s => s.Contains("Browser: Sign in"));
             Assert.Contains("[entry] email: manager@cysario.test", screen);
@@ -77,7 +71,8 @@ namespace CysaRio.Tests
         public void ARecentCashiersButtonOpensTheCashierFormWithTheNumberForThePin()
         {
             CashierLogin("1003", "3333");
-            RestoreStoreAndLogOut();
+            ForgetStore();
+            LeaveSaleAndLogOut();
 
             LoginChoices();
             var screen = Step("tap " + Line("[button] Sara"));
@@ -92,7 +87,8 @@ namespace CysaRio.Tests
             }
             finally
             {
-                RestoreStoreAndLogOut();
+                ForgetStore();
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -120,14 +116,16 @@ namespace CysaRio.Tests
             }
             finally
             {
-                RestoreStoreAndLogOut();
+                ForgetStore();
+                LeaveSaleAndLogOut();
             }
         }
 
         [Fact]
         public void SaleActionsPutOffTheIdleLogOutWhichParksTheOpenCart()
         {
-            SetIdleTimeOuts("0.05", "0.1");
+            SetOption(MobilePosConfigKeys.AutoLogoutWhenIdle, "0.05");
+            SetOption(MobilePosConfigKeys.AutoLogoutWhenInReceiptTimeout, "0.1");
             try
             {
                 LoginToSale();
@@ -143,7 +141,8 @@ namespace CysaRio.Tests
             }
             finally
             {
-                SetIdleTimeOuts("30", null);
+                SetOption(MobilePosConfigKeys.AutoLogoutWhenIdle, "30");
+                SetOption(MobilePosConfigKeys.AutoLogoutWhenInReceiptTimeout, null);
             }
 
             LoginToSale();
@@ -157,18 +156,19 @@ namespace CysaRio.Tests
             }
             finally
             {
-                RestoreStoreAndLogOut();
+                ForgetStore();
+                LeaveSaleAndLogOut();
             }
         }
 
         [Fact]
         public void TheIdleLogOutOnStore3sSalesBoardReturnsToTheLoginPage()
         {
-            SetIdleTimeOuts("0.05", null);
+            SetOption(MobilePosConfigKeys.AutoLogoutWhenIdle, "0.05");
             try
             {
                 Assert.Contains("== [modal] Sales board ==", WaitFor(CashierLogin("2001", "0000"), s => s.Contains("Sales board")));
-                RestoreStore();
+                ForgetStore();
 
                 var screen = WaitFor(Step("wait 3500"), s => s.Contains("Point of sale"));
                 Assert.DoesNotContain("Sales board", screen);
@@ -176,7 +176,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                SetIdleTimeOuts("30", null);
+                SetOption(MobilePosConfigKeys.AutoLogoutWhenIdle, "30");
             }
         }
 
@@ -201,40 +201,6 @@ namespace CysaRio.Tests
             Step("type " + Line("[entry] password") + " " + password);
 
             return WaitFor(Step("tap " + Line("[button] Sign in")), s => !s.Contains("Browser:") && !s.Contains("[loading]"));
-        }
-
-        /// <summary>Puts back the device's stored store as it was before the test, then logs out.</summary>
-        private void RestoreStoreAndLogOut()
-        {
-            RestoreStore();
-            if (!WaitFor(_screen.Render(), s => s.Contains("== Store ==") || s.Contains("[menu]")).Contains("== Store =="))
-                LogOut();
-            else
-                WaitFor(AnswerYes(Step("tap " + Line("[toolbar] Log out"))), s => s.Contains("Point of sale"));
-        }
-
-        private void RestoreStore()
-        {
-            MainThread.Run(() =>
-            {
-                if (_storedStore == null)
-                    Application.Current.Properties.Remove(ApplicationPropertyKeys.SelectedStore);
-                else
-                    Application.Current.Properties[ApplicationPropertyKeys.SelectedStore] = _storedStore;
-            });
-        }
-
-        /// <summary>The server's idle time-outs in minutes, which the app reads at login (none in a receipt when null).</summary>
-        private void SetIdleTimeOuts(string idle, string inReceipt)
-        {
-            var state = _app.Server.Services.GetRequiredService<ServerState>();
-            lock (state.Lock)
-            {
-                state.Seed.GlobalOptions.First(o => o.Key == MobilePosConfigKeys.AutoLogoutWhenIdle).Value = idle;
-                state.Seed.GlobalOptions.RemoveAll(o => o.Key == MobilePosConfigKeys.AutoLogoutWhenInReceiptTimeout);
-                if (inReceipt != null)
-                    state.Seed.GlobalOptions.Add(new MobilePosConfigOption { Key = MobilePosConfigKeys.AutoLogoutWhenInReceiptTimeout, Value = inReceipt });
-            }
         }
     }
 }

@@ -1,9 +1,6 @@
 using System.Linq;
-using AndroidStandIn;
-using CysaRio.Infrastructure.ApplicationProperties;
 using Microsoft.Extensions.DependencyInjection;
 using MobileBackend.Server;
-using Xamarin.Forms;
 using Xunit;
 
 namespace CysaRio.Tests
@@ -21,7 +18,6 @@ namespace CysaRio.Tests
         private const string Bun = "7310000000097";
 
         private readonly ServerState _server;
-        private bool _storePicked;
 
         public TenderTests(AppFixture app) : base(app)
         {
@@ -31,10 +27,10 @@ namespace CysaRio.Tests
         [Fact]
         public void UseQrCodeMovesAPhonePaymentToItsQrCode()
         {
-            LogIn();
+            LoginToSale();
             try
             {
-                Scan(TShirt);
+                Scan(TShirt, "[item] T-shirt basic");
                 WaitFor(Step("tap " + Line("[button] Go to payment")), s => s.Contains("== Finish payment =="));
                 Step("tap " + Line("[button] Swish"));
                 Step("tap " + Line("[button] Use phone number instead"));
@@ -50,19 +46,19 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
         [Fact]
         public void BonusUsedAsTenderLowersWhatIsLeftToPay()
         {
-            LogIn();
+            LoginToSale();
             try
             {
                 AddMember("+46707654321", "Johan Svensson");
-                Scan(TShirt);
-                Scan(Coffee);
+                Scan(TShirt, "[item] T-shirt basic");
+                Scan(Coffee, "[item] Coffee 500 g");
                 Step("tap " + Line("[button] Rewards"));
                 Step("tap " + Line("[tap] Use bonus 40.00"));
                 WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("== Sale =="));
@@ -74,19 +70,19 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
         [Fact]
         public void BonusAfterCouponsIsCappedByWhatIsLeft()
         {
-            LogIn();
+            LoginToSale();
             try
             {
                 AddMember("+46701234567", "Karin Andersson");
-                Scan(TShirt);
-                Scan(Bun);
+                Scan(TShirt, "[item] T-shirt basic");
+                Scan(Bun, "[item] Cinnamon bun");
                 Step("tap " + Line("[button] Rewards"));
                 Step("tap " + Line("[tap] Free bun"));
                 WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("129.00") && !s.Contains("164.00"));
@@ -100,14 +96,14 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
         }
 
         [Fact]
         public void AParkedWebOrderIsCheckedOutWithTheDeliveryChosen()
         {
-            LogIn();
+            LoginToSale();
             try
             {
                 Option("Parked sales");
@@ -136,41 +132,8 @@ namespace CysaRio.Tests
             }
             finally
             {
-                LeaveSale();
+                LeaveSaleAndLogOut();
             }
-        }
-
-        /// <summary>Cashier 1001 logs in; the first login on the device picks the first store.</summary>
-        private void LogIn()
-        {
-            _storePicked = CashierLogin("1001", "1234").Contains("== Store ==");
-            if (_storePicked)
-                PickStore();
-        }
-
-        private void Scan(string ean) => WaitFor(Step("scan " + ean), s => s.Contains("[button] Go to payment") && !s.Contains("(busy)"));
-
-        /// <summary>From an alert, the payment page or the finished receipt: back to the sale, the cart cancelled, logged out.</summary>
-        private void LeaveSale()
-        {
-            var screen = _screen.Render();
-            if (screen.Contains("[button] OK") || screen.Contains("[button] Close") && screen.Contains("== Error =="))
-                screen = Step("tap " + Line(screen.Contains("[button] OK") ? "[button] OK" : "[button] Close"));
-            if (screen.Contains("== Order =="))
-                screen = Step("tap " + Line("[image button]"));
-            if (screen.Contains("[button] Cancel payment"))
-                screen = WaitFor(Step("tap " + Line("[button] Cancel payment")), s => s.Contains("== Finish payment =="));
-            if (screen.Contains("== Finish payment =="))
-                screen = Step("tap " + Line("[image button]"));
-            if (screen.Contains("[button] QR code"))
-                screen = Step("tap " + Line("[button] Close"));
-            // A test that was the device's first login leaves it new again (StartUpTests' first login picks the store).
-            if (_storePicked)
-                MainThread.Run(() => Application.Current.Properties.Remove(ApplicationPropertyKeys.SelectedStore));
-            if (screen.Contains("[button] Go to payment"))
-                CancelCartAndLogOut();
-            else
-                LogOut();
         }
     }
 }
