@@ -70,7 +70,7 @@ namespace CysaRio.Tests
 
                 var screen = Input("[button] Options", "Note", "Pick up Friday", ". Pick up Friday");
 
-                Assert.Contains("== Sale ==", screen);
+                Assert.Matches(@"\d+\. Pick up Friday\n", screen);
             }
             finally
             {
@@ -178,8 +178,6 @@ namespace CysaRio.Tests
                 LeaveSaleAndLogOut();
             }
         }
-
-        private string Scan(string ean, string shown) => WaitFor(Step("scan " + ean), s => s.Contains(shown));
 
         /// <summary>Taps the line (none: the sheet is open), then the action, enters the value and confirms.</summary>
         private string Input(string line, string action, string value, string shown)
