@@ -108,10 +108,10 @@ namespace CysaRio.PageModels
             // subscription.
             PrisavioConfigurationService.ConfigurationStateChanged += loginFailedOsNotification;
 
-            // Closing the initializing alert starts the transaction for the current Receipt.
+            // Closing the initializing alert starts the transaction for the open cart, as MakeInitialPrisavioPayment picks it.
             async Task OnAlertOnClosed()
             {
-                await StartPrisavioTransaction(Receipt);
+                await MakeInitialPrisavioPayment();
             }
 
             GenericAlert alert = new GenericAlert();
