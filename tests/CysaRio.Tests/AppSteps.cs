@@ -8,7 +8,9 @@ using CysaRio.Infrastructure.ApplicationProperties;
 using FreshMvvm;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using MobileBackend.Contracts.PosApi;
 using MobileBackend.Server;
+using MobileBackend.Server.PosApi;
 using Xunit;
 using Xunit.Abstractions;
 using Xunit.Sdk;
@@ -73,6 +75,19 @@ namespace CysaRio.Tests
             lock (state.Lock)
             {
                 state.Seed.GlobalOptions.First(o => o.Key == key).Value = value;
+            }
+        }
+
+        /// <summary>Web order W-2041 parked in store 1, as the server starts; parked again if a test before checked it out.</summary>
+        protected ServerCart ParkedWebOrder()
+        {
+            var state = _app.Server.Services.GetRequiredService<ServerState>();
+            lock (state.Lock)
+            {
+                if (!state.Carts.Values.Any(c => c.SuspendReferenceCode == "W-2041" && c.State == CartState.Suspended))
+                    PosApiEndpoints.ParkSeededCarts(_app.Server);
+
+                return state.Carts.Values.First(c => c.SuspendReferenceCode == "W-2041" && c.State == CartState.Suspended);
             }
         }
 

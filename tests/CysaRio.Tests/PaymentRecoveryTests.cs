@@ -6,16 +6,18 @@ using System.Linq;
 using System.Text;
 using Microsoft.AspNetCore.Builder;
 using MobileBackend.Contracts.PaymentApi;
+using MobileBackend.Contracts.PosApi;
 using MobileBackend.Server;
 using Xunit;
 
 namespace CysaRio.Tests
 {
     /// <summary>
-    /// Payments the app can't finish at once. The shared app can't be restarted in this process (its
-    /// MainActivity is single-task and the card terminal service a process-wide instance), so these
-    /// tests start the launcher as its own process on a data folder of their own, quit it and start it
-    /// again, with the shared backend; each such app starts with a terminal that has never logged in.
+    /// Payments the app can't finish at once, and a first card payment of a run. The shared app can't be
+    /// restarted in this process (its MainActivity is single-task and the card terminal service a
+    /// process-wide instance), so these tests start the launcher as its own process on a data folder of
+    /// their own, quit it and start it again, with the shared backend; each such app starts with a
+    /// terminal that has never logged in.
     /// </summary>
     [Collection("app")]
     [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
@@ -142,18 +144,53 @@ namespace CysaRio.Tests
             }
         }
 
+        [Fact]
+        public void AWebOrdersFirstCardPaymentPaysTheOrderAndChecksItOutWithItsDelivery()
+        {
+            var order = ParkedWebOrder();
+            using var app = new LauncherProcess(NewDataFolder());
+            ToSale(app, "1001", "1234");
+            app.WaitFor(app.Tap("[button] Options"), s => s.Contains("[tap] Parked sales"));
+            app.WaitFor(app.Tap("[tap] Parked sales"), s => s.Contains("[tap] STORE"));
+            app.WaitFor(app.Tap("[tap] STORE"), s => s.Contains("W-2041"));
+            app.WaitFor(app.Tap("[tap] ", "W-2041"), s => s.Contains("[button] Retrieve sale"));
+            app.WaitFor(app.Tap("[button] Retrieve sale"), s => s.Contains("[button] Go to payment"));
+            app.WaitFor(app.Tap("[button] Go to payment"), s => s.Contains("== Order =="));
+            if (app.Step("type " + app.Line("[entry] Phone number") + " 0704445566").Contains("== Error =="))
+                app.Tap("[button] Close");
+            app.Step("type " + app.Line("[entry] First name") + " Karin");
+            app.Step("type " + app.Line("[entry] Last name") + " Berg");
+            app.Step("type " + app.Line("[entry] E-mail") + " karin@example.test");
+            app.Step("type " + app.Line("[entry] Address") + " Storgatan 1");
+            app.WaitFor(app.Step("type " + app.Line("[entry] Zip code") + " 99999"), s => s.Contains("[tap] Select delivery method"));
+            app.Tap("[tap] Select delivery method");
+            app.Tap("[tap] Home delivery |");
+            app.WaitFor(app.Tap("[button] Go to payment"), s => s.Contains("== Finish payment =="));
+
+            Assert.Contains("Initializing the card terminal", app.Tap("[button] Prisavio"));
+            Assert.Contains("waiting for the customer", app.WaitFor(app.Tap("[button] OK"), s => s.Contains("waiting for the customer") || s.Contains("== Payment failed ==")));
+            Assert.Contains("[terminal] Payment 568.90 SEK: completed", app.Step("terminal approve"));
+
+            app.WaitFor(app.Step("wait 100"), s => order.Checkout != null);
+            Assert.Equal((CartState.Finished, "HOME", "Karin Berg", "99999"), (order.State, order.Checkout?.DeliveryMethod, order.Checkout?.FullName, order.Checkout?.Zip));
+        }
+
         private static string NewDataFolder() => Path.Combine(Path.GetTempPath(), "CysaRio.Tests", Guid.NewGuid().ToString("N"));
 
         /// <summary>The cashier logs in (a new device takes the first store), scans the item and goes to payment.</summary>
         private static void GoToPayment(LauncherProcess app, string cashierNo, string pin, string ean)
+        {
+            ToSale(app, cashierNo, pin);
+            Sell(app, ean);
+        }
+
+        private static void ToSale(LauncherProcess app, string cashierNo, string pin)
         {
             if (Login(app, cashierNo, pin).Contains("== Store =="))
                 app.WaitFor(app.Tap("[item] 1 "), s => s.Contains("[menu]"));
             // Store 3 opens on the sales board, whose Sale button leads to the sale.
             if (app.WaitFor(app.Step("wait 100"), s => s.Contains("[menu]") || s.Contains("Sales board")).Contains("Sales board"))
                 app.WaitFor(app.Tap("[button] Sale"), s => s.Contains("[menu]"));
-
-            Sell(app, ean);
         }
 
         private static void Sell(LauncherProcess app, string ean)
@@ -228,13 +265,13 @@ namespace CysaRio.Tests
                 return Screen = screen.ToString();
             }
 
-            public string Tap(string text) => Step("tap " + Line(text));
+            public string Tap(params string[] texts) => Step("tap " + Line(texts));
 
-            /// <summary>The number of the first line on the screen that holds the text.</summary>
-            public string Line(string text)
+            /// <summary>The number of the first line on the screen that holds the texts.</summary>
+            public string Line(params string[] texts)
             {
-                var line = Screen.Split('\n').FirstOrDefault(l => l.Contains(text));
-                Assert.True(line != null, "No line with \"" + text + "\" on the screen:\n" + Screen);
+                var line = Screen.Split('\n').FirstOrDefault(l => texts.All(l.Contains));
+                Assert.True(line != null, "No line with \"" + string.Join("\", \"", texts) + "\" on the screen:\n" + Screen);
 
                 return line.Split('.')[0].Trim();
             }

@@ -1,8 +1,6 @@
 using System.Linq;
 using AndroidStandIn;
 using CysaRio.Infrastructure.ApplicationProperties;
-using Microsoft.Extensions.DependencyInjection;
-using MobileBackend.Server;
 using Xamarin.Forms;
 using Xunit;
 
@@ -20,12 +18,10 @@ namespace CysaRio.Tests
         private const string Coffee = "7310000000080";
         private const string Bun = "7310000000097";
 
-        private readonly ServerState _server;
         private bool _storePicked;
 
         public TenderTests(AppFixture app) : base(app)
         {
-            _server = app.Server.Services.GetRequiredService<ServerState>();
         }
 
         [Fact]
@@ -107,6 +103,7 @@ namespace CysaRio.Tests
         [Fact]
         public void AParkedWebOrderIsCheckedOutWithTheDeliveryChosen()
         {
+            var order = ParkedWebOrder();
             LogIn();
             try
             {
@@ -131,7 +128,7 @@ namespace CysaRio.Tests
 
                 WaitFor(Step("tap " + Line("[button] Swish")), s => s.Contains("[button] QR code"));
 
-                var checkout = _server.Carts.Values.First(c => c.SuspendReferenceCode == "W-2041").Checkout;
+                var checkout = order.Checkout;
                 Assert.Equal(("PICKUP", "2", "Olof Andersson", "41105"), (checkout?.DeliveryMethod, checkout?.DeliveryPointId, checkout?.FullName, checkout?.Zip));
             }
             finally

@@ -35,9 +35,10 @@ namespace MobileBackend.Server.PosApi
     public static partial class PosApiEndpoints
     {
         /// <summary>
-        /// Puts the parked carts of the seed among the carts, suspended, as SuspendCart leaves a cart.
+        /// Puts the parked carts of the seed among the carts, suspended, as SuspendCart leaves a cart (at start;
+        /// the app's tests park them again).
         /// </summary>
-        private static void ParkSeededCarts(WebApplication app)
+        public static void ParkSeededCarts(WebApplication app)
         {
             var state = app.Services.GetRequiredService<ServerState>();
             foreach (var parked in state.Seed.ParkedCarts)
