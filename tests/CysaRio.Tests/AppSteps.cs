@@ -9,7 +9,9 @@ using FreshMvvm;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using MobileBackend.Contracts.ConfigurationApi;
+using MobileBackend.Contracts.PosApi;
 using MobileBackend.Server;
+using MobileBackend.Server.PosApi;
 using Xunit;
 using Xunit.Abstractions;
 using Xunit.Sdk;
@@ -76,6 +78,19 @@ namespace CysaRio.Tests
                 state.Seed.GlobalOptions.RemoveAll(o => o.Key == key);
                 if (value != null)
                     state.Seed.GlobalOptions.Add(new MobilePosConfigOption { Key = key, Value = value });
+            }
+        }
+
+        /// <summary>Web order W-2041 parked in store 1, as the server starts; parked again if a test before checked it out.</summary>
+        protected ServerCart ParkedWebOrder()
+        {
+            var state = _app.Server.Services.GetRequiredService<ServerState>();
+            lock (state.Lock)
+            {
+                if (!state.Carts.Values.Any(c => c.SuspendReferenceCode == "W-2041" && c.State == CartState.Suspended))
+                    PosApiEndpoints.ParkSeededCarts(_app.Server);
+
+                return state.Carts.Values.First(c => c.SuspendReferenceCode == "W-2041" && c.State == CartState.Suspended);
             }
         }
 

@@ -1,6 +1,4 @@
 using System.Linq;
-using Microsoft.Extensions.DependencyInjection;
-using MobileBackend.Server;
 using Xunit;
 
 namespace CysaRio.Tests
@@ -17,11 +15,8 @@ namespace CysaRio.Tests
         private const string Coffee = "7310000000080";
         private const string Bun = "7310000000097";
 
-        private readonly ServerState _server;
-
         public TenderTests(AppFixture app) : base(app)
         {
-            _server = app.Server.Services.GetRequiredService<ServerState>();
         }
 
         [Fact]
@@ -109,6 +104,7 @@ namespace CysaRio.Tests
         [Fact]
         public void AParkedWebOrderIsCheckedOutWithTheDeliveryChosen()
         {
+            var order = ParkedWebOrder();
             LoginToSale();
             try
             {
@@ -133,7 +129,7 @@ namespace CysaRio.Tests
 
                 WaitFor(Step("tap " + Line("[button] Swish")), s => s.Contains("[button] QR code"));
 
-                var checkout = _server.Carts.Values.First(c => c.SuspendReferenceCode == "W-2041").Checkout;
+                var checkout = order.Checkout;
                 Assert.Equal(("PICKUP", "2", "Olof Andersson", "41105"), (checkout?.DeliveryMethod, checkout?.DeliveryPointId, checkout?.FullName, checkout?.Zip));
             }
             finally
