@@ -63,34 +63,36 @@ namespace CysaRio.Tests
 
         protected readonly AppFixture _app;
 
+        /// <summary>The backend stand-in's state, for what a test sets up or checks there.</summary>
+        protected readonly ServerState _server;
+
         protected AppSteps(AppFixture app)
         {
             _screen = app.Screen;
             _app = app;
+            _server = app.Server.Services.GetRequiredService<ServerState>();
         }
 
         /// <summary>A global option of the server, which the app reads at login (left out when the value is null).</summary>
         protected void SetOption(string key, string value)
         {
-            var state = _app.Server.Services.GetRequiredService<ServerState>();
-            lock (state.Lock)
+            lock (_server.Lock)
             {
-                state.Seed.GlobalOptions.RemoveAll(o => o.Key == key);
+                _server.Seed.GlobalOptions.RemoveAll(o => o.Key == key);
                 if (value != null)
-                    state.Seed.GlobalOptions.Add(new MobilePosConfigOption { Key = key, Value = value });
+                    _server.Seed.GlobalOptions.Add(new MobilePosConfigOption { Key = key, Value = value });
             }
         }
 
         /// <summary>Web order W-2041 parked in store 1, as the server starts; parked again if a test before checked it out.</summary>
         protected ServerCart ParkedWebOrder()
         {
-            var state = _app.Server.Services.GetRequiredService<ServerState>();
-            lock (state.Lock)
+            lock (_server.Lock)
             {
-                if (!state.Carts.Values.Any(c => c.SuspendReferenceCode == "W-2041" && c.State == CartState.Suspended))
+                if (!_server.Carts.Values.Any(c => c.SuspendReferenceCode == "W-2041" && c.State == CartState.Suspended))
                     PosApiEndpoints.ParkSeededCarts(_app.Server);
 
-                return state.Carts.Values.First(c => c.SuspendReferenceCode == "W-2041" && c.State == CartState.Suspended);
+                return _server.Carts.Values.First(c => c.SuspendReferenceCode == "W-2041" && c.State == CartState.Suspended);
             }
         }
 
@@ -221,11 +223,10 @@ namespace CysaRio.Tests
         protected void PutBackRewards(string memberNumber)
         {
             var seed = Seed.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
-            var state = _app.Server.Services.GetRequiredService<ServerState>();
-            lock (state.Lock)
+            lock (_server.Lock)
             {
-                state.Seed.Members.First(m => m.Number == memberNumber).Bonus = seed.Members.First(m => m.Number == memberNumber).Bonus;
-                foreach (var coupon in state.Seed.Coupons.Where(c => c.MemberNumber == memberNumber))
+                _server.Seed.Members.First(m => m.Number == memberNumber).Bonus = seed.Members.First(m => m.Number == memberNumber).Bonus;
+                foreach (var coupon in _server.Seed.Coupons.Where(c => c.MemberNumber == memberNumber))
                     coupon.Coupon.IsUsed = seed.Coupons.First(c => c.Coupon.CouponNumber == coupon.Coupon.CouponNumber).Coupon.IsUsed;
             }
         }

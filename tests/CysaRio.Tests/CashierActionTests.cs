@@ -1,7 +1,5 @@
 using System.Linq;
-using Microsoft.Extensions.DependencyInjection;
 using MobileBackend.Contracts.ConfigurationApi;
-using MobileBackend.Server;
 using Xunit;
 
 namespace CysaRio.Tests
@@ -92,10 +90,9 @@ namespace CysaRio.Tests
                 Assert.Contains("[entry] Serial number: SN-4711", Step("scan SN-4711"));
                 Assert.Contains("[item] Headphones", WaitFor(Step("tap " + Line("[button] OK")), s => s.Contains("[item] Headphones")));
 
-                var state = _app.Server.Services.GetRequiredService<ServerState>();
-                lock (state.Lock)
+                lock (_server.Lock)
                 {
-                    Assert.Contains(state.Carts.Values, c => c.Lines.Any(l => l.SerialNumber == "SN-4711"));
+                    Assert.Contains(_server.Carts.Values, c => c.Lines.Any(l => l.SerialNumber == "SN-4711"));
                 }
             }
             finally

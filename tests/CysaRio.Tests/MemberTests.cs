@@ -1,7 +1,5 @@
 using System.Linq;
 using System.Text.RegularExpressions;
-using Microsoft.Extensions.DependencyInjection;
-using MobileBackend.Server;
 using Xunit;
 
 namespace CysaRio.Tests
@@ -10,11 +8,8 @@ namespace CysaRio.Tests
     [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
     public class MemberTests : AppSteps
     {
-        private readonly ServerState _server;
-
         public MemberTests(AppFixture app) : base(app)
         {
-            _server = app.Server.Services.GetRequiredService<ServerState>();
         }
 
         [Fact]

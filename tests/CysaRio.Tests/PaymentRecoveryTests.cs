@@ -4,10 +4,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
-using Microsoft.AspNetCore.Builder;
 using MobileBackend.Contracts.PaymentApi;
 using MobileBackend.Contracts.PosApi;
-using MobileBackend.Server;
 using Xunit;
 
 namespace CysaRio.Tests
@@ -26,11 +24,8 @@ namespace CysaRio.Tests
         private const string TShirt = "7310000000011";
         private const string Jeans = "7310000000042";
 
-        private readonly WebApplication _server;
-
         public PaymentRecoveryTests(AppFixture app) : base(app)
         {
-            _server = app.Server;
         }
 
         [Fact]
@@ -126,11 +121,10 @@ namespace CysaRio.Tests
             }
 
             // The backend loses the payments still open, as one started again would.
-            var state = (ServerState)_server.Services.GetService(typeof(ServerState));
-            lock (state.Lock)
+            lock (_server.Lock)
             {
-                foreach (var payment in state.Payments.Values.Where(p => p.Status == PaymentStatus.Pending).ToList())
-                    state.Payments.Remove(payment.PaymentId);
+                foreach (var payment in _server.Payments.Values.Where(p => p.Status == PaymentStatus.Pending).ToList())
+                    _server.Payments.Remove(payment.PaymentId);
             }
 
             using (var app = new LauncherProcess(data))

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Microsoft.Extensions.DependencyInjection;
-using MobileBackend.Server;
 using Xunit;
 
 namespace CysaRio.Tests
@@ -11,11 +9,8 @@ namespace CysaRio.Tests
     [TestCaseOrderer("CysaRio.Tests.DeclarationOrderer", "CysaRio.Tests")]
     public class RewardsTests : AppSteps
     {
-        private readonly ServerState _server;
-
         public RewardsTests(AppFixture app) : base(app)
         {
-            _server = app.Server.Services.GetRequiredService<ServerState>();
         }
 
         [Fact]
