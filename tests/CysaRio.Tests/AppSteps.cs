@@ -112,21 +112,6 @@ namespace CysaRio.Tests
             LogOut();
         }
 
-        /// <summary>Back from the member pages to the sale (back on the sale itself would close the app), then out.</summary>
-        protected void BackToSaleAndLogOut(bool cartOpen)
-        {
-            var screen = _screen.Render();
-            for (int i = 0; i < 4 && !screen.Contains("== Sale ==") && !screen.Contains("Point of sale"); i++)
-                screen = Step("back");
-
-            if (!screen.Contains("== Sale =="))
-                return;
-            if (cartOpen)
-                CancelCartAndLogOut();
-            else
-                LogOut();
-        }
-
         /// <summary>Opens the sale's options sheet and taps the option.</summary>
         protected string Option(string text)
         {

@@ -39,7 +39,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: true);
+                LeaveSaleAndLogOut();
             }
         }
     }

@@ -27,7 +27,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: true);
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -46,7 +46,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: true);
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -69,7 +69,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: true);
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -93,7 +93,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: true);
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -115,7 +115,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: false);
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -136,7 +136,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: true);
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -155,7 +155,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: true);
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -175,7 +175,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: false);
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -199,7 +199,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: false);
+                LeaveSaleAndLogOut();
             }
         }
 
@@ -221,7 +221,7 @@ namespace CysaRio.Tests
             }
             finally
             {
-                BackToSaleAndLogOut(cartOpen: true);
+                LeaveSaleAndLogOut();
             }
         }
 
