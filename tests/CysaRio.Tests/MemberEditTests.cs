@@ -42,5 +42,29 @@ namespace CysaRio.Tests
                 LeaveSaleAndLogOut();
             }
         }
+
+        /// <summary>Member terms opens the configured terms in the browser; back returns to the form, where it opens them again.</summary>
+        [Fact]
+        public void MemberTermsOpensTheTermsInTheBrowserEachTime()
+        {
+            LoginToSale();
+            try
+            {
+                AddMember("+46701234567", "Karin Andersson");
+                WaitFor(Step("tap " + Line("[tap] Karin")), s => s.Contains("[button] Edit member"));
+                Step("tap " + Line("[button] Edit member"));
+                for (int i = 0; i < 2; i++)
+                {
+                    var screen = WaitFor(Step("tap " + Line("[button] Member terms")), s => s.Contains("== Browser: "));
+
+                    Assert.Contains("== Browser: https://members.cysario.test/terms", screen);
+                    Assert.Contains("[button] Member terms", Step("back"));
+                }
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
     }
 }
