@@ -97,6 +97,27 @@ namespace CysaRio.Tests
             }
         }
 
+        /// <summary>More info opens the item's page of the configured webshop (outside this machine) in the browser.</summary>
+        [Fact]
+        public void MoreInfoOpensTheItemsWebshopPageInTheBrowser()
+        {
+            LoginToSale();
+            try
+            {
+                SearchFor("mug");
+                WaitFor(Step("tap " + Line("[image button] icon \U000F02FD")), s => s.Contains("[tap] More info"));
+
+                var screen = WaitFor(Step("tap " + Line("[tap] More info")), s => s.Contains("== Browser: "));
+
+                Assert.Contains("== Browser: https://shop.cysario.test/item/7310000000165", screen);
+                Assert.Contains("Item details", Step("back"));
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
         [Fact]
         public void SwitchingTheViewRedrawsTheLinesAlreadyInTheCart()
         {
