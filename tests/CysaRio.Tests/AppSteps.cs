@@ -201,6 +201,13 @@ namespace CysaRio.Tests
             WaitFor(Step("tap " + Line("[item] " + name)), s => s.Contains("[tap] " + name.Split(' ')[0]));
         }
 
+        /// <summary>Opens the details of the member on the sale (by first name) and their edit page.</summary>
+        protected void EditMember(string firstName)
+        {
+            WaitFor(Step("tap " + Line("[tap] " + firstName)), s => s.Contains("[button] Edit member"));
+            Step("tap " + Line("[button] Edit member"));
+        }
+
         /// <summary>
         /// The member's bonus and coupons as seeded, after a test whose sale used them up (the tests
         /// share one backend, and later ones count on them).

@@ -24,8 +24,7 @@ namespace CysaRio.Tests
                 Step("type " + Line("[entry] Mobile") + " 0705550177");
                 Step("type " + Line("[entry] E-mail") + " ulla@example.test");
                 WaitFor(Step("tap " + Line("[button] Confirm")), s => s.Contains("[tap] Ulla"));
-                WaitFor(Step("tap " + Line("[tap] Ulla")), s => s.Contains("[button] Edit member"));
-                Step("tap " + Line("[button] Edit member"));
+                EditMember("Ulla");
 
                 var screen = Step("tap " + Line("[button] Confirm"));
                 Assert.Contains("[entry] Social security number: \n", screen);
@@ -51,8 +50,7 @@ namespace CysaRio.Tests
             try
             {
                 AddMember("+46701234567", "Karin Andersson");
-                WaitFor(Step("tap " + Line("[tap] Karin")), s => s.Contains("[button] Edit member"));
-                Step("tap " + Line("[button] Edit member"));
+                EditMember("Karin");
                 for (int i = 0; i < 2; i++)
                 {
                     var screen = WaitFor(Step("tap " + Line("[button] Member terms")), s => s.Contains("== Browser: "));

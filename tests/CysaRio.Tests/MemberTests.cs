@@ -210,8 +210,7 @@ namespace CysaRio.Tests
             try
             {
                 AddMember("+46707654321", "Johan Svensson");
-                WaitFor(Step("tap " + Line("[tap] Johan")), s => s.Contains("[button] Edit member"));
-                Step("tap " + Line("[button] Edit member"));
+                EditMember("Johan");
                 Step("type " + Line("[entry] E-mail") + " johan.s@example.test");
 
                 var screen = WaitFor(Step("tap " + Line("[button] Confirm")), s => s.Contains("[button] Edit member"));
