@@ -32,10 +32,10 @@ public class ResourceStrings : Dictionary<string, string>
   }
 
   /// <summary>
-  /// This constructor does not chain to this(), so the comparer is case-sensitive here. A duplicate
-  /// key cannot arise from a source dictionary.
+  /// This constructor chains to this(), so language codes are compared without regard to case. Keys
+  /// in the source dictionary that differ only in case throw from Add.
   /// </summary>
-  public ResourceStrings(Dictionary<string, string> translations)
+  public ResourceStrings(Dictionary<string, string> translations) : this()
   {
     foreach (var translation in translations)
     {
@@ -49,7 +49,7 @@ public class ResourceStrings : Dictionary<string, string>
   public ResourceStrings(
       string enValue,
       string noValue,
-      string svValue)
+      string svValue) : this()
   {
     if (!string.IsNullOrEmpty(enValue))
     {
