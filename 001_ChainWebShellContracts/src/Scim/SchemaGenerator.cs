@@ -57,6 +57,7 @@ public static class SchemaGenerator
 
     // Only public, readable instance properties become attributes.
     result = new List<ScimSchemaAttribute>();
+    AttributesPerType.Add(type, result);
 
     foreach (var property in type.GetProperties(
             BindingFlags.Public | BindingFlags.Instance)
@@ -82,9 +83,8 @@ public static class SchemaGenerator
       result.Add(attribute);
     }
 
-    // A type that refers to itself recurses here before it is cached, because the cache entry is
-    // only added after all of its properties are processed.
-    AttributesPerType.Add(type, result);
+    // The cache entry is added before the properties are processed, so a type that refers to itself
+    // reuses the same list.
     return result;
   }
 
@@ -108,6 +108,8 @@ public static class SchemaGenerator
       // MultiValued true.
       propertyType = propertyType.GetGenericArguments()[0];
     }
+
+    propertyType = Nullable.GetUnderlyingType(propertyType) ?? propertyType;
 
     // Handle complex types
     var isComplexType = !TypeMappings.ContainsKey(propertyType) &&
