@@ -356,7 +356,7 @@ namespace Mobile.Xamarin.Controls.BottomSheet
             }
 
             // The overlay is hidden last, since the shown state is derived from its visibility.
-            Device.BeginInvokeOnMainThread(() => { Overlay.IsVisible = false; });
+            await Device.InvokeOnMainThreadAsync(() => { Overlay.IsVisible = false; });
         }
 
         public void SetBottomSheetAdditionalTranslation(double translation)
