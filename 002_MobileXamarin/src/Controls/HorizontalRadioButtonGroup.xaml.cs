@@ -54,7 +54,7 @@ namespace Mobile.Xamarin.Controls
         /// </summary>
         void RadioButton_OnCheckedChanged(object sender, CheckedChangedEventArgs e)
         {
-            if (sender is RadioButton radioButton)
+            if (sender is RadioButton radioButton && e.Value)
             {
                 SelectedValue = radioButton.Value;
             }
