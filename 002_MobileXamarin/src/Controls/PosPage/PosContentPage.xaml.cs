@@ -339,11 +339,16 @@ namespace Mobile.Xamarin.Controls.PosPage
                 catch (TaskCanceledException) { }
             }
 
-            await CleanupToast();
-
-            // Released after OnHide completes, so the next toast never overlaps the previous hide
-            // callback.
-            _toastShowLock.Release();
+            try
+            {
+                await CleanupToast();
+            }
+            finally
+            {
+                // Released after OnHide completes, so the next toast never overlaps the previous hide
+                // callback.
+                _toastShowLock.Release();
+            }
         }
 
         /// <summary>
