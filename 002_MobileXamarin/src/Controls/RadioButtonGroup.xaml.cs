@@ -37,7 +37,7 @@ namespace Mobile.Xamarin.Controls
 
     private void RadioButton_OnCheckedChanged(object sender, CheckedChangedEventArgs e)
     {
-      if (sender is RadioButton rb)
+      if (sender is RadioButton rb && e.Value)
       {
         // Selected holds the button's content as text, not a separate value.
         Selected = rb.Content.ToString();
