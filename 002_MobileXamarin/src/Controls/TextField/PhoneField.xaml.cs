@@ -77,17 +77,18 @@ namespace Mobile.Xamarin.Controls.TextField
         if (Countries != null && !string.IsNullOrEmpty(Text) && Text.Length >= 3 && Text.StartsWith("+"))
         {
           // detect country phone code from the value
-          var countryPhoneCode = Text.Substring(0, 3);
-          // The prefix is always the first three characters: "+44123" gives "+44" and leaves
-          // "123".
-          var newSelectedCountry = Countries?.FirstOrDefault(x => x.Id == countryPhoneCode);
+          var newSelectedCountry = Countries?.Where(x => x.Id != null && Text.StartsWith(x.Id, System.StringComparison.Ordinal))
+            .OrderByDescending(x => x.Id.Length).FirstOrDefault();
+          // The prefix is the longest matching country Id ("+44123" gives "+44" and leaves "123"),
+          // or the first three characters when no country matches.
+          var countryPhoneCode = newSelectedCountry?.Id ?? Text.Substring(0, 3);
 
           // remove phone code and update the textbox
-          Text = Text.Substring(3);
+          Text = Text.Substring(countryPhoneCode.Length);
 
           // Setting Text above re-enters this method, which strips again only if the rest also
           // starts with "+". With no match, the last country is chosen.
-          SelectedCountry = newSelectedCountry ?? Countries?.Last();
+          SelectedCountry = newSelectedCountry ?? Countries?.LastOrDefault();
           // Runs after the SelectedCountry callback, so the typed prefix replaces the chosen
           // country's Id.
           CountryPhoneCode = countryPhoneCode;
