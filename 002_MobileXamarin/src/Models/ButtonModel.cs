@@ -85,9 +85,11 @@ namespace Mobile.Xamarin.Models
         {
             _taskCompletionSource = new TaskCompletionSource<bool>();
             // Subscribes before Execute so that a change raised during execution is not missed.
-            // The wait has no timeout and ends only when CanExecute becomes true after a change.
+            // The wait has no timeout and ends when CanExecute is true after execution or after a change.
             _commandInternal.CanExecuteChanged += CommandCanExecuteChanged;
             _commandInternal.Execute(param);
+            if (_commandInternal.CanExecute(param) && _taskCompletionSource.TrySetResult(true))
+                _commandInternal.CanExecuteChanged -= CommandCanExecuteChanged;
             _raiseCanExecuteChange();
             await _taskCompletionSource.Task;
             _raiseCanExecuteChange();
@@ -126,7 +128,7 @@ namespace Mobile.Xamarin.Models
             {
                 // Makes bound controls query CanExecute again before the check below.
                 _raiseCanExecuteChange();
-                if (!_commandInternal.CanExecute(param))
+                if (_taskCompletionSource?.Task.IsCompleted == false || !_commandInternal.CanExecute(param))
                     return;
 
                 try
