@@ -21,7 +21,7 @@ namespace Mobile.Xamarin.Platforms.Android.Renderers
                 Element.InternalCommand = new Command(OnClick);
 
             if (e?.OldElement != null)
-                Element.InternalCommand = null;
+                e.OldElement.InternalCommand = null;
         }
 
         public void OnClick()
