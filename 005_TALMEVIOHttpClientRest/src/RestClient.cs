@@ -71,8 +71,8 @@ namespace TALMEVIO.Http.Client.Rest
         public async Task PostAsJsonAsync(string requestUrl, object content)
         {
             // Unlike the other calls, this one has no ConfigureAwait(false), so it resumes on the
-            // captured context, and the response is never disposed.
-            await SendAsJsonAsync(HttpMethod.Post, requestUrl, content);
+            // captured context.
+            (await SendAsJsonAsync(HttpMethod.Post, requestUrl, content)).Dispose();
         }
 
         public async Task<TResult> PutAsJsonAsync<TResult>(string requestUrl, object content)
@@ -85,7 +85,7 @@ namespace TALMEVIO.Http.Client.Rest
 
         public async Task PutAsJsonAsync(string requestUrl, object content)
         {
-            await SendAsJsonAsync(HttpMethod.Put, requestUrl, content).ConfigureAwait(false);
+            (await SendAsJsonAsync(HttpMethod.Put, requestUrl, content).ConfigureAwait(false)).Dispose();
         }
 
         public async Task<TResult> PatchAsJsonAsync<TResult>(string requestUrl, object content)
@@ -98,7 +98,7 @@ namespace TALMEVIO.Http.Client.Rest
 
         public async Task PatchAsJsonAsync(string requestUrl, object content)
         {
-            await SendAsJsonAsync(new HttpMethod("PATCH"), requestUrl, content).ConfigureAwait(false);
+            (await SendAsJsonAsync(new HttpMethod("PATCH"), requestUrl, content).ConfigureAwait(false)).Dispose();
         }
 
         public async Task<TResult> GetAsJsonAsync<TResult>(string requestUrl)
@@ -122,12 +122,12 @@ namespace TALMEVIO.Http.Client.Rest
         public async Task DeleteAsync(string requestUrl)
         {
             var request = BuildHttpRequestMessage(HttpMethod.Delete, requestUrl);
-            await SendAsync(request).ConfigureAwait(false);
+            (await SendAsync(request).ConfigureAwait(false)).Dispose();
         }
 
         public async Task DeleteAsync(string requestUrl, object content)
         {
-            await SendAsJsonAsync(HttpMethod.Delete, requestUrl, content).ConfigureAwait(false);
+            (await SendAsJsonAsync(HttpMethod.Delete, requestUrl, content).ConfigureAwait(false)).Dispose();
         }
         
         #region [ Helpers ]
