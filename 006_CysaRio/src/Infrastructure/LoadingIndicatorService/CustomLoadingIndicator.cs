@@ -1,4 +1,5 @@
 using Mobile.Xamarin.Interfaces;
+using System.Collections.Generic;
 using System.Threading;
 
 namespace CysaRio.Infrastructure.LoadingIndicatorService
@@ -13,29 +14,39 @@ namespace CysaRio.Infrastructure.LoadingIndicatorService
         /// </summary>
         private static int _loadersCount;
         private static readonly object _syncObj;
+        private static readonly HashSet<IIsBusy> _busyLoaders;
         private readonly IIsBusy _customLoader;
 
         static CustomLoadingIndicator()
         {
             _syncObj = new object();
+            _busyLoaders = new HashSet<IIsBusy>();
             _loadersCount = 0;
         }
 
         public CustomLoadingIndicator(ILoadingIndicatorService loadingIndicatorService, IIsBusy customLoader) : base(loadingIndicatorService)
         {
             _customLoader = customLoader;
-            Interlocked.Increment(ref _loadersCount);
-            _customLoader.IsBusy = true;
+            lock (_syncObj)
+            {
+                _busyLoaders.Add(_customLoader);
+                Interlocked.Increment(ref _loadersCount);
+                _customLoader.IsBusy = true;
+            }
         }
 
         public override void Dispose()
         {
             lock (_syncObj)
             {
-                // Only the last one disposed clears IsBusy on its own loader.
+                // Only the last one disposed clears IsBusy on every loader in use.
                 if (Interlocked.Decrement(ref _loadersCount) == 0)
                 {
-                    _customLoader.IsBusy = false;
+                    foreach (var loader in _busyLoaders)
+                    {
+                        loader.IsBusy = false;
+                    }
+                    _busyLoaders.Clear();
                 }
 
                 base.Dispose();
