@@ -57,7 +57,7 @@ namespace CysaRio.Models.BottomSheet
           Text = _salesPageModel.Member.Name ,
           Command = new FreshAwaitCommand(async (obj) =>
           {
-            await Task.WhenAll(CoreMethods.HideBottomSheet(animate: true, disposeRequest: true), Task.Run(async () =>
+            await Task.WhenAll(CoreMethods.HideBottomSheet(animate: true, disposeRequest: true), Device.InvokeOnMainThreadAsync(async () =>
             {
               if (_appState.Member.IsCustomer)
               {
