@@ -219,13 +219,21 @@ namespace CysaRio.Models.Members
                 {
                     // The lookup runs in the background while validation below continues. Its
                     // result sets _member, and the add button shows only when a member is found.
-                    Task.Run(async () =>
+                    var mobile = (string)this.Mobile.Value;
+                    Func<Task> lookup = async () =>
                     {
-                        _member = await _memberService.GetMember(MemberServiceIdentifierType.Mobile,
-                            PhoneNumberFormatter.SanitizePhoneNumber(this.Mobile.Value, _countryPhoneCode), false, true);
+                        var member = await _memberService.GetMember(MemberServiceIdentifierType.Mobile,
+                            PhoneNumberFormatter.SanitizePhoneNumber(mobile, _countryPhoneCode), false, true);
 
+                        if (!string.Equals((string)this.Mobile.Value, mobile, StringComparison.Ordinal))
+                        {
+                            return;
+                        }
+
+                        _member = member;
                         ShowAddMemberButton = _member != null;
-                    }).SafeFireAndForget();
+                    };
+                    lookup().SafeFireAndForget();
                 }
             }
 
