@@ -94,12 +94,12 @@ namespace CysaRio.Models
                     suspendedCart.Receipt = null;
                 }
 
-                // A cached null counts as missing and is fetched again; Add would throw if a null
-                // entry were still present for that key.
+                // A cached null counts as missing and is fetched again; the fetched receipt replaces
+                // any null entry still present for that key.
                 if (!_receipts.TryGetValue(SelectedSuspendedCart, out var receipt) || receipt == null)
                 {
                     receipt = await _posApiService.GetCart(SelectedSuspendedCart.CartId.ID);
-                    _receipts.Add(SelectedSuspendedCart, receipt);
+                    _receipts[SelectedSuspendedCart] = receipt;
                 }
                 SelectedSuspendedCart.Receipt = receipt;
                 SelectedReceipt = receipt;
