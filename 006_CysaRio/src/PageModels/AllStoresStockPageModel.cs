@@ -73,15 +73,20 @@ namespace CysaRio.PageModels
             }
 
             // Add store that didn't have entries
-            foreach (var store in StoreInfos.Where(x => x.Value.IsActive).Select(x => x.Value.Name).Except(_stock.Select(x => x.Label)))
+            var eans = _stock.Select(x => x.Ean).Distinct().ToList();
+            if (!eans.Any()) eans.Add(CurrentItem?.Ean);
+            foreach (var ean in eans)
             {
-                _stock.Add(new StockQuantityItemModel()
+                foreach (var store in StoreInfos.Where(x => x.Value.IsActive).Select(x => x.Value.Name).Except(_stock.Where(x => x.Ean == ean).Select(x => x.Label)))
                 {
-                    Ean = _stock.FirstOrDefault()?.Ean,
-                    Label = store,
-                    Quantity = 0,
-                    ChangeQuantityColor = true
-                });
+                    _stock.Add(new StockQuantityItemModel()
+                    {
+                        Ean = ean,
+                        Label = store,
+                        Quantity = 0,
+                        ChangeQuantityColor = true
+                    });
+                }
             }
         }
 
