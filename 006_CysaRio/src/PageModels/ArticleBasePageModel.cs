@@ -215,7 +215,7 @@ namespace CysaRio.PageModels
             if (items.Count == 1)
             {
                 IsSizeDropdownVisible = false;
-                IsSizeLabelVisible = !string.IsNullOrEmpty(items.First().Size);
+                SetProperty(ref _isSizeLabelVisible, !string.IsNullOrEmpty(items.First().Size));
                 SelectedSize = items.First().Size;
                 return;
             }
@@ -225,7 +225,7 @@ namespace CysaRio.PageModels
             // Keeps the previously chosen size across color changes when the new color offers it.
             if (items.All(s => s.Size != SelectedSize))
             {
-                SelectedSize = items.First().Size;
+                SelectedSize = items.FirstOrDefault()?.Size;
             }
 
             Sizes = items.Select((s, i) => new ContextMenuItem
