@@ -136,7 +136,7 @@ namespace CysaRio.PageModels
             {
                 var storeNo = -1;
                 var isNum = int.TryParse(SearchText, out storeNo);
-                var storename = SearchText;
+                var storename = SearchText ?? string.Empty;
                 Stores.ReplaceRange(_stores.Where(s => isNum ? s.StoreNo == storeNo : s.Name.Contains(storename, StringComparison.InvariantCultureIgnoreCase)));
                 obj.SetResult(true);
             });
@@ -193,10 +193,9 @@ namespace CysaRio.PageModels
                 var userDetails = args.State;
                 UserDetails = userDetails;
                 // Takes the first letter of each name, upper-cased. For "ann lee" this gives "AL".
-                // A null name part contributes nothing, but an empty name part makes Substring
-                // throw.
+                // A null or empty name part contributes nothing.
                 Initials = userDetails != null
-                    ? userDetails.FirstName?.Substring(0,1).ToUpper() + userDetails.LastName?.Substring(0,1).ToUpper()
+                    ? userDetails.FirstName?.Substring(0, Math.Min(1, userDetails.FirstName.Length)).ToUpper() + userDetails.LastName?.Substring(0, Math.Min(1, userDetails.LastName.Length)).ToUpper()
                     : string.Empty;
             }));
 
