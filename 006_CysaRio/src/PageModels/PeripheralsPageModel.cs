@@ -50,6 +50,7 @@ namespace CysaRio.PageModels
                 var selectedRole = param as Model;
                 if (selectedRole == null)
                 {
+                    obj.SetResult(true);
                     return;
                 }
 
