@@ -221,7 +221,7 @@ namespace CysaRio.PageModels
 
             // An amount used while the bonus is not active means a custom amount was entered. That
             // amount is shown in place of the "edit" label.
-            var bonusUsed = _receipt.BonusAmountUsed > 0 && !_receipt.Bonus.IsActive;
+            var bonusUsed = _receipt?.BonusAmountUsed > 0 && _receipt.Bonus?.IsActive != true;
             EditBonusText = bonusUsed ? _receipt.BonusAmountUsed.ToString() : AppResources.EditAmount;
             // The edit toggle state is derived from the label, so it is checked exactly when a
             // custom amount is shown.
