@@ -967,8 +967,8 @@ namespace CysaRio.PageModels
             }
 
             // Only one notification is handled for every processing loop
-            var riskTextNotification = this._appState.Notifications.OfType<PosApiNotification>().SingleOrDefault(n => n.Handled == false && n.Type == PosApiNotificationType.ShowRiskText);
-            var insuranceInfoNotification = this._appState.Notifications.OfType<PosApiNotification>().SingleOrDefault(n => n.Handled == false && n.Type == PosApiNotificationType.InsuranceInfoMustBeSet);
+            var riskTextNotification = this._appState.Notifications.OfType<PosApiNotification>().FirstOrDefault(n => n.Handled == false && n.Type == PosApiNotificationType.ShowRiskText);
+            var insuranceInfoNotification = this._appState.Notifications.OfType<PosApiNotification>().FirstOrDefault(n => n.Handled == false && n.Type == PosApiNotificationType.InsuranceInfoMustBeSet);
 
             if (riskTextNotification is not null)
             {
@@ -1212,8 +1212,9 @@ namespace CysaRio.PageModels
                     }
 
                     // Unsubscribed after the first non-empty barcode, so only one barcode is
-                    // handled per scan sheet.
+                    // handled per scan sheet. The default item-scanned handler is restored.
                     MessagingCenter.Unsubscribe<string, string>(this, CustomEvents.ItemScanned);
+                    SubscribeItemScanned();
                     //close scanner bottom sheet                       
                     await this.CoreMethods.PopBottomSheetPageModel();
 
