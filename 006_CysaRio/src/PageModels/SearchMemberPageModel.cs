@@ -99,7 +99,7 @@ namespace CysaRio.PageModels
             {
                 // Switching tabs clears the old results and resets the keyboard, placeholder and
                 // create-member button for the new tab. It then searches again with the current
-                // text in the background; that search returns at once if the text is empty.
+                // text asynchronously on the main thread; that search returns at once if the text is empty.
                 if (SetProperty(ref _selectedTabIndex, value))
                 {
                     _searchPerformed = false;
@@ -109,7 +109,7 @@ namespace CysaRio.PageModels
                     // Creating a member is offered only on the member tab, and only when the
                     // configuration enables it.
                     CreateMemberVisibility = value == 0 && ConfigurationHelpers.GetValueByKey<bool>(_appState.Configuration.Options, MobilePosConfigKeys.CreateMemberEnabled);
-                    Task.Run(async () => await SearchMemberOrCustomer());
+                    Device.BeginInvokeOnMainThread(async () => await SearchMemberOrCustomer());
                     SearchBarFocusCommand.Execute(null);
                 }
             }
