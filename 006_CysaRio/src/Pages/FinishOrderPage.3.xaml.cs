@@ -19,7 +19,9 @@ namespace CysaRio.Pages
 
             var countries = new Picker();
             countries.SetBinding(Picker.ItemsSourceProperty, nameof(FinishOrderPageModel.Countries));
-            countries.Behaviors.Add(CreateCommandBehavior(nameof(Picker.SelectedIndexChanged), nameof(FinishOrderPageModel.CountrySelectedCommand)));
+            var countrySelected = CreateCommandBehavior(nameof(Picker.SelectedIndexChanged), nameof(FinishOrderPageModel.CountrySelectedCommand));
+            countrySelected.SetBinding(EventToCommandBehavior.CommandParameterProperty, new Binding("SelectedItem.Id", source: countries));
+            countries.Behaviors.Add(countrySelected);
 
             var retrieveInformation = new Button();
             retrieveInformation.SetBinding(Button.CommandProperty, nameof(FinishOrderPageModel.RetrieveInformationByMobileCommand));
