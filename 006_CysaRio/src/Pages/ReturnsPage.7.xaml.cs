@@ -20,7 +20,7 @@ namespace CysaRio.Pages
   {
     public ReturnsPage () {
       InitializeComponent();
-      BindingContext = FreshPageModelResolver.ResolvePageModel<ReturnsPageModel>();
+      BindingContext = FreshIOC.Container.Resolve<ReturnsPageModel>();
       Bind.TableData(SearchResultSection, CreateSearchResultModel());
     }
 
