@@ -51,6 +51,14 @@ namespace CysaRio.Pages
             viewModel.OnInit();
         }
 
+        protected override void OnDisappearing()
+        {
+            MessagingCenter.Unsubscribe<PosNotification, PosNotificationActionEventArgs>(this,
+                Constants.Notifications.NotificationEvent);
+
+            base.OnDisappearing();
+        }
+
         #endregion Lifecycle
 
 
@@ -130,8 +138,8 @@ namespace CysaRio.Pages
 
         public void AddListeners()
         {
-            // A subscription is added each time the page appears, and the page never unsubscribes,
-            // so a sale notification may reach the view model more than once.
+            // A subscription is added each time the page appears and removed when it disappears,
+            // so a sale notification reaches the view model once.
             MessagingCenter.Subscribe
                 <PosNotification, PosNotificationActionEventArgs>(this,
                     Constants.Notifications.NotificationEvent,
