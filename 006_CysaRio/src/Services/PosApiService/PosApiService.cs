@@ -69,8 +69,8 @@ namespace CysaRio.Services.PosApiService
 
                     if (!cancelCart)
                     {
-                        // An early return leaves the scanner suspended; only the success path
-                        // resumes it.
+                        // An early return resumes the scanner before leaving.
+                        _scannerService.ResumeScanner();
                         return false;
                     }
                 }
@@ -79,6 +79,7 @@ namespace CysaRio.Services.PosApiService
 
                 if (!returnResult)
                 {
+                    _scannerService.ResumeScanner();
                     return false;
                 }
 
@@ -90,6 +91,7 @@ namespace CysaRio.Services.PosApiService
 
                     if (!addItemsResult.Success)
                     {
+                        _scannerService.ResumeScanner();
                         return false;
                     }
                 }
@@ -107,6 +109,8 @@ namespace CysaRio.Services.PosApiService
             }
             catch (Exception e)
             {
+                _scannerService.ResumeScanner();
+
                 // Receipt or Get() may be null here, so the cart id passed to the logger may be
                 // null.
                 CartIdentificator cartId = _appState.Receipt?.Get()?.CartId;
@@ -197,6 +201,8 @@ namespace CysaRio.Services.PosApiService
             }
             catch (Exception e)
             {
+                _scannerService.ResumeScanner();
+
                 if (!skipNotification)
                 {
                     // skipNotification also skips logging, so with it set a failure only shows in
