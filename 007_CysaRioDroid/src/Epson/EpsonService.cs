@@ -230,13 +230,13 @@ namespace CysaRio.Droid.Epson
 
         public async Task<bool> PrintEPOSXML(string receiptXML, EpsonPrinter epsonPrinter)
         {
+            Printer printer = null;
+            // The listener finishes this source when the printer reports back.
+            TaskCompletionSource<bool> taskCompletionSource = new TaskCompletionSource<bool>();
             try
             {
 
-                // The listener finishes this source when the printer reports back.
-                TaskCompletionSource<bool> taskCompletionSource = new TaskCompletionSource<bool>();
-
-                Printer printer = new Printer((int)epsonPrinter.Model, 0, Application.Context);
+                printer = new Printer((int)epsonPrinter.Model, 0, Application.Context);
                 // The listener is set before Connect and SendData so the printer's report is not
                 // lost.
                 printer.SetReceiveEventListener(new SetReceiveEventListener(taskCompletionSource));
@@ -450,6 +450,21 @@ namespace CysaRio.Droid.Epson
                 // Awaited here so the error is logged before false is returned.
                 await LogException(e);
                 return false;
+            }
+            finally
+            {
+                // A printer that reported back was disconnected and disposed by its listener.
+                if (printer != null && !taskCompletionSource.Task.IsCompleted)
+                {
+                    try
+                    {
+                        printer.Disconnect();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    printer.Dispose();
+                }
             }
         }
 
