@@ -943,7 +943,7 @@ namespace CysaRio.Droid
                                     }
                                 });
                             // 900 Suspected error (no response from Wrappad)
-                            var errorType = state == 900.ToString()
+                            var errorType = failure?.Code == 900
                                 ? PrisavioErrorType.Fatal
                                 : PrisavioErrorType.NotFatal;
                             OnPrisavioTransaction?.Invoke(this, new PrisavioTransactionResult
