@@ -46,7 +46,7 @@ namespace CysaRio.Droid.Renderers
             WebResourceError error)
         {
             // shared url scheme prefix of mobilepos
-            if (view.Url?.StartsWith("mobilepos") == false)
+            if (request.IsForMainFrame && view.Url?.StartsWith("mobilepos") == false)
             {
                 // call appcallback to close the current auth webview
                 view.LoadUrl("mobilepos://logincallback?error");

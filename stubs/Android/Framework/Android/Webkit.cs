@@ -52,6 +52,7 @@ namespace Android.Webkit
     [Register("android/webkit/WebResourceRequest")]
     public interface IWebResourceRequest : IJavaObject, Java.Interop.IJavaPeerable
     {
+        bool IsForMainFrame { get; }
     }
 
     [Register("android/webkit/WebResourceError", DoNotGenerateAcw = true)]
