@@ -49,7 +49,7 @@ namespace Java.Interop {
 			var m = TypeManager.LookupTypeMapping (mappings, javaType);
 			// The mapped value is a managed type name. Nested types are written with '/', as in
 			// "Melvidor.Common.ScanConst/ScanMode", while the Java side writes them with '$'.
-			return m == null ? null : Type.GetType (m);
+			return m == null ? null : Type.GetType (m.Replace ('/', '+'));
 		}
 
 		/// <summary>
