@@ -44,7 +44,7 @@ namespace IO.Prisavio.Client.Config
             // A static method needs a static method ID and a static call on the class reference.
             if (id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_Long_Ljava_util_function_BiConsumer_ == IntPtr.Zero)
                 id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_Long_Ljava_util_function_BiConsumer_ = JNIEnv.GetStaticMethodID (class_ref, "call", "(Lio/prisavio/client/config/ConfigManager;Ljava/lang/Long;Ljava/util/function/BiConsumer;)Z");
-            // The finally block is empty, and no GC.KeepAlive is made on the arguments here.
+            // The finally block keeps the arguments alive until the Java call returns.
             try {
                 JValue* __args = stackalloc JValue [3];
                 __args [0] = new JValue (p0);
@@ -53,6 +53,9 @@ namespace IO.Prisavio.Client.Config
                 bool __result = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_lang_Long_Ljava_util_function_BiConsumer_, __args);
                 return __result;
             } finally {
+                global::System.GC.KeepAlive (p0);
+                global::System.GC.KeepAlive (p1);
+                global::System.GC.KeepAlive (p2);
             }
         }
         
@@ -75,6 +78,8 @@ namespace IO.Prisavio.Client.Config
                 bool __result = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_config_ConfigManager_Ljava_util_function_BiConsumer_, __args);
                 return __result;
             } finally {
+                global::System.GC.KeepAlive (p0);
+                global::System.GC.KeepAlive (p1);
             }
         }
 
