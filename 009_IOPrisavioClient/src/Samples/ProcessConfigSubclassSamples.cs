@@ -74,7 +74,7 @@ namespace IO.Prisavio.Client.Samples
             /// unboxed. A false result still arrives here as a success with the "could not launch"
             /// branch.
             /// </summary>
-            protected void OnSuccess([NotNull] IRequest request, [NotNull] Boolean launched)
+            protected override void OnSuccess([NotNull] IRequest request, [NotNull] Boolean launched)
             {
                 var log = request.Log;
                 var descriptor = request.Capabilities.Descriptor;
@@ -98,7 +98,7 @@ namespace IO.Prisavio.Client.Samples
                 }
             }
 
-            public void OnFailure([NotNull] IManager manager, [MaybeNull] IRequest request, [NotNull] IFailure failure)
+            public override void OnFailure([NotNull] IManager manager, [MaybeNull] IRequest request, [NotNull] IFailure failure)
             {
                 // A null request means the failure happened before a request id was issued, so the
                 // message names that stage instead of the request.
