@@ -53,9 +53,11 @@ namespace IO.Prisavio.Client.Transaction {
                 bool __ret = JNIEnv.CallStaticBooleanMethod (class_ref, id_call_Lio_prisavio_client_transaction_TransactionManager_Ljava_lang_String_Ljava_util_function_BiConsumer_, __args);
                 return __ret;
             } finally {
-                // Only the string created here is released. No KeepAlive is done, so p0 and the
-                // callback are not protected from collection during the call.
+                // Only the string created here is released. p0 and the callback are kept alive
+                // until the call has returned.
                 JNIEnv.DeleteLocalRef (native_p1);
+                global::System.GC.KeepAlive (p0);
+                global::System.GC.KeepAlive (p2);
             }
         }
 
@@ -78,6 +80,10 @@ namespace IO.Prisavio.Client.Transaction {
                 return __ret;
             } finally {
                 JNIEnv.DeleteLocalRef (native_p1);
+                global::System.GC.KeepAlive (p0);
+                global::System.GC.KeepAlive (p2);
+                global::System.GC.KeepAlive (p3);
+                global::System.GC.KeepAlive (p4);
             }
         }
 
@@ -99,6 +105,9 @@ namespace IO.Prisavio.Client.Transaction {
                 return __ret;
             } finally {
                 JNIEnv.DeleteLocalRef (native_p1);
+                global::System.GC.KeepAlive (p0);
+                global::System.GC.KeepAlive (p2);
+                global::System.GC.KeepAlive (p3);
             }
         }
 
