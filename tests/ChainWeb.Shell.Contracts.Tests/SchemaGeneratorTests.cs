@@ -27,6 +27,13 @@ namespace ChainWeb.Shell.Contracts.Tests
             public List<Address> Addresses { get; set; }
         }
 
+        public class Category
+        {
+            public string Name { get; set; }
+            public Colour? Colour { get; set; }
+            public Category Parent { get; set; }
+        }
+
         [Fact]
         public void GenerateSchema_MapsTypesListsEnumsAndNestedTypes_AndSkipsSchemasAndMeta()
         {
@@ -55,6 +62,20 @@ namespace ChainWeb.Shell.Contracts.Tests
             Assert.Equal(new[] { "street", "floor" }, addresses.SubAttributes.Select(a => a.Name));
             Assert.Equal("integer", addresses.SubAttributes[1].Type);
             Assert.False(addresses.SubAttributes[1].Required);
+        }
+
+        [Fact]
+        public void GenerateSchema_GivesATypeThatRefersToItselfItsOwnList_AndANullableEnumItsNames()
+        {
+            var attributes = SchemaGenerator.GenerateSchema(typeof(Category), "urn:test:category", "Category", "A category").Attributes;
+
+            var parent = attributes.Single(a => a.Name == "parent");
+            Assert.Equal("complex", parent.Type);
+            Assert.Same(attributes, parent.SubAttributes);
+
+            var colour = attributes.Single(a => a.Name == "colour");
+            Assert.Equal("string", colour.Type);
+            Assert.Equal(new[] { "Red", "Green" }, colour.CanonicalValues);
         }
     }
 }

@@ -97,6 +97,28 @@ namespace CysaRio.Tests
             }
         }
 
+
+        [Fact]
+        public void TheCreateFormRetrievesAPersonsDetailsByTheirMobile()
+        {
+            LoginToSale();
+            try
+            {
+                Step("tap " + Line("[button] Customer"));
+                Step("tap " + Line("Create member"));
+                Step("type " + Line("[entry] Mobile") + " 0761234567");
+
+                var screen = WaitFor(Step("tap " + Line("[button] Retrieve information")), s => s.Contains("[entry] First name: Emma"));
+
+                Assert.Contains("[entry] Last name: Larsson", screen);
+                Assert.Contains("[entry] City: Göteborg", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
         [Fact]
         public void AnInvalidSocialSecurityNumberAndAnEmptyRequiredFieldEachShowTheirError()
         {

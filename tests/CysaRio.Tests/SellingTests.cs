@@ -132,6 +132,32 @@ namespace CysaRio.Tests
             }
         }
 
+
+        [Fact]
+        public void ABonusCancelledInTheRewardsIsUsedAgainOnTheNextActivate()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000042", "[item] Jeans slim | 499.00 | 1");
+                AddMember("9752000050017", "Karin Andersson");
+                Step("tap " + Line("[button] Rewards"));
+                Step("tap " + Line("[tap] Use bonus 150.00"));
+                WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("[item] Jeans slim | 349.00"));
+
+                Step("tap " + Line("[button] Rewards"));
+                WaitFor(Step("tap " + Line("[tap] Use bonus 150.00")), s => s.Contains("499.00"));
+                Step("tap " + Line("[tap] Use bonus 150.00"));
+                var screen = WaitFor(Step("tap " + Line("[button] Activate")), s => s.Contains("[item] Jeans slim | 349.00"));
+
+                Assert.Contains("[item] Jeans slim | 349.00 | 1", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
         [Fact]
         public void AnAgeRestrictedItemIsAddedOnceTheAgeIsVerified()
         {

@@ -80,6 +80,26 @@ namespace CysaRio.Tests
             }
         }
 
+
+        [Fact]
+        public void AfterTheScanSheetsItemTheScannerStillAddsItems()
+        {
+            LoginToSale();
+            try
+            {
+                WaitFor(Step("tap " + Line("[button] Scan")), s => s.Contains("[button] Cancel"));
+                Scan("7310000000011", "[item] T-shirt basic | 149.00 | 1");
+
+                var screen = Scan("7310000000042", "648.00");
+
+                Assert.Contains("[item] Jeans slim | 499.00 | 1", screen);
+            }
+            finally
+            {
+                CancelCartAndLogOut();
+            }
+        }
+
         [Fact]
         public void ThePlusButtonOfALineRaisesItsQuantityAndTheTotal()
         {
