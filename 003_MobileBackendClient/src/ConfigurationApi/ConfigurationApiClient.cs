@@ -20,8 +20,7 @@ namespace MobileBackend.Client.ConfigurationApi
 
         public async Task<Configuration> GetConfiguration(int storeNo)
         {
-            var getConfig = await _client.GetAsJsonAsync<Configuration>($"GetConfiguration/{storeNo}");
-            return getConfig;
+            return await _client.GetAsJsonAsync<Configuration>($"GetConfiguration/{storeNo}");
         }
 
         /// <summary>
@@ -30,15 +29,13 @@ namespace MobileBackend.Client.ConfigurationApi
         /// </summary>
         public async Task<MobilePosConfigOption> GetConfigurationKey(int storeNo, string key)
         {
-            var getConfigOption = await _client.GetAsJsonAsync<MobilePosConfigOption>($"GetConfiguration/{storeNo}/{key}");
-            return getConfigOption;
+            return await _client.GetAsJsonAsync<MobilePosConfigOption>($"GetConfiguration/{storeNo}/{key}");
         }
 
         [System.Obsolete("Use GetConfigurationKey. The name is confusing because we do not actually get the Configuration Option, but the Configuration instead")]
         public async Task<MobilePosConfigOption> GetConfigOption(int storeNo, string key)
         {
-            var getConfigOption = await _client.GetAsJsonAsync<MobilePosConfigOption>($"GetConfiguration/{storeNo}/{key}");
-            return getConfigOption;
+            return await _client.GetAsJsonAsync<MobilePosConfigOption>($"GetConfiguration/{storeNo}/{key}");
         }
 
         /// <summary>
@@ -47,14 +44,12 @@ namespace MobileBackend.Client.ConfigurationApi
         /// </summary>
         public async Task<MobilePosConfigOption> GetConfigOption(string key)
         {
-            var getConfigOption = await _client.GetAsJsonAsync<MobilePosConfigOption>("GetConfigOption/" + key);
-            return getConfigOption;
+            return await _client.GetAsJsonAsync<MobilePosConfigOption>("GetConfigOption/" + key);
         }
 
         public async Task<MemberConfig> GetMemberServiceConfig(string siteName)
         {
-            var getConfig = await _client.GetAsJsonAsync<MemberConfig>("GetMemberServiceConfig/" + siteName);
-            return getConfig;
+            return await _client.GetAsJsonAsync<MemberConfig>("GetMemberServiceConfig/" + siteName);
         }
     }
 }

@@ -29,8 +29,7 @@ namespace MobileBackend.Client.MinimumAppVersionApi
                     // to null.
                     if (response.IsSuccessStatusCode)
                     {
-                        var responseBody = await response.Content.ReadAsStringAsync();
-                        return responseBody;
+                        return await response.Content.ReadAsStringAsync();
                     }
                 }
             }

@@ -28,14 +28,12 @@ namespace MobileBackend.Client.PaymentApi
 
         public async Task<PaymentResponse> CreateNewPayment(CreateNewPaymentRequestModel request)
         {
-            PaymentResponse response = await _client.PostAsJsonAsync<PaymentResponse>("payments", request);
-            return response;
+            return await _client.PostAsJsonAsync<PaymentResponse>("payments", request);
         }
 
         public async Task<PaymentResponse> GetPayment(string paymentId)
         {
-            PaymentResponse response = await _client.GetAsJsonAsync<PaymentResponse>("payments/" + paymentId);
-            return response;
+            return await _client.GetAsJsonAsync<PaymentResponse>("payments/" + paymentId);
         }
 
         public async Task CancelPayment(string paymentId)
@@ -57,20 +55,17 @@ namespace MobileBackend.Client.PaymentApi
         {
             // The confirmation endpoint takes no payload, so an empty object is posted to send an
             // empty JSON body.
-            PaymentResponse response = await _client.PostAsJsonAsync<PaymentResponse>("payments/" + paymentId + "/confirmation", new object());
-            return response;
+            return await _client.PostAsJsonAsync<PaymentResponse>("payments/" + paymentId + "/confirmation", new object());
         }
 
         public async Task<RefundResponse> RefundPayment(RefundPaymentRequestModel request)
         {
-            var response = await _client.PostAsJsonAsync<RefundResponse>("refunds", request);
-            return response;
+            return await _client.PostAsJsonAsync<RefundResponse>("refunds", request);
         }
 
         public async Task<RefundResponse> GetRefund(string refundId)
         {
-            RefundResponse response = await _client.GetAsJsonAsync<RefundResponse>("refunds/" + refundId);
-            return response;
+            return await _client.GetAsJsonAsync<RefundResponse>("refunds/" + refundId);
         }
 
         /// <summary>
@@ -107,8 +102,7 @@ namespace MobileBackend.Client.PaymentApi
         /// </summary>
         public async Task<Terminal[]> GetTerminals(string merchantId, string storeNo)
         {
-            Terminal[] response = await _client.GetAsJsonAsync<Terminal[]>("terminals/" + merchantId + "/" + storeNo);
-            return response;
+            return await _client.GetAsJsonAsync<Terminal[]>("terminals/" + merchantId + "/" + storeNo);
         }
     }
 }
