@@ -18,7 +18,6 @@ using System.Windows.Input;
 using Mobile.Xamarin.Infrastructure.AppColors;
 using Mobile.Xamarin.Interfaces;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Mobile.Xamarin.FreshMvvm.CoreMethods.BottomSheets;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -143,7 +142,7 @@ namespace CysaRio.PageModels
                 // The items are copied into a new collection per sheet so the page model receives
                 // its own list.
                 ObservableCollection<BottomSheetButtonModel> availableActions = _actionSheetItems;
-                await ((IBottomSheetCoreMethods)CoreMethods).PushBottomSheetPageModel<BottomSheetActionsPageModel>(pageModel =>
+                await CoreMethods.PushBottomSheetPageModel<BottomSheetActionsPageModel>(pageModel =>
                 {
                     pageModel.Header = _paramObject.Name;
                     pageModel.BottomSheetItems = availableActions.ToObservableRangeCollection();
@@ -187,7 +186,7 @@ namespace CysaRio.PageModels
                         // A fresh copy goes back to the available list so the printer can be
                         // selected again without a rediscovery.
                         AvailablePrinterList.Add(new EpsonPrinter { Name = deselectObject.Name, Model = deselectObject.Model, Address = deselectObject.Address, IsBluetooth = deselectObject.IsBluetooth });
-                        await ((IBottomSheetCoreMethods)CoreMethods).PopBottomSheetPageModel(true);
+                        await CoreMethods.PopBottomSheetPageModel(true);
 
                         task.SetResult(true);
                     })
@@ -249,7 +248,7 @@ namespace CysaRio.PageModels
                 return async () =>
                 {
                     // Closes the modal page that is currently on top of the app's navigation.
-                    await ((NavigableElement)_appService.PageOnTop).Navigation.PopModalAsync();
+                    await _appService.PageOnTop.Navigation.PopModalAsync();
                     return await Task.FromResult(true);
                 };
             }

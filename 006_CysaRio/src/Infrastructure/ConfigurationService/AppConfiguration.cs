@@ -41,7 +41,7 @@ namespace CysaRio.Infrastructure.ConfigurationService
                 {
                     var nameParts = name.Split(':');
 
-                    var value = (JToken)_secrets[nameParts[0]];
+                    var value = _secrets[nameParts[0]];
 
                     for (var i = 1; i < nameParts.Length; i++)
                     {
