@@ -12,10 +12,9 @@ namespace CysaRio.Converters
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            var val1 = value;
             // ChangeType throws when the parameter cannot be converted to that type.
-            var val2 = value != null ? System.Convert.ChangeType(parameter, value.GetType()) : null;
-            return value != null && Equals(val1, val2);
+            var parameterValue = value != null ? System.Convert.ChangeType(parameter, value.GetType()) : null;
+            return value != null && Equals(value, parameterValue);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -162,10 +162,10 @@ namespace CysaRio.PageModels
                         EpsonPrinter deselectObject = _paramObject;
                         // Looks up the entry by the name stored in _paramObject; with duplicate
                         // names the first match is removed.
-                        var tempObject = SelectedPrinterList.FirstOrDefault(u => u.Name == deselectObject.Name);
-                        if (tempObject != null)
+                        var storedPrinter = SelectedPrinterList.FirstOrDefault(u => u.Name == deselectObject.Name);
+                        if (storedPrinter != null)
                         {
-                            SelectedPrinterList.Remove(tempObject);
+                            SelectedPrinterList.Remove(storedPrinter);
                             // A second Remove of the tapped instance; it is a no-op when that
                             // instance was already removed above.
                             SelectedPrinterList.Remove(_selectedObject);

@@ -12,7 +12,7 @@ namespace CysaRio.Pages
         {
             // The returned layout carries no binding context of its own; it inherits each
             // ButtonModel when used as an item template.
-            StackLayout ui_TLO = new StackLayout { };
+            StackLayout buttonLayout = new StackLayout { };
 
             #region Display Template Secondary Buttons
             // Add Image Button on the Template
@@ -50,7 +50,7 @@ namespace CysaRio.Pages
                 Path = nameof(ButtonModel.ImageSource),
             });
 
-            ui_TLO.Children.Add(SecondaryImageButton);
+            buttonLayout.Children.Add(SecondaryImageButton);
             #endregion
             #region Display Template Secondary Button
             // Add Secondary Button on the Template
@@ -104,10 +104,10 @@ namespace CysaRio.Pages
                 Value = "True"
             });
 
-            ui_TLO.Children.Add(SecondaryButton);
+            buttonLayout.Children.Add(SecondaryButton);
             #endregion
 
-            return ui_TLO;
+            return buttonLayout;
         }
 
         // Look up a resource on the page first, then in the application

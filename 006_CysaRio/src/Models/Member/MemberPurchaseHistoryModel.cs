@@ -158,8 +158,8 @@ namespace CysaRio.Models.Member
     private async Task Init()
     {
       // Only the newest 100 receipts are requested; no further paging happens here.
-      var c = await _receiptService.GetReceiptsForMember(maxResults: 100, skip: 0);
-      var receipts = c.ToList();
+      var memberReceipts = await _receiptService.GetReceiptsForMember(maxResults: 100, skip: 0);
+      var receipts = memberReceipts.ToList();
       // With no receipts, the lists stay empty and show-more stays off.
       if (receipts.Any())
       {
