@@ -40,8 +40,6 @@ public static class PageExtensions
             if (handler != null) return handler;
         }
 
-        handler = root as T;
-
-        return handler;
+        return root as T;
     }
 }

@@ -315,7 +315,7 @@ namespace CysaRio.PageModels
 
             var returnItems = ItemsAvailableForReturn.Select(returnItem =>
             {
-                var item = new Item
+                return new Item
                 {
                     CartItemIdentificator = returnItem.CartItemIdentificator,
                     Ean = returnItem.Ean,
@@ -329,8 +329,6 @@ namespace CysaRio.PageModels
                     ReasonCode = ReasonCode,
                     ActionCode = ActionCode
                 };
-
-                return item;
             }).ToList();
 
             var receipt = _appState.Receipt.Get();
