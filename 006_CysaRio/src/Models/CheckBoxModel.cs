@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using CysaRio.Infrastructure;
 using FreshMvvm;
 using Mobile.Xamarin.Controls.BottomSheet;
 using Mobile.Xamarin.Infrastructure.AppColors;
@@ -85,11 +86,11 @@ namespace CysaRio.Models
         {
             // The checked and unchecked glyphs are used in both states; only the colour marks a
             // disabled checkbox.
-            CheckedImageSource = Mobile.Xamarin.Infrastructure.ControlsIconsFactory.CreateImageSource("\uDB80\uDD32", AppColors.Instance.Icon);
-            UncheckedImageSource = Mobile.Xamarin.Infrastructure.ControlsIconsFactory.CreateImageSource("\uDB80\uDD31", AppColors.Instance.Icon);
+            CheckedImageSource = Mobile.Xamarin.Infrastructure.ControlsIconsFactory.CreateImageSource(IconsFactory.CheckboxMarked, AppColors.Instance.Icon);
+            UncheckedImageSource = Mobile.Xamarin.Infrastructure.ControlsIconsFactory.CreateImageSource(IconsFactory.CheckboxBlankOutline, AppColors.Instance.Icon);
             
-            DisabledCheckedImageSource = Mobile.Xamarin.Infrastructure.ControlsIconsFactory.CreateImageSource("\uDB80\uDD32", AppColors.Instance.InputInactive);
-            DisabledUncheckedImageSource = Mobile.Xamarin.Infrastructure.ControlsIconsFactory.CreateImageSource("\uDB80\uDD31", AppColors.Instance.InputInactive);
+            DisabledCheckedImageSource = Mobile.Xamarin.Infrastructure.ControlsIconsFactory.CreateImageSource(IconsFactory.CheckboxMarked, AppColors.Instance.InputInactive);
+            DisabledUncheckedImageSource = Mobile.Xamarin.Infrastructure.ControlsIconsFactory.CreateImageSource(IconsFactory.CheckboxBlankOutline, AppColors.Instance.InputInactive);
 
             // Goes through the overridden setter, so even with no caller command a tap still
             // toggles.

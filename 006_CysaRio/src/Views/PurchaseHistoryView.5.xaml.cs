@@ -1,4 +1,5 @@
 using Xamarin.Forms;
+using CysaRio.Infrastructure;
 using CysaRio.Models.PosApi;
 using CysaRio.Resources;
 using Mobile.Xamarin.Infrastructure.AppColors;
@@ -268,7 +269,7 @@ namespace CysaRio.Views
                 {
                     FontFamily = "MaterialIconsFont",
                     FontSize = 20,
-                    Text = "\uDB81\uDC2A"
+                    Text = IconsFactory.Printer
                 };
                 Grid.SetColumn(printIcon, 0);
                 BindColor(printIcon, Label.TextColorProperty, "Icon");
