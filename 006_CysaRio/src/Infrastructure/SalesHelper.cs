@@ -123,7 +123,7 @@ namespace CysaRio.Infrastructure
                     Zip = customer?.PostCode,
                     DeliveryMethod = delivery?.DeliveryAlternative?.DeliveryMethod,
                     DeliveryPointId = delivery?.DeliveryAlternative?.Type == DeliveryProductType.ReserveInStore ? delivery.DeliveryAlternative.StoreNumber.ToString() : null,
-                    DeviceId = _applicationProperties.GetProperty<string>("Guid")
+                    DeviceId = _applicationProperties.GetProperty<string>(ApplicationPropertyKeys.Guid)
                 });
                 await _applicationProperties.RemoveProperty(ApplicationPropertyKeys.CustomerDeliveryInformation);
             }
