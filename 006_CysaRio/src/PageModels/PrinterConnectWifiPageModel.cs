@@ -50,8 +50,8 @@ namespace CysaRio.PageModels
         /// </summary>
         public bool IsPairedPrinterAvailable
         {
-            get => _noPairedPrintersFlag;
-            set => SetProperty(ref _noPairedPrintersFlag, value);
+            get => _isPairedPrinterAvailable;
+            set => SetProperty(ref _isPairedPrinterAvailable, value);
         }
 
         public string PairedPrinterHeading
@@ -75,7 +75,7 @@ namespace CysaRio.PageModels
 
         private int _count;
         private string _heading;
-        private bool _noPairedPrintersFlag;
+        private bool _isPairedPrinterAvailable;
         private EpsonPrinter _selectedObject = new EpsonPrinter();
 
         public ObservableRangeCollection<EpsonPrinter> AvailablePrinterList
