@@ -3,8 +3,8 @@ using Mobile.Xamarin.Controls.PosPage;
 namespace CysaRio.Pages
 {
     /// <summary>
-    /// The named page and the pickup point template's loader, which FinishOrderPage.2 (the page
-    /// built in code) and FinishOrderPage.4 (the template) use.
+    /// The named page and the pickup point template's loader, which FinishOrderPage.Layout (the page
+    /// built in code) and FinishOrderPage.PickupPointTemplate (the template) use.
     /// </summary>
     public partial class FinishOrderPage : PosContentPage
     {

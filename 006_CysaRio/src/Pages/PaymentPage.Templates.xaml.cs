@@ -8,7 +8,7 @@ namespace CysaRio.Pages
 {
     /// <summary>
     /// The templates of the payment page's lists, as PaymentPage.xaml (group header),
-    /// PaymentPage.2.xaml (receipt line) and PaymentPage.3.xaml (payment row) lay them out.
+    /// PaymentPage.ReceiptLine.xaml (receipt line) and PaymentPage.PaymentRow.xaml (payment row) lay them out.
     /// </summary>
     public partial class PaymentPage : PosContentPage
     {

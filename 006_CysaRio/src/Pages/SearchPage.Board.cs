@@ -5,7 +5,7 @@ namespace CysaRio.Pages
 {
     public partial class SearchPage : PosContentPage
     {
-        // The named elements InitializeComponent (SearchPage.2) registers and the templates read.
+        // The named elements InitializeComponent (SearchPage.Layout) registers and the templates read.
         private PosContentPage Main;
         private CustomSearchBar SearchBar;
     }
