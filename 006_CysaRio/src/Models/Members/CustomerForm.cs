@@ -215,17 +215,17 @@ namespace CysaRio.Models.Members
             {
                 // A null mobile gives null here, which compares false. "1234" is skipped and
                 // "12345" triggers a lookup.
-                if (((string)this.Mobile.Value)?.Length > 4)
+                if (this.Mobile.Value?.Length > 4)
                 {
                     // The lookup runs in the background while validation below continues. Its
                     // result sets _member, and the add button shows only when a member is found.
-                    var mobile = (string)this.Mobile.Value;
+                    var mobile = this.Mobile.Value;
                     Func<Task> lookup = async () =>
                     {
                         var member = await _memberService.GetMember(MemberServiceIdentifierType.Mobile,
                             PhoneNumberFormatter.SanitizePhoneNumber(mobile, _countryPhoneCode), false, true);
 
-                        if (!string.Equals((string)this.Mobile.Value, mobile, StringComparison.Ordinal))
+                        if (!string.Equals(this.Mobile.Value, mobile, StringComparison.Ordinal))
                         {
                             return;
                         }
@@ -260,7 +260,7 @@ namespace CysaRio.Models.Members
         {
             if (BisnodeUseMobilenumber)
             {
-                if (((string)Mobile.Value)?.Length > 4)
+                if (Mobile.Value?.Length > 4)
                 {
                     var validatables = new Validatables(new IValidity[] { Mobile });
 
