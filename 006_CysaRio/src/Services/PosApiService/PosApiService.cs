@@ -152,7 +152,7 @@ namespace CysaRio.Services.PosApiService
                             " ",
                             new List<string>
                             {
-                                _applicationProperties.GetProperty<string>("Guid"),
+                                _applicationProperties.GetProperty<string>(ApplicationPropertyKeys.Guid),
                                 _appState.UserDetails.Get().Username
                             }.Where((s) => !string.IsNullOrEmpty(s))),
                         ThumbnailImageUrlTemplate = _appState.Configuration.Options
@@ -182,7 +182,7 @@ namespace CysaRio.Services.PosApiService
                             " ",
                             new List<string>
                             {
-                                _applicationProperties.GetProperty<string>("Guid"),
+                                _applicationProperties.GetProperty<string>(ApplicationPropertyKeys.Guid),
                                 _appState.UserDetails.Get().Username
                             }.Where((s) => !string.IsNullOrEmpty(s))),
                     };
