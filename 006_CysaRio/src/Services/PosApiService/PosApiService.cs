@@ -69,8 +69,6 @@ namespace CysaRio.Services.PosApiService
 
                     if (!cancelCart)
                     {
-                        // An early return resumes the scanner before leaving.
-                        _scannerService.ResumeScanner();
                         return false;
                     }
                 }
@@ -79,7 +77,6 @@ namespace CysaRio.Services.PosApiService
 
                 if (!returnResult)
                 {
-                    _scannerService.ResumeScanner();
                     return false;
                 }
 
@@ -91,7 +88,6 @@ namespace CysaRio.Services.PosApiService
 
                     if (!addItemsResult.Success)
                     {
-                        _scannerService.ResumeScanner();
                         return false;
                     }
                 }
@@ -103,14 +99,10 @@ namespace CysaRio.Services.PosApiService
                     await AddMemberToCart(toMember.MemberId.ToString());
                 }
 
-                _scannerService.ResumeScanner();
-
                 return true;
             }
             catch (Exception e)
             {
-                _scannerService.ResumeScanner();
-
                 // Receipt or Get() may be null here, so the cart id passed to the logger may be
                 // null.
                 CartIdentificator cartId = _appState.Receipt?.Get()?.CartId;
@@ -122,6 +114,11 @@ namespace CysaRio.Services.PosApiService
                     });
 
                 await _loggerService.LogException(e, cartId?.ID);
+            }
+            finally
+            {
+                // Every way out, early returns and failures included, resumes the scanner.
+                _scannerService.ResumeScanner();
             }
 
             return false;
@@ -195,14 +192,10 @@ namespace CysaRio.Services.PosApiService
                     _appState.WebOrder.ResetReceipt();
                 }
 
-                _scannerService.ResumeScanner();
-                
                return true;
             }
             catch (Exception e)
             {
-                _scannerService.ResumeScanner();
-
                 if (!skipNotification)
                 {
                     // skipNotification also skips logging, so with it set a failure only shows in
@@ -211,6 +204,10 @@ namespace CysaRio.Services.PosApiService
 
                     await HandleException(e, PosApiNotificationType.SuspendCartFailed, null, "SuspendCart", CartType.Pos, activeCartIds);
                 }
+            }
+            finally
+            {
+                _scannerService.ResumeScanner();
             }
 
             return false;
