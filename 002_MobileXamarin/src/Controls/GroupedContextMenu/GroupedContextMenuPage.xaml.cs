@@ -104,7 +104,7 @@ namespace Mobile.Xamarin.Controls.GroupedContextMenu
                 });
                 item.IsSelected = true;
                 // The owning group is told before the menu closes.
-                itemGroup?.OnItemSelected(id);
+                itemGroup?.OnItemSelected?.Invoke(id);
                 await GroupedContextMenuService.HideContextMenu();
             }
         }
