@@ -85,9 +85,10 @@ namespace CysaRio.PageModels
                         }
                             if (bonusToActivate.Any())
                             {
-                            // The bonus payment is capped at the smaller of the current total and
-                            // the pre-discount total. For example, totals of 250 and 300 give 250.
-                            var amount = Math.Min(_receipt.TotalAmount, _receipt.TotalAmountBeforeDiscounts);
+                            // The bonus payment is capped at the smallest of the current total, the
+                            // pre-discount total and the member's balance. For example, totals of 250
+                            // and 300 with a balance of 100 give 100.
+                            var amount = Math.Min(Math.Min(_receipt.TotalAmount, _receipt.TotalAmountBeforeDiscounts), _receipt.Bonus.Balance);
 
                             await posApiService.AddBonusPaymentToCart(_receipt.Bonus?.BonusId, amount);
 
