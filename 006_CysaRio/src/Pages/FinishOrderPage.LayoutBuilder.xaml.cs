@@ -84,8 +84,8 @@ namespace CysaRio.Pages
 
         /// <summary>
         /// Returns an entry whose BindingContext is the page-model object at fieldPath, not the
-        /// page model itself. When validate is set, losing focus runs ValidateFieldCommand with
-        /// that same field object as the parameter.
+        /// page model itself, and whose text is that field's Value. When validate is set, losing
+        /// focus runs ValidateFieldCommand with that same field object as the parameter.
         /// </summary>
         private Entry CreateFormField(string fieldPath, bool validate)
         {
@@ -97,6 +97,7 @@ namespace CysaRio.Pages
             // Bindings set on this entry later resolve against the field object, but the behavior
             // above is unaffected because its bindings use the page as their explicit source.
             entry.SetBinding(BindingContextProperty, fieldPath);
+            entry.SetBinding(Entry.TextProperty, "Value", BindingMode.TwoWay);
             return entry;
         }
 
