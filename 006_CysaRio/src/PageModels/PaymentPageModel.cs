@@ -80,8 +80,12 @@ namespace CysaRio.PageModels
             // state changes.
             IDismissableAlert dismissibleAlert = null;
 
-            Action<object, PrisavioConfigurationState> loginFailedOsNotification = (sender, state) =>
+            Action<object, PrisavioConfigurationState> loginFailedOsNotification = null;
+            loginFailedOsNotification = (sender, state) =>
             {
+                // The login ends in one of these states, and the handler then removes itself.
+                if (state is PrisavioConfigurationState.ConfigurationFailed or PrisavioConfigurationState.LoginFailed or PrisavioConfigurationState.Ready)
+                    PrisavioConfigurationService.ConfigurationStateChanged -= loginFailedOsNotification;
                 if (state == PrisavioConfigurationState.ConfigurationFailed ||
                     state == PrisavioConfigurationState.LoginFailed)
                 {
@@ -104,8 +108,6 @@ namespace CysaRio.PageModels
                 }
             };
 
-            // The handler is never removed from the event, so each call adds one more
-            // subscription.
             PrisavioConfigurationService.ConfigurationStateChanged += loginFailedOsNotification;
 
             // Closing the initializing alert starts the transaction for the open cart, as MakeInitialPrisavioPayment picks it.
