@@ -48,11 +48,11 @@ namespace CysaRio.Infrastructure.LoadingIndicatorService
             {
                 PopupNavigationService.PopupNavigationService.Instance.Popped -= OnLoadingPagePopped;
 
-                // The page is popped only when the count reaches zero and the topmost popup is a
-                // LoadingPage, so other popups are left alone.
-                if (Interlocked.Decrement(ref _loadersCount) == 0 && isLoadingPageVisible)
+                // The loading page is removed only when the count reaches zero, also from under a
+                // popup shown above it, and other popups are left alone.
+                if (Interlocked.Decrement(ref _loadersCount) == 0 && PopupNavigationService.PopupNavigationService.Instance.PopupStack.OfType<LoadingPage>().LastOrDefault() is LoadingPage loadingPage)
                 {
-                    PopupNavigationService.PopupNavigationService.Instance.PopAsync();
+                    PopupNavigationService.PopupNavigationService.Instance.RemovePageAsync(loadingPage);
                 }
             }
 
