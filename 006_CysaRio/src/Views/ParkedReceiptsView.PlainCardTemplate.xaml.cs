@@ -46,6 +46,7 @@ namespace CysaRio.Views
 				// These nested paths are plain strings, so renaming Receipt or its members is not
 				// caught at compile time.
 				items.SetBinding(BindableLayout.ItemsSourceProperty, "Receipt.Items");
+				BindableLayout.SetItemTemplate(items, new DataTemplate(CreateReceiptItemView));
 
 				var totalAmount = new Label();
 				totalAmount.SetBinding(Label.TextProperty, "Receipt.TotalAmount", stringFormat: "{0:N2}");
@@ -75,8 +76,9 @@ namespace CysaRio.Views
 				};
 
 				var tap = new TapGestureRecognizer();
-				// "." binds the whole SuspendedCart as the parameter, so a tap hands over the
-				// complete entry for resuming.
+				// A tap runs the view's ExpandReceiptCommand, which opens the entry's receipt for
+				// resuming; "." binds the whole SuspendedCart as the parameter.
+				tap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("BindingContext.ExpandReceiptCommand", source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(ParkedReceiptsView))));
 				tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
 				layout.GestureRecognizers.Add(tap);
 
