@@ -68,6 +68,32 @@ namespace CysaRio.Tests
         }
 
         [Fact]
+        public void AReturnAfterAnAgeCheckedItemLeavesNoLoadingOnceTheAgeIsCheckedAgain()
+        {
+            LoginToSale();
+            try
+            {
+                Scan("7310000000110", "Age restricted item");
+                WaitFor(Step("tap " + Line("[button] AGE VERIFIED")), s => s.Contains("[item] Strong cider"));
+                PickCodes(ScanReceipt(Receipt111));
+                WaitFor(Step("scan 7310000000011"), s => s.Contains("[entry] Change quantity"));
+                Step("type " + Line("[entry] Change quantity") + " 1");
+                Step("enter " + Line("[entry] Change quantity"));
+
+                // The cider moves to a new return cart, whose age is not checked yet.
+                WaitFor(Step("tap " + Line("[tap] Return items")), s => s.Contains("[button] AGE VERIFIED"));
+                var screen = WaitFor(Step("tap " + Line("[button] AGE VERIFIED")), s => s.Contains("== Sale =="));
+
+                Assert.Contains("[item] Strong cider | 24.90 | 1", screen);
+                Assert.Contains("[item] T-shirt basic | -149.00 | 1", screen);
+            }
+            finally
+            {
+                LeaveSaleAndLogOut();
+            }
+        }
+
+        [Fact]
         public void AManualReturnPutsTheScannedItemInTheCartAsAReturn()
         {
             LoginToSale();
