@@ -31,7 +31,9 @@ namespace CysaRio.Pages
 
             var deliveryDropdown = new Picker();
             deliveryDropdown.SetBinding(IsVisibleProperty, nameof(FinishOrderPageModel.IsDeliveryDropdownVisible));
-            deliveryDropdown.Behaviors.Add(CreateCommandBehavior(nameof(Picker.SelectedIndexChanged), nameof(FinishOrderPageModel.DeliveryDropdownSelectedCommand)));
+            var deliverySelected = CreateCommandBehavior(nameof(Picker.SelectedIndexChanged), nameof(FinishOrderPageModel.DeliveryDropdownSelectedCommand));
+            deliverySelected.SetBinding(EventToCommandBehavior.CommandParameterProperty, new Binding("SelectedItem.Id", source: deliveryDropdown));
+            deliveryDropdown.Behaviors.Add(deliverySelected);
             deliveryDropdown.SetBinding(Picker.ItemsSourceProperty, nameof(FinishOrderPageModel.DeliveryDropdown));
 
             var expectedDelivery = new Label();
