@@ -45,6 +45,38 @@ namespace CysaRio.Tests
         }
 
         [Fact]
+        public void CardPaymentsThatFailedInAStoreWithoutATerminalLoginLeaveOneNoticeWhenTheTerminalLogsInLater()
+        {
+            using var app = new LauncherProcess(NewDataFolder());
+            Login(app, "1001", "1234");
+            app.WaitFor(app.Tap("[item] 3 "), s => s.Contains("Sales board"));
+            app.WaitFor(app.Tap("[button] Sale"), s => s.Contains("[menu]"));
+            Sell(app, TShirt);
+            for (var i = 0; i < 2; i++)
+            {
+                app.Tap("[button] Prisavio");
+                app.WaitFor(app.Tap("[button] OK"), s => s.Contains("== Payment failed =="));
+                app.Tap("[button] OK");
+            }
+
+            // The same cashier moves to store 1 (its QR code), whose terminal logs in.
+            app.Tap("[menu]");
+            app.WaitFor(app.Tap("[button] Log out"), s => s.Contains("[button] Log in as cashier"));
+            app.Tap("[button] Log in as cashier");
+            app.Tap("[button] Switch store");
+            app.Tap("[button] Scan");
+            app.Step("scan {\"StoreInfo\":{\"StoreNo\":1,\"Name\":\"Stockholm City\",\"IsActive\":true,\"PrisavioStoreNumber\":\"P001\"}}");
+            app.Step("type " + app.Line("[entry] Cashier number") + " 1001");
+            app.Step("type " + app.Line("[entry] Pin") + " 1234");
+            app.WaitFor(app.Tap("[button] Login"), s => s.Contains("[menu]"));
+            Sell(app, TShirt);
+
+            var screen = app.WaitFor(app.Tap("[button] Prisavio"), s => s.Contains("== Logged in to the card terminal =="));
+            Assert.Contains("== Logged in to the card terminal ==", screen);
+            Assert.Contains("Initializing the card terminal", app.Tap("[button] Close"));
+        }
+
+        [Fact]
         public void ASwishPaymentLeftOpenIsPaidOnItsOwnCartAfterARestart()
         {
             var data = NewDataFolder();

@@ -83,8 +83,10 @@ namespace CysaRio.PageModels
             Action<object, PrisavioConfigurationState> loginFailedOsNotification = null;
             loginFailedOsNotification = (sender, state) =>
             {
-                // The login ends in one of these states, and the handler then removes itself.
-                if (state is PrisavioConfigurationState.ConfigurationFailed or PrisavioConfigurationState.LoginFailed or PrisavioConfigurationState.Ready)
+                // A login ends in one of these states (as PrisavioLoginService waits for them), and the
+                // handler then removes itself.
+                if (state is PrisavioConfigurationState.Ready or PrisavioConfigurationState.LoginFailed or PrisavioConfigurationState.ConfigurationFailed
+                    or PrisavioConfigurationState.Error or PrisavioConfigurationState.NotReady or PrisavioConfigurationState.Quarantined)
                     PrisavioConfigurationService.ConfigurationStateChanged -= loginFailedOsNotification;
                 if (state == PrisavioConfigurationState.ConfigurationFailed ||
                     state == PrisavioConfigurationState.LoginFailed)
