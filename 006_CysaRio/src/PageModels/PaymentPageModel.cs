@@ -83,10 +83,8 @@ namespace CysaRio.PageModels
             Action<object, PrisavioConfigurationState> loginFailedOsNotification = null;
             loginFailedOsNotification = (sender, state) =>
             {
-                // A login ends in one of these states (as PrisavioLoginService waits for them), and the
-                // handler then removes itself.
-                if (state is PrisavioConfigurationState.Ready or PrisavioConfigurationState.LoginFailed or PrisavioConfigurationState.ConfigurationFailed
-                    or PrisavioConfigurationState.Error or PrisavioConfigurationState.NotReady or PrisavioConfigurationState.Quarantined)
+                // Once a login has ended, the handler removes itself.
+                if (Services.PaymentService.PrisavioLoginService.EndsLogin(state))
                     PrisavioConfigurationService.ConfigurationStateChanged -= loginFailedOsNotification;
                 if (state == PrisavioConfigurationState.ConfigurationFailed ||
                     state == PrisavioConfigurationState.LoginFailed)

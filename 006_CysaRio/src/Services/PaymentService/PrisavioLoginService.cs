@@ -67,6 +67,13 @@ namespace CysaRio.Services.PaymentService
         }
 
         /// <summary>
+        /// The states a login ends in: the terminal is ready or has failed.
+        /// </summary>
+        public static bool EndsLogin(PrisavioConfigurationState state) =>
+            state is PrisavioConfigurationState.Ready or PrisavioConfigurationState.LoginFailed or PrisavioConfigurationState.ConfigurationFailed
+                or PrisavioConfigurationState.Error or PrisavioConfigurationState.NotReady or PrisavioConfigurationState.Quarantined;
+
+        /// <summary>
         /// Completes when the terminal is ready or has failed (or after the timeout).
         /// </summary>
         public async Task EnsureLoggedInToPrisavio()
@@ -79,8 +86,7 @@ namespace CysaRio.Services.PaymentService
             var done = new TaskCompletionSource<bool>();
             Action<object, PrisavioConfigurationState> onChanged = (sender, state) =>
             {
-                if (state is PrisavioConfigurationState.Ready or PrisavioConfigurationState.LoginFailed or PrisavioConfigurationState.ConfigurationFailed
-                    or PrisavioConfigurationState.Error or PrisavioConfigurationState.NotReady or PrisavioConfigurationState.Quarantined)
+                if (EndsLogin(state))
                 {
                     done.TrySetResult(true);
                 }
